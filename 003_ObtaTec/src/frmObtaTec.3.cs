@@ -1,0 +1,327 @@
+#region using statements
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using status;
+using TerrainLib;
+using Autodesk.AutoCAD.Interop;
+using Autodesk.AutoCAD.Interop.Common;
+using AEC.DelaunayTriangulator;
+using System.IO;
+using System.Collections;
+using System.Drawing;
+#endregion
+
+namespace ObtaTec
+{
+    public partial class frmObtaTec : Form
+    {
+        private void betweenTwoSurfacesToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void surfaceAreaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            double iStep = 1;
+            try
+            {
+                pgbTerrain.Style = ProgressBarStyle.Marquee;
+                pgbTerrain.Value = 0;
+                pgbTerrain.Visible = true;
+                Resize(true);
+                // The first element names the job bgTools runs, and the step value follows it.
+                this.bgTools.RunWorkerAsync(new object[] { "SurfaceArea", iStep });
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Clears the status, hides the progress bar and restores the form size after the worker
+        /// finishes.
+        /// </summary>
+        private void bgCrossSections_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            lblStatus.Text = "";
+            pgbTerrain.Value = 0;
+            pgbTerrain.Visible = false;
+            Resize(false);
+        }
+
+        private void rIPToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                object obj1;
+                object obj2;
+                BL.objACAD.ActiveDocument.Utility.GetEntity(out obj1, out obj2, "Pick 3dpoly or LW poly");
+                AcadLWPolyline LWCurve = null;
+
+                Acad3DPolyline sCurve = null;
+                double[] dBoundary = null;
+                bool IS3D = false;
+                // A failed cast leaves LWCurve null, which moves on to the 3D polyline attempt. If
+                // neither cast works, the click ends quietly.
+                try
+                {
+                    LWCurve = (AcadLWPolyline)obj1;
+                    dBoundary = (double[])LWCurve.Coordinates;
+                }
+                catch
+                {
+                }
+                if (LWCurve == null)
+                {
+                    try
+                    {
+                        sCurve = (Acad3DPolyline)obj1;
+                        dBoundary = (double[])sCurve.Coordinates;
+                        // Lightweight polyline coordinates come as X,Y pairs and 3D polyline
+                        // coordinates as X,Y,Z triples. IS3D tells the callee which stride to
+                        // read.
+                        IS3D = true;
+                    }
+                    catch
+                    {
+                        return;
+                    }
+                }
+                // The last argument picks which side of the boundary each list holds. The first
+                // list is drawn red and the second green.
+                List<Point> pIA = BL.RemovePointsOnSelectedArea(BL.PointsList , dBoundary , IS3D , true);
+                List<Point> pIB = BL.RemovePointsOnSelectedArea(BL.PointsList , dBoundary , IS3D , false);
+
+                Point po;
+                foreach (Point p in pIA)
+                {
+                    po = p;
+                    BL.objACAD.ActiveDocument.ModelSpace.AddPoint(new double[] { po.X, po.Y, po.Z }).TrueColor = BL.GetAcadAcCmColor(255, 0, 0);
+                }
+                foreach (Point p in pIB)
+                {
+                    po = p;
+                    BL.objACAD.ActiveDocument.ModelSpace.AddPoint(new double[] { po.X, po.Y, po.Z }).TrueColor = BL.GetAcadAcCmColor(0, 255, 0);
+                }
+
+
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        private void editPointElevationsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FrmEditElevations f = new FrmEditElevations();
+            f.ShowDialog(this);
+            if (f.DialogResult == DialogResult.OK)
+            {
+                SaveFileDialog dlgSave = new SaveFileDialog();
+                dlgSave.Filter = "Comma Separated Values (*.CSV)|*.csv";
+                dlgSave.FileName = "Edited Points File_NEZD_YXZD 1.csv";
+                if (dlgSave.ShowDialog() == DialogResult.OK)
+                {
+                    _alPointGroups.Clear();
+                    foreach (DataGridViewRow r in dgvPointsGroup.Rows)
+                    {
+                        // The grid's blank new row is skipped. Only groups whose first-column
+                        // check box is ticked are passed on.
+                        if (!r.IsNewRow)
+                            if ((bool)r.Cells[0].Value) _alPointGroups.Add(r.Cells[1].Value.ToString());
+                    }
+                    pgbTerrain.Style = ProgressBarStyle.Marquee;
+                    pgbTerrain.Value = 0;
+                    pgbTerrain.Visible = true;
+                    Resize(true);
+                    // The worker reads these arguments by position, so their order must match what
+                    // the "EditElevations" job unpacks.
+                    this.bgTools.RunWorkerAsync(new object[] { "EditElevations", f.RangeFrom, f.RangeTo,
+                                                               f.LC,f.ConstantLevel,f.IsSetToConstantLevel
+                                                              , f.SaveOnlyEditedPoints, dlgSave.FileName,_alPointGroups });
+                }
+            
+           
+            }
+
+        }
+
+        private void savePointsAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dlgSave = new SaveFileDialog();
+            dlgSave.Filter = "Comma Separated Values (*.CSV)|*.csv";
+            dlgSave.FileName = "Saved Points File_NEZD_YXZD_1.csv";
+            List<Point> alPoints = null;
+            if (dlgSave.ShowDialog() == DialogResult.OK)
+            {
+                FileInfo fi = new FileInfo(dlgSave.FileName);
+                // The file is deleted first so each run starts from the header line written next.
+                if (fi.Exists) fi.Delete();
+                BL.WriteFile(dlgSave.FileName, "Northing(N/Y),Easting(E/X),Elevation(Z),Description(D)");
+
+                foreach (DictionaryEntry d in BL.htPointsGroup)
+                {
+                    alPoints = (List<Point>)d.Value;
+
+                    foreach (Point p in alPoints)
+                    {
+                        // Y is written before X to match the Northing,Easting header. The group
+                        // key goes in the description column.
+                        BL.WriteFile(dlgSave.FileName,
+                                    p.Y.ToString() +
+                                    "," + p.X.ToString() +
+                                    "," + p.Z.ToString() +
+                                    "," + d.Key.ToString());
+                    }
+                }
+            }
+        }
+
+        private void magnifyLinesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            BL.iMsgBox("Select all polylines to be generate profile");
+            AcadSelectionSet objSelectionSet;
+            Int16[] gpCode = new Int16[1];
+            Object[] selCode = new Object[1];
+            try
+            {
+                // Item throws when no set of this name exists yet, so an empty catch covers the
+                // first run. The old set is removed so Add can reuse the name.
+                BL.objACAD.ActiveDocument.SelectionSets.Item("SelSet").Delete();
+            }
+            catch
+            {
+            };
+            objSelectionSet = BL.objACAD.ActiveDocument.SelectionSets.Add("SelSet");
+            // DXF group code 0 filters by entity type, so only lightweight polylines can be picked
+            // on screen.
+            gpCode[0] = 0;
+            selCode[0] = "LWPolyline";
+            objSelectionSet.SelectOnScreen(gpCode, selCode);
+            int Index = 1;
+            foreach (AcadLWPolyline lw in objSelectionSet)
+            {
+                bool BP = false;
+                do
+                {
+                    try
+                    {
+                        // Keying on the entity handle keeps a polyline picked twice from getting a
+                        // second profile row.
+                        if (!BL.htCSectionBoundaries.ContainsKey(lw.Handle))
+                        {
+                            BP = false;
+                            // If adding the row throws, the catch advances Index and the loop
+                            // retries the same polyline with the next profile number. The loop
+                            // ends once the handle is recorded, or at once if it was already
+                            // recorded.
+                            BL.dsTerrainData.CProFile.AddCProFileRow("Profile " + Index++, lw.Handle, 35000, 30, 10, 1, "Nodes", 1.5, 30, lw.Handle, lw);
+                            BL.htCSectionBoundaries.Add(lw.Handle, lw);
+                        }
+                    }
+                    catch
+                    {
+                        BP = true;
+                        Index++;
+                    }
+                } while (BP);
+            }
+            try
+            {
+                bsTerrainData.DataSource = BL.dsTerrainData.CProFile;
+                bsTerrainData.DataMember = BL.dsTerrainData.CProFile.TableName;
+            }
+            catch
+            {
+            }
+          
+        }
+
+        #region Buttons
+        private void btnRead_Click(object sender, EventArgs e)
+        {
+            ImportPoints f = new ImportPoints();
+            if (f.ShowDialog(this) == DialogResult.OK)
+            {
+                try
+                {
+                    // RunWorkerAsync throws while the worker is still running, so a second import
+                    // is refused with a message.
+                    if (!this.bgImportPoints.IsBusy)
+                    {
+                        pgbTerrain.Visible = true;
+                        reportTSMI.Enabled = false;
+                        String[] sFiles = new String[frmObtaTec.dsTempDefaults.dtFilesTemp.Rows.Count];
+                        List<String> files = new List<string>();
+                        foreach (TerrainDefaults.dtFilesTempRow tFiles in frmObtaTec.dsTempDefaults.dtFilesTemp.Rows) files.Add(tFiles.FileName);
+                        sFiles = files.ToArray();
+                        String sUFN = "NEZ";
+                        String sD = "comma delimited";
+
+                        Resize(true);
+                        this.bgImportPoints.RunWorkerAsync(new Object[] { sFiles, sUFN, sD });
+                    }
+                    else
+                    {
+                        BL.eMsgBox("Wait! Already this process is executing.");
+                    }
+                }
+                catch
+                {
+                }
+            }
+
+
+        }
+
+
+
+        #endregion
+
+        private void gbPoints_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void dgvCProfle_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+
+        }
+
+        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // LastIndexOf plus one keeps the trailing backslash, so "C:\Tools\ObtaTec.exe"
+                // gives "C:\Tools\AECTerrain.chm".
+                System.Diagnostics.Process.Start(Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\") + 1) + "AECTerrain.chm");
+            }
+            catch
+            {
+            }
+        }
+
+        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Help.ShowHelp(this, Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\") + 1) + "AECTerrain.chm", HelpNavigator.Find, "AEC Logic");
+            }
+            catch
+            {
+            }
+        }
+    }
+}
