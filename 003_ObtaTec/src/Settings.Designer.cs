@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Autodesk.AutoCAD.Interop.Common;
+using My.Acad.Introp.common;
 using TerrainLib;
-using Autodesk.AutoCAD.Interop;
+using My.Acad.Introp;
 
 namespace ObtaTec
 {

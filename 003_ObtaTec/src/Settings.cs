@@ -2,8 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using TerrainLib;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.AutoCAD.Interop.Common;
+using My.Acad.Introp;
+using My.Acad.Introp.common;
 
 namespace ObtaTec
 {

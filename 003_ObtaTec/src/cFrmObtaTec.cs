@@ -1,5 +1,5 @@
 using System;
-using Autodesk.AutoCAD.Interop;
+using My.Acad.Introp;
 using System.Xml.Serialization;
 
 namespace ObtaTec {

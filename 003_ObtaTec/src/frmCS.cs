@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using AEC;
 using AEC.DelaunayTriangulator;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.AutoCAD.Interop.Common;
-using Excel = Microsoft.Office.Interop.Excel;
+using My.Acad.Introp;
+using My.Acad.Introp.common;
 using System.IO;
 using TerrainLib;
 namespace ObtaTec
@@ -313,6 +311,10 @@ namespace ObtaTec
             this.lblCrossSections_CrossSectionWidth.Enabled = !this.rbFrom3dLines.Checked;
             this.txtCSInterval.Enabled = !this.rbFrom3dLines.Checked;
             this.txtCSWidth.Enabled = !this.rbFrom3dLines.Checked;
+        }
+
+        private void btnNext_Click(object sender, EventArgs e)
+        {
         }
         #region DESIGNER CODE START
 

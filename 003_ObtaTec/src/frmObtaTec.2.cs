@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using AEC.DelaunayTriangulator;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.AutoCAD.Interop.Common;
+using My.Acad.Introp;
+using My.Acad.Introp.common;
 using TerrainLib;
 using System.Collections;
 using Point = AEC.DelaunayTriangulator.Point;
@@ -75,10 +75,10 @@ namespace ObtaTec
                 if (!bgBoudaries.IsBusy && !bgGenerateTerrain.IsBusy && !bgFoundations.IsBusy && !bgProfiles.IsBusy)
                 {
                     string handles = "";
-                    Autodesk.AutoCAD.Interop.Common.Acad3DPolyline pl = null;
-                    Autodesk.AutoCAD.Interop.Common.AcadEntity ent = null;
-                    Autodesk.AutoCAD.Interop.Common.AcadModelSpace modelSpace;
-                    Autodesk.AutoCAD.Interop.Common.AcadBlockReference blRef;
+                    My.Acad.Introp.Acad3DPolyline pl = null;
+                    My.Acad.Introp.AcadEntity ent = null;
+                    My.Acad.Introp.AcadModelSpace modelSpace;
+                    My.Acad.Introp.AcadBlockReference blRef;
 
                     string[] entityHandles = { };
                     List<Point> pnts = new List<Point>();
@@ -91,7 +91,7 @@ namespace ObtaTec
                     string pla = dgvPointsGroup.Rows[e.RowIndex].Cells[3].Value.ToString();
                     // The colour object's ProgID needs the major version of the running session,
                     // for example version "19.1s" gives "AutoCAD.AcCmColor.19".
-                    AcadAcCmColor linetype = (Autodesk.AutoCAD.Interop.Common.AcadAcCmColor)BL.objACAD.GetInterfaceObject("AutoCAD.AcCmColor." + BL.objACAD.Version.ToString().Substring(0, BL.objACAD.Version.ToString().IndexOf(".")));
+                    AcadAcCmColor linetype = (My.Acad.Introp.AcadAcCmColor)BL.objACAD.GetInterfaceObject("AutoCAD.AcCmColor." + BL.objACAD.Version.ToString().Substring(0, BL.objACAD.Version.ToString().IndexOf(".")));
                     linetype.SetRGB(dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.R, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.G, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.B);
                     // Column 4 selects the drawing mode; every branch first deletes the entities
                     // whose handles are stored in column 3, so redrawing never leaves duplicates.
@@ -278,7 +278,7 @@ namespace ObtaTec
                             // Same vertex layout as the Line branch; only Closed differs, joining
                             // the last vertex back to the first.
                             pl = BL.objACAD.ActiveDocument.ModelSpace.Add3DPoly(pointsList.ToArray());
-                            linetype = (Autodesk.AutoCAD.Interop.Common.AcadAcCmColor)BL.objACAD.GetInterfaceObject("AutoCAD.AcCmColor." + BL.objACAD.Version.ToString().Substring(0, BL.objACAD.Version.ToString().IndexOf(".")));
+                            linetype = (My.Acad.Introp.AcadAcCmColor)BL.objACAD.GetInterfaceObject("AutoCAD.AcCmColor." + BL.objACAD.Version.ToString().Substring(0, BL.objACAD.Version.ToString().IndexOf(".")));
                             pl.Closed = true;
                             linetype.SetRGB(dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.R, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.G, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.B);
                             pl.TrueColor = linetype;
@@ -484,12 +484,12 @@ namespace ObtaTec
 
         private void ReadPointsCAD()
         {
-            Autodesk.AutoCAD.Interop.AcadSelectionSet mySelSet = BL.CreateSelectionSet("PointsSelection");
+            My.Acad.Introp.AcadSelectionSet mySelSet = BL.CreateSelectionSet("PointsSelection");
             // DXF group code 0 filters by entity type, so only POINT entities can be selected.
             short[] filterType = { 0 };
             object[] filterData = { "Point" };
             InputBoxResult ibr = null;
-            Autodesk.AutoCAD.Interop.Common.AcadPoint pnt;
+            My.Acad.Introp.AcadPoint pnt;
             Point pn;
             double[] pinsert;
 
@@ -538,7 +538,7 @@ namespace ObtaTec
                 catch { }
             }
 
-            foreach (Autodesk.AutoCAD.Interop.Common.AcadPoint point in mySelSet)
+            foreach (My.Acad.Introp.AcadPoint point in mySelSet)
             {
                 pnt = point;
                 pinsert = (double[])pnt.Coordinates;
@@ -610,7 +610,7 @@ namespace ObtaTec
             catch { }
         }
 
-        private void thickenSurfaceToolStripMenuItem_Click(object sender, EventArgs e)
+        private void thickenedSurfaceToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
@@ -625,24 +625,24 @@ namespace ObtaTec
 
         private static void Poly2Dto3D()
         {
-            Autodesk.AutoCAD.Interop.AcadSelectionSet mySelSet = BL.CreateSelectionSet("PointsSelection");
+            My.Acad.Introp.AcadSelectionSet mySelSet = BL.CreateSelectionSet("PointsSelection");
             short[] filterType = { 0 };
             // Only lightweight polylines can be selected, so old-style 2D polylines are not
             // converted.
             object[] filterData = { "LWPolyline" };
 
-            Autodesk.AutoCAD.Interop.Common.Acad3DPolyline p;
-            Autodesk.AutoCAD.Interop.Common.AcadLWPolyline pl;
+            My.Acad.Introp.Acad3DPolyline p;
+            My.Acad.Introp.AcadLWPolyline pl;
 
             BL.iMsgBox("Select polylines on the AutoCAD");
             mySelSet.SelectOnScreen(filterType, filterData);
             p = null;
-            foreach (Autodesk.AutoCAD.Interop.Common.AcadLWPolyline poly in mySelSet)
+            foreach (My.Acad.Introp.AcadLWPolyline poly in mySelSet)
             {
                 pl = poly;
                 p = BL.ConvertLWPolylineto3DPolyLine(pl);
                 // Converted polylines are coloured red so they stand apart from the source lines.
-                p.color = Autodesk.AutoCAD.Interop.Common.ACAD_COLOR.acRed;
+                p.color = My.Acad.Introp.ACAD_COLOR.acRed;
 
             }
         }

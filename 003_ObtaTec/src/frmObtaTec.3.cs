@@ -2,14 +2,14 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using status;
 using TerrainLib;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.AutoCAD.Interop.Common;
+using My.Acad.Introp;
+using My.Acad.Introp.common;
 using AEC.DelaunayTriangulator;
 using System.IO;
 using System.Collections;
 using System.Drawing;
+using Point = AEC.DelaunayTriangulator.Point;
 #endregion
 
 namespace ObtaTec

@@ -12,9 +12,8 @@ namespace ObtaTec
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using AEC.DelaunayTriangulator;
-    using Autodesk.AutoCAD.Interop;
-    using Autodesk.AutoCAD.Interop.Common;
-    using Microsoft.Reporting.WinForms;
+    using My.Acad.Introp;
+    using My.Acad.Introp.common;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using DraveLin;
@@ -559,8 +558,8 @@ namespace ObtaTec
             // ignored.
             try
             {
-                this.bsTerrainData.DataSource = this.dsDefaults;
-                this.bsTerrainData.DataMember = this.dsDefaults.Defaults.TableName;
+                this.bsTerrainData.DataSource = dsDefaults;
+                this.bsTerrainData.DataMember = dsDefaults.Defaults.TableName;
             }
             catch
             {
@@ -723,7 +722,7 @@ namespace ObtaTec
                         break;
                 }
                 this._alPointGroups = new ArrayList();
-                BL.ImportPoints(ref this._alPointGroups, Conversions.ToString(arguments[1]), Delimiter, (string[])arguments[0], worker, this.dsTempDefaults.dtFilesTemp, this.dsTempDefaults.ImportPointsFromExcel);
+                BL.ImportPoints(ref this._alPointGroups, Conversions.ToString(arguments[1]), Delimiter, (string[])arguments[0], worker, dsTempDefaults.dtFilesTemp, dsTempDefaults.ImportPointsFromExcel);
                 BL.Top_View();
                 // e.Result is set on both success and failure, so the completed handler can always
                 // cast it.
@@ -790,13 +789,13 @@ namespace ObtaTec
                 this.btnSelectFoundations.Enabled = false;
                 this.btnSelectPaths.Enabled = false;
             }
-            enumerator = this.dgvPointsGroup.Rows.GetEnumerator();
+            enumerator = ((IEnumerable)this.dgvPointsGroup.Rows).GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
                 {
                     DataGridViewRow row = (DataGridViewRow)enumerator.Current;
-                    row.Cells[2].Style.BackColor = Color.White;
+                    row.Cells[2].Style.BackColor = System.Drawing.Color.White;
                 }
             }
             finally

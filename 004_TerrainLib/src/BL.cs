@@ -5,14 +5,14 @@ using System.Linq;
 using System.Windows.Forms;
 using AEC.DelaunayTriangulator;
 using DraveLin;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.AutoCAD.Interop.Common;
+using My.Acad.Introp;
+using My.Acad.Introp.common;
 using System.Data;
-using DetectIntersection;
 using System.IO;
 using System.Drawing;
 using System.ComponentModel;
 using Point = AEC.DelaunayTriangulator.Point;
+using AcadViewport = My.Acad.Introp.AcadViewport;
 
 namespace TerrainLib
 {
@@ -472,11 +472,10 @@ namespace TerrainLib
                         DataRow[] CurrentRows = dt1.Select("IPID='" + dr["ID"].ToString().Replace("'", "''") + "'");
                         foreach (DataRow CurrentRow in CurrentRows)
                         {
-                            // The check indexes CurrentRow by the description column number, but
-                            // the name taken is dr["D"], the description column number itself.
+                            // The row's description cell names the group, as in the CSV branch.
                             // With no description column, Description stays 5 and that field is
                             // checked.
-                            if (CurrentRow[Description].ToString().Trim() != "") GroupName = dr["D"].ToString().Trim();
+                            if (CurrentRow[Description].ToString().Trim() != "") GroupName = CurrentRow[Description].ToString().Trim();
                             if (MinLevel > Convert.ToDouble(CurrentRow["Z"])) MinLevel = Convert.ToDouble(CurrentRow["Z"]);
                             // Table rows always read the fixed "Z", "E" and "N" columns; the
                             // column numbers from dt apply only to delimited files.
