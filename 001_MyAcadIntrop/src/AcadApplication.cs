@@ -50,6 +50,10 @@ namespace My.Acad.Introp
     {
         AcadPoint AddPoint(object Point);
         Acad3DPolyline Add3DPoly(object PointsArray);
+        AcadLWPolyline AddLightWeightPolyline(object VerticesList);
+        AcadLine AddLine(object StartPoint, object EndPoint);
+        Acad3DFace Add3DFace(object Point1, object Point2, object point3, object Point4);
+        AcadText AddText(string TextString, object InsertionPoint, double Height);
         AcadBlockReference InsertBlock(object InsertionPoint, string Name, double Xscale, double Yscale, double Zscale, double Rotation, [Optional] object Password);
     }
 
@@ -102,6 +106,7 @@ namespace My.Acad.Introp
     public interface IAcadUtility
     {
         void GetEntity(out object Object, out object PickedPoint, [Optional] object Prompt);
+        object GetPoint([Optional] object Point, [Optional] object Prompt);
     }
 
     public interface AcadUtility : IAcadUtility
@@ -136,6 +141,7 @@ namespace My.Acad.Introp
         string Layer { get; set; }
         AcadAcCmColor TrueColor { get; set; }
         ACAD_COLOR color { get; set; }
+        void Highlight(bool HighlightFlag);
         void Delete();
     }
 
@@ -167,6 +173,7 @@ namespace My.Acad.Introp
         object Coordinates { get; set; }
         double Elevation { get; set; }
         double Area { get; }
+        bool Closed { get; set; }
     }
 
     public interface AcadLWPolyline : IAcadLWPolyline
@@ -180,6 +187,15 @@ namespace My.Acad.Introp
     }
 
     public interface Acad3DPolyline : IAcad3DPolyline
+    {
+    }
+
+    public interface IAcad3DFace : AcadEntity
+    {
+        object Coordinates { get; set; }
+    }
+
+    public interface Acad3DFace : IAcad3DFace
     {
     }
 

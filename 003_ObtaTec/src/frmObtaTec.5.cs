@@ -323,16 +323,9 @@ namespace ObtaTec
         {
         }
 
-        private void bgTools_DoWork(object sender, DoWorkEventArgs e)
-        {
-        }
-
         private void bgCrossSections_DoWork(object sender, DoWorkEventArgs e)
         {
         }
 
-        private void bgTools_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-        {
-        }
     }
 }

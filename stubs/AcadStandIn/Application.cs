@@ -11,6 +11,8 @@
 //   LINE layer x1 y1 z1 x2 y2 z2
 //   LWPOLYLINE layer [closed=1] [elevation=E] x1 y1 x2 y2 ...
 //   POLYLINE layer [closed=1] x1 y1 z1 x2 y2 z2 ...   (a 3D polyline)
+//   3DFACE layer x1 y1 z1 x2 y2 z2 x3 y3 z3 x4 y4 z4
+//   TEXT layer x y z height | text
 //   INSERT layer x y z | block name
 // A layer name with spaces stands in double quotes. Layers are made as the entities name them.
 // Handles given in the file are not kept: every entity read gets a new one.
@@ -235,6 +237,30 @@ namespace AcadStandIn
             return document.Add(new Polyline3D { Coordinates = values }, null);
         }
 
+        public AcadLWPolyline AddLightWeightPolyline(object VerticesList)
+        {
+            double[] values = (double[])VerticesList;
+            if (values.Length < 4 || values.Length % 2 != 0)
+                throw new ArgumentException("Invalid argument VerticesList in AddLightWeightPolyline");
+            return document.Add(new LWPolylineEntity { Coordinates = values }, null);
+        }
+
+        public AcadLine AddLine(object StartPoint, object EndPoint)
+        {
+            return document.Add(new LineEntity { StartPoint = StartPoint, EndPoint = EndPoint }, null);
+        }
+
+        public Acad3DFace Add3DFace(object Point1, object Point2, object point3, object Point4)
+        {
+            double[] values = new[] { Point1, Point2, point3, Point4 }.SelectMany(p => (double[])p).ToArray();
+            return document.Add(new Face3D { Coordinates = values }, null);
+        }
+
+        public AcadText AddText(string TextString, object InsertionPoint, double Height)
+        {
+            return document.Add(new TextEntity { TextString = TextString, InsertionPoint = InsertionPoint, Height = Height }, null);
+        }
+
         public AcadBlockReference InsertBlock(object InsertionPoint, string Name, double Xscale, double Yscale, double Zscale, double Rotation, object Password)
         {
             return document.Add(new BlockReference { InsertionPoint = InsertionPoint, Name = Name }, null);
@@ -431,6 +457,14 @@ namespace AcadStandIn
                 throw new COMException("User input is a keyword");
             Object = last;
             PickedPoint = new double[] { 0, 0, 0 };
+        }
+
+        /// <summary>
+        /// Answers with the origin, as if the user had picked it.
+        /// </summary>
+        public object GetPoint(object Point, object Prompt)
+        {
+            return new double[] { 0, 0, 0 };
         }
     }
 

@@ -52,6 +52,16 @@ namespace AcadStandIn
             }
         }
 
+        /// <summary>
+        /// The stand-in draws nothing, so it only records the highlight.
+        /// </summary>
+        public bool Highlighted { get; private set; }
+
+        public void Highlight(bool HighlightFlag)
+        {
+            Highlighted = HighlightFlag;
+        }
+
         public void Delete()
         {
             Document.Remove(this);
@@ -95,6 +105,10 @@ namespace AcadStandIn
                     return new LWPolylineEntity { Coordinates = values, Closed = closed, Elevation = elevation };
                 case "POLYLINE":
                     return new Polyline3D { Coordinates = values, Closed = closed };
+                case "3DFACE":
+                    return new Face3D { Coordinates = values };
+                case "TEXT":
+                    return new TextEntity { InsertionPoint = values.Take(3).ToArray(), Height = values[3], TextString = text };
                 case "INSERT":
                     return new BlockReference { InsertionPoint = values, Name = text };
             }
@@ -179,6 +193,37 @@ namespace AcadStandIn
         internal override IEnumerable<double> Values()
         {
             return (double[])Coordinates;
+        }
+    }
+
+    public class Face3D : Entity, Acad3DFace
+    {
+        internal override string DxfName { get { return "3DFACE"; } }
+        public override string ObjectName { get { return "AcDbFace"; } }
+        public object Coordinates { get; set; }
+
+        internal override IEnumerable<double> Values()
+        {
+            return (double[])Coordinates;
+        }
+    }
+
+    public class TextEntity : Entity, AcadText
+    {
+        internal override string DxfName { get { return "TEXT"; } }
+        public override string ObjectName { get { return "AcDbText"; } }
+        public string TextString { get; set; }
+        public object InsertionPoint { get; set; }
+        public double Height { get; set; }
+
+        internal override IEnumerable<double> Values()
+        {
+            return ((double[])InsertionPoint).Concat(new[] { Height });
+        }
+
+        internal override string Text()
+        {
+            return TextString;
         }
     }
 
