@@ -174,6 +174,7 @@ namespace My.Acad.Introp
         double Elevation { get; set; }
         double Area { get; }
         bool Closed { get; set; }
+        double GetBulge(int Index);
     }
 
     public interface AcadLWPolyline : IAcadLWPolyline

@@ -110,7 +110,7 @@ namespace ObtaTec
 
             // Repeats are removed first, because a zero-length segment would give no usable angle
             // for the bisector.
-            Coordinates = MathFunctions.RemovingDuplicatePoints(Coordinates, true, 4);
+            Coordinates = MathFunctions.RemovingDuplicatePoints(Coordinates, Is3D, 4);
 
             try
             {
@@ -313,8 +313,48 @@ namespace ObtaTec
             this.txtCSWidth.Enabled = !this.rbFrom3dLines.Checked;
         }
 
+        /// <summary>
+        /// Reads the choices into the fields and closes with OK. Shown for a path (the main window
+        /// passes its polyline in Tag), it also takes the path's vertices and bulges, the point
+        /// picked for the grid of graphs, the 3D lines when the levels come from them, and the
+        /// CSV file to write; cancelling the file dialog keeps the form open.
+        /// </summary>
         private void btnNext_Click(object sender, EventArgs e)
         {
+            this.bsTerrainData.EndEdit();
+            this.GroundLevelsSource = this.rbFrom3dLines.Checked ? "3D Lines" : "Terrain";
+            // The list's items are in the order of the enum: Nodes, Intervals, both.
+            this.SelectedPointsMode = (MathFunctions.PointsMode)this.cBoxPMode.SelectedIndex;
+            AcadLWPolyline CenterLine = this.Tag as AcadLWPolyline;
+            if (CenterLine != null)
+            {
+                this.CenterLineCoordinates = (double[])CenterLine.Coordinates;
+                this.BulgeFactors.Clear();
+                for (int i = 0; i < this.CenterLineCoordinates.Length / 2; i++)
+                {
+                    this.BulgeFactors.Add(CenterLine.GetBulge(i));
+                }
+                this.GridDrawingPoint = BL.objACAD.ActiveDocument.Utility.GetPoint(Type.Missing, "Pick the point for the cross-section graphs");
+                this.ListEdgeLines.Clear();
+                if (this.rbFrom3dLines.Checked)
+                {
+                    BL.iMsgBox("Select the 3D lines for the levels");
+                    AcadSelectionSet objSelectionSet = BL.CreateSelectionSet("SelSet");
+                    objSelectionSet.SelectOnScreen(new short[] { 0 }, new object[] { "Polyline" });
+                    foreach (Acad3DPolyline EdgeLine in objSelectionSet)
+                    {
+                        this.ListEdgeLines.Add(EdgeLine);
+                    }
+                }
+                SaveFileDialog dlgSave = new SaveFileDialog();
+                dlgSave.Filter = "Comma Separated Values (*.CSV)|*.csv";
+                dlgSave.FileName = "Cross Sections.csv";
+                if (dlgSave.ShowDialog(this) != DialogResult.OK)
+                    return;
+                this.OutputFileName = dlgSave.FileName;
+            }
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
         #region DESIGNER CODE START
 

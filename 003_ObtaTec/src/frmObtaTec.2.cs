@@ -610,8 +610,23 @@ namespace ObtaTec
             catch { }
         }
 
+        /// <summary>
+        /// Asks a thickness and shows the volume of the surface thickened by it.
+        /// </summary>
         private void thickenedSurfaceToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            InputBoxResult ibr = InputBox.Show("Thickness?", BL.App_Name, "1");
+            if (ibr.ReturnCode != DialogResult.OK)
+                return;
+            double Thickness;
+            if (!double.TryParse(ibr.Text, out Thickness))
+            {
+                BL.eMsgBox("Invalid input!!!");
+                return;
+            }
+            lblResult.Text = "Volume : " + BL.GetThickenedVolume(BL.TriangleList, BL.ScanRadius, Thickness).ToString("#,##0.000");
+            // lblResult lies below the window's lower edge, so the figure is shown as well.
+            BL.iMsgBox(lblResult.Text);
         }
 
         private void polylineTo3DPolylineToolStripMenuItem_Click(object sender, EventArgs e)

@@ -246,6 +246,9 @@ namespace ObtaTec
             catch
             {
             }
+            // Under Mono the grid binds its columns only when its own source is set.
+            dgvCProfle.DataSource = null;
+            dgvCProfle.DataSource = bsTerrainData;
           
         }
 

@@ -53,35 +53,5 @@ namespace ObtaTec
             else if (e.Result != null)
                 BL.iMsgBox(e.Result.ToString());
         }
-
-        private string ToolsCropPoints(object[] arguments)
-        {
-            throw new NotImplementedException("issue 5");
-        }
-
-        private string ToolsPointsFromContours(object[] arguments)
-        {
-            throw new NotImplementedException("issue 5");
-        }
-
-        private string ToolsEditElevations(object[] arguments)
-        {
-            throw new NotImplementedException("issue 5");
-        }
-
-        private string ToolsConvertToGrid(object[] arguments)
-        {
-            throw new NotImplementedException("issue 5");
-        }
-
-        private string ToolsPoly3Dto2D(object[] arguments)
-        {
-            throw new NotImplementedException("issue 10");
-        }
-
-        private string ToolsSurfaceArea(object[] arguments)
-        {
-            throw new NotImplementedException("issue 11");
-        }
     }
 }

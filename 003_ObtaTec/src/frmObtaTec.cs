@@ -554,6 +554,10 @@ namespace ObtaTec
         {
             this.profilesBoundaryBindingSource.DataSource = BL.dsTerrainData;
             this.profilesBoundaryBindingSource.DataMember = BL.dsTerrainData.ProfilesBoundary.TableName;
+            // Under Mono the grid keeps showing and editing its old list when its source's data
+            // source changes, so it is bound again.
+            this.dgvProfiles.DataSource = null;
+            this.dgvProfiles.DataSource = this.profilesBoundaryBindingSource;
             // The binding to dsDefaults is attempted on every completion, and any failure there is
             // ignored.
             try

@@ -9,7 +9,8 @@
 //   TYPE layer [handle=2A] [color=R,G,B] [closed=1] [elevation=E] values... [| text]
 //   POINT layer x y z
 //   LINE layer x1 y1 z1 x2 y2 z2
-//   LWPOLYLINE layer [closed=1] [elevation=E] x1 y1 x2 y2 ...
+//   LWPOLYLINE layer [closed=1] [elevation=E] [bulges=b1,b2,...] x1 y1 x2 y2 ...
+//     (bulges: one a vertex, for the segment to the next; tan(included angle / 4), + anticlockwise)
 //   POLYLINE layer [closed=1] x1 y1 z1 x2 y2 z2 ...   (a 3D polyline)
 //   3DFACE layer x1 y1 z1 x2 y2 z2 x3 y3 z3 x4 y4 z4
 //   TEXT layer x y z height | text

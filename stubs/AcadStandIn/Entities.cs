@@ -102,7 +102,8 @@ namespace AcadStandIn
                     return new LineEntity { StartPoint = values.Take(3).ToArray(), EndPoint = values.Skip(3).Take(3).ToArray() };
                 case "LWPOLYLINE":
                     double elevation = options.ContainsKey("elevation") ? double.Parse(options["elevation"], CultureInfo.InvariantCulture) : 0;
-                    return new LWPolylineEntity { Coordinates = values, Closed = closed, Elevation = elevation };
+                    double[] bulges = options.ContainsKey("bulges") ? options["bulges"].Split(',').Select(b => double.Parse(b, CultureInfo.InvariantCulture)).ToArray() : null;
+                    return new LWPolylineEntity { Coordinates = values, Closed = closed, Elevation = elevation, Bulges = bulges };
                 case "POLYLINE":
                     return new Polyline3D { Coordinates = values, Closed = closed };
                 case "3DFACE":
@@ -150,6 +151,20 @@ namespace AcadStandIn
         public bool Closed { get; set; }
 
         /// <summary>
+        /// The bulge of each vertex, for the segment to the next vertex: the tangent of a quarter
+        /// of the arc's included angle, positive anticlockwise, 0 for a straight segment. Null,
+        /// or missing at the end, counts as 0.
+        /// </summary>
+        public double[] Bulges { get; set; }
+
+        public double GetBulge(int Index)
+        {
+            if (Index < 0 || Index >= ((double[])Coordinates).Length / 2)
+                throw new ArgumentException("Invalid argument Index in GetBulge");
+            return Bulges != null && Index < Bulges.Length ? Bulges[Index] : 0;
+        }
+
+        /// <summary>
         /// The plan area inside the vertices (shoelace formula), as if the polyline were closed.
         /// </summary>
         public double Area
@@ -169,7 +184,10 @@ namespace AcadStandIn
 
         internal override string Options()
         {
-            return (Closed ? " closed=1" : "") + " elevation=" + Elevation.ToString("R", CultureInfo.InvariantCulture);
+            string options = (Closed ? " closed=1" : "") + " elevation=" + Elevation.ToString("R", CultureInfo.InvariantCulture);
+            if (Bulges != null && Bulges.Any(b => b != 0))
+                options += " bulges=" + string.Join(",", Bulges.Select(b => b.ToString("R", CultureInfo.InvariantCulture)));
+            return options;
         }
 
         internal override IEnumerable<double> Values()
