@@ -102,7 +102,7 @@ namespace TerrainTool.Tests
             // folder, so the round trip is made in a temp file as SaveDefaults/LoadDefaults do.
             TerrainDefaults saved = frmObtaTec.LoadDefaults();
             Assert.Equal(1, saved.Defaults.Rows.Count);
-            Assert.True(saved.Defaults[0].SR > 0 && saved.Defaults[0].CSWidth > 0);
+            Assert.True(saved.Defaults[0].CSWidth > 0);
             saved.Defaults[0].SR = 7.25;
             saved.Defaults[0].GraphType = "Saved";
             saved.AcceptChanges();

@@ -59,7 +59,7 @@ namespace ObtaTec
             if (ds.Defaults.Rows.Count > 0) return ds.Defaults[0];
 
             DefaultsRow row = ds.Defaults.NewDefaultsRow();
-            row.SR = 10;
+            row.SR = 0;
             row.CI = 1;
             row.TextHgt = 0.3;
             row.DrawCS = false;

@@ -381,6 +381,10 @@ namespace ObtaTec
         {
             this.foundationBoundaryBindingSource.DataSource = BL.dsTerrainData;
             this.foundationBoundaryBindingSource.DataMember = BL.dsTerrainData.FoundationBoundary.TableName;
+            // Under Mono the grid keeps showing and editing its old list when its source's data
+            // source changes, so it is bound again.
+            this.dgvFoundations.DataSource = null;
+            this.dgvFoundations.DataSource = this.foundationBoundaryBindingSource;
             // The footing button is enabled only when at least one foundation row exists.
             if (BL.dsTerrainData.FoundationBoundary.Rows.Count > 0)
             {
@@ -681,6 +685,10 @@ namespace ObtaTec
         {
             this.breakLinesBindingSource.DataSource = BL.dsTerrainData;
             this.breakLinesBindingSource.DataMember = BL.dsTerrainData.BreakLines.TableName;
+            // Under Mono the grid keeps showing and editing its old list when its source's data
+            // source changes, so it is bound again.
+            this.dgvBreakLines.DataSource = null;
+            this.dgvBreakLines.DataSource = this.breakLinesBindingSource;
             this.lblStatus.Text = "";
             this.pgbTerrain.Value = 0;
             this.pgbTerrain.Visible = false;
