@@ -197,11 +197,11 @@ namespace TerrainLib
                     for (int j = 0; j < n && Part.Count >= 3; j++)
                     {
                         if (f < 0)
-                            Part = KeepSide(Part, -Nx[j], -Ny[j], -C[j]);
+                            Part = MathFunctions.ClipPolygon(Part, -Nx[j], -Ny[j], -C[j]);
                         else if (j == f)
-                            Part = KeepSide(Part, Nx[f], Ny[f], C[f]);
+                            Part = MathFunctions.ClipPolygon(Part, Nx[f], Ny[f], C[f]);
                         else
-                            Part = KeepSide(Part, Nx[f] - Nx[j], Ny[f] - Ny[j], C[f] - C[j]);
+                            Part = MathFunctions.ClipPolygon(Part, Nx[f] - Nx[j], Ny[f] - Ny[j], C[f] - C[j]);
                     }
                     Func<double[], double> Height = p => z1 + a * (p[0] - x1) + b * (p[1] - y1) - Bottom - (f < 0 ? 0 : (Nx[f] * p[0] + Ny[f] * p[1] + C[f]) / Slope);
                     for (int k = 1; k + 1 < Part.Count; k++)
@@ -443,29 +443,6 @@ namespace TerrainLib
                 Copies.Add(p, Copy);
             }
             return Copy;
-        }
-
-        /// <summary>
-        /// The part of a convex polygon (x,y points) where A x + B y + C is 0 or more.
-        /// </summary>
-        private static List<double[]> KeepSide(List<double[]> Polygon, double A, double B, double C)
-        {
-            List<double[]> Result = new List<double[]>();
-            for (int i = 0; i < Polygon.Count; i++)
-            {
-                double[] p = Polygon[i];
-                double[] q = Polygon[(i + 1) % Polygon.Count];
-                double vp = A * p[0] + B * p[1] + C;
-                double vq = A * q[0] + B * q[1] + C;
-                if (vp >= 0)
-                    Result.Add(p);
-                if ((vp >= 0) != (vq >= 0))
-                {
-                    double s = vp / (vp - vq);
-                    Result.Add(new double[] { p[0] + s * (q[0] - p[0]), p[1] + s * (q[1] - p[1]) });
-                }
-            }
-            return Result;
         }
     }
 }

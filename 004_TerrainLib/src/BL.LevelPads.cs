@@ -44,7 +44,7 @@ namespace TerrainLib
                 }
                 foreach (Point p in PointsList)
                 {
-                    if (IsInsideBoundary(p.X, p.Y, Vertices))
+                    if (IsInsideBoundary(p.X, p.Y, Vertices, 2))
                     {
                         Min = Math.Min(Min, p.Z);
                         Max = Math.Max(Max, p.Z);
@@ -229,7 +229,7 @@ namespace TerrainLib
                 {
                     for (double Y = MinY + SectionInterval; Y < MaxY; Y += SectionInterval)
                     {
-                        if (IsInsideBoundary(X, Y, Pad) && DistanceToBoundary(X, Y, Pad) >= SectionInterval / 2.0)
+                        if (IsInsideBoundary(X, Y, Pad, 2) && DistanceToBoundary(X, Y, Pad) >= SectionInterval / 2.0)
                             AddDesignPoint(NewPoints, Added, X, Y, Level, Boundary.Boundary);
                     }
                 }
@@ -244,7 +244,7 @@ namespace TerrainLib
             List<Point> Result = new List<Point>();
             foreach (Point p in Points)
             {
-                if (NewPoints.Contains(p) || IsInsideBoundary(p.X, p.Y, Pad) || (Toe.Length >= 6 && IsInsideBoundary(p.X, p.Y, Toe)))
+                if (NewPoints.Contains(p) || IsInsideBoundary(p.X, p.Y, Pad, 2) || (Toe.Length >= 6 && IsInsideBoundary(p.X, p.Y, Toe, 2)))
                     continue;
                 Result.Add(new Point(p.X, p.Y, p.Z, p.Description));
             }
@@ -427,23 +427,6 @@ namespace TerrainLib
                 Sum += Polygon[i] * Polygon[j + 1] - Polygon[j] * Polygon[i + 1];
             }
             return Sum;
-        }
-
-        /// <summary>
-        /// Whether X,Y is inside the polygon given as x,y pairs (even-odd rule).
-        /// </summary>
-        private static bool IsInsideBoundary(double X, double Y, double[] Polygon)
-        {
-            bool Inside = false;
-            int n = Polygon.Length / 2;
-            for (int i = 0, j = n - 1; i < n; j = i++)
-            {
-                double xi = Polygon[2 * i], yi = Polygon[2 * i + 1];
-                double xj = Polygon[2 * j], yj = Polygon[2 * j + 1];
-                if ((yi > Y) != (yj > Y) && X < (xj - xi) * (Y - yi) / (yj - yi) + xi)
-                    Inside = !Inside;
-            }
-            return Inside;
         }
 
         private static double DistanceToBoundary(double X, double Y, double[] Polygon)

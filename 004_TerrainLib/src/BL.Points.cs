@@ -13,24 +13,31 @@ namespace TerrainLib
         public static List<Point> RemovePointsOnSelectedArea(List<Point> Points, double[] Boundary, bool Is3D, bool Inside)
         {
             int stride = Is3D ? 3 : 2;
-            int count = Boundary.Length / stride;
             List<Point> result = new List<Point>();
             foreach (Point p in Points)
             {
-                // A ray from the point towards +X crosses the boundary an odd number of times when
-                // the point is inside.
-                bool inside = false;
-                for (int i = 0, j = count - 1; i < count; j = i++)
-                {
-                    double xi = Boundary[i * stride], yi = Boundary[i * stride + 1];
-                    double xj = Boundary[j * stride], yj = Boundary[j * stride + 1];
-                    if ((yi > p.Y) != (yj > p.Y) && p.X < xj + (p.Y - yj) * (xi - xj) / (yi - yj))
-                        inside = !inside;
-                }
-                if (inside == Inside)
+                if (IsInsideBoundary(p.X, p.Y, Boundary, stride) == Inside)
                     result.Add(p);
             }
             return result;
+        }
+
+        /// <summary>
+        /// Whether X,Y is inside the polygon whose vertices stand Stride values apart (x,y first):
+        /// a ray from the point towards +X crosses the boundary an odd number of times.
+        /// </summary>
+        private static bool IsInsideBoundary(double X, double Y, double[] Polygon, int Stride)
+        {
+            bool Inside = false;
+            int n = Polygon.Length / Stride;
+            for (int i = 0, j = n - 1; i < n; j = i++)
+            {
+                double xi = Polygon[i * Stride], yi = Polygon[i * Stride + 1];
+                double xj = Polygon[j * Stride], yj = Polygon[j * Stride + 1];
+                if ((yi > Y) != (yj > Y) && X < (xj - xi) * (Y - yi) / (yj - yi) + xi)
+                    Inside = !Inside;
+            }
+            return Inside;
         }
     }
 }
