@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using AEC.DelaunayTriangulator;
 using My.Acad.Introp;
 using ObtaTec;
@@ -108,7 +107,7 @@ namespace TerrainTool.Tests
 
         // Runs the worker of Generate Profiles on one path (0,0)-(100,0) over the plane, sections
         // every 50 m, 10 m each side, levels every 5 m, two graphs a row.
-        private static DoWorkEventArgs Generate(string file, string drawing, bool cancel)
+        private static DoWorkEventArgs Generate(string file, bool cancel, out string drawing)
         {
             TestSetup.NewDrawing();
             BL.TriangleList = Plane();
@@ -118,7 +117,7 @@ namespace TerrainTool.Tests
             object[] fields = { "GroundLevelsSource", "Terrain", "SelectedPointsMode", MathFunctions.PointsMode.Intervals,
                 "CenterLineCoordinates", new double[] { 0, 0, 100, 0 }, "GridDrawingPoint", new double[] { 0, 0, 0 }, "OutputFileName", file };
             for (int i = 0; i < fields.Length; i += 2)
-                typeof(frmCS).GetField((string)fields[i], BindingFlags.NonPublic | BindingFlags.Instance).SetValue(choices, fields[i + 1]);
+                TestSetup.SetField(choices, (string)fields[i], fields[i + 1]);
             TerrainDefaults.DefaultsRow settings = TerrainDefaults.GetOrAddDefaultsRow(new TerrainDefaults());
             settings.SectionInt = 50; settings.CSWidth = 10; settings.CSIntv = 5; settings.SF = 1; settings.VM = 2;
             settings.RS = 3; settings.GridSpace = 4; settings.CSTxtHgt = 0.5; settings.ColPerRow = 2; settings.StartChainage = 0;
@@ -126,15 +125,7 @@ namespace TerrainTool.Tests
             BackgroundWorker worker = TestSetup.Worker();
             if (cancel) worker.CancelAsync();
             DoWorkEventArgs e = new DoWorkEventArgs(new List<object[]> { new object[] { "Path 1", choices, settings } });
-            Environment.SetEnvironmentVariable("ACAD_DRAWING_OUT", drawing);
-            try
-            {
-                typeof(frmObtaTec).GetMethod("bgCrossSections_DoWork", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new frmObtaTec(), new object[] { worker, e });
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("ACAD_DRAWING_OUT", null);
-            }
+            drawing = TestSetup.WritingDrawing(() => TestSetup.Call(new frmObtaTec(), "bgCrossSections_DoWork", worker, e));
             return e;
         }
 
@@ -142,9 +133,9 @@ namespace TerrainTool.Tests
         public void GenerateProfilesDrawsTheGraphsInAGridAndWritesTheSections()
         {
             string folder = TestSetup.NewFolder();
-            string file = Path.Combine(folder, "sections.csv"), drawing = Path.Combine(folder, "out.txt");
+            string file = Path.Combine(folder, "sections.csv"), drawing;
             File.WriteAllText(file, "old");
-            Generate(file, drawing, false);
+            Generate(file, false, out drawing);
 
             string[] csv = File.ReadAllLines(file);
             Assert.Equal(16, csv.Length);
@@ -171,7 +162,8 @@ namespace TerrainTool.Tests
         public void CancelStopsBeforeTheFirstSection()
         {
             string folder = TestSetup.NewFolder();
-            DoWorkEventArgs e = Generate(Path.Combine(folder, "sections.csv"), Path.Combine(folder, "out.txt"), true);
+            string drawing;
+            DoWorkEventArgs e = Generate(Path.Combine(folder, "sections.csv"), true, out drawing);
 
             Assert.True(e.Cancel);
             Assert.Equal(0, BL.dsTerrainData.CrossSection.Rows.Count);

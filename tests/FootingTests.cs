@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AEC.DelaunayTriangulator;
 using My.Acad.Introp;
@@ -78,9 +77,7 @@ namespace TerrainTool.Tests
             Assert.Equal(100, LevelAt(-1.5, 1), 9);
             Assert.Equal(dug, DugFromSurface(), tolerance);
 
-            AcadSelectionSet faces = BL.CreateSelectionSet("Test");
-            faces.SelectOnScreen(new short[] { 0 }, new object[] { "3DFace" });
-            List<Acad3DFace> drawn = faces.Cast<Acad3DFace>().ToList();
+            List<Acad3DFace> drawn = TestSetup.Drawn<Acad3DFace>("3DFace");
             Assert.Equal(BL.TriangleList.Count, drawn.Count);
             Assert.All(drawn, f => Assert.Equal(BL.FoundationsLayer, f.Layer));
             Assert.Equal(20, BL.objACAD.ActiveDocument.Layers.Add(BL.FoundationsLayer).TrueColor.Green);
@@ -118,7 +115,7 @@ namespace TerrainTool.Tests
             worker.CancelAsync();
             DoWorkEventArgs e = new DoWorkEventArgs(null);
             using (frmObtaTec form = new frmObtaTec())
-                typeof(frmObtaTec).GetMethod("bgFoundations_DoWork", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { worker, e });
+                TestSetup.Call(form, "bgFoundations_DoWork", worker, e);
 
             Assert.True(e.Cancel);
             Assert.Same(before, BL.TriangleList);
@@ -133,12 +130,11 @@ namespace TerrainTool.Tests
             BL.htBoundaries = new Hashtable { { handle, null } };
             using (frmObtaTec form = new frmObtaTec())
             {
-                BindingSource source = (BindingSource)typeof(frmObtaTec).GetField("foundationBoundaryBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                BindingSource source = (BindingSource)TestSetup.Field(form, "foundationBoundaryBindingSource");
                 source.DataSource = BL.dsTerrainData;
                 source.DataMember = BL.dsTerrainData.FoundationBoundary.TableName;
-                int column = ((DataGridViewColumn)typeof(frmObtaTec).GetField("Del", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Index;
-                typeof(frmObtaTec).GetMethod("dgvFoundations_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(form, new object[] { null, new DataGridViewCellEventArgs(column, 0) });
+                int column = ((DataGridViewColumn)TestSetup.Field(form, "Del")).Index;
+                TestSetup.Call(form, "dgvFoundations_CellContentClick", null, new DataGridViewCellEventArgs(column, 0));
             }
 
             Assert.Empty(BL.dsTerrainData.FoundationBoundary.Select());

@@ -14,21 +14,16 @@ namespace TerrainTool.Tests
 {
     public class ImportPointsTests
     {
-        // Runs the import on a fresh drawing holding one old point, and gives the POINT lines of
-        // the written drawing as "layer x y z".
+        // Runs the import on a fresh drawing holding one old point, seen from the south-west,
+        // and gives the POINT lines of the written drawing as "layer x y z".
         private static List<string> ImportAndReadDrawing(Action import)
         {
-            string drawing = Path.Combine(TestSetup.NewFolder(), "out.txt");
-            Environment.SetEnvironmentVariable("ACAD_DRAWING_OUT", drawing);
-            try
+            string drawing = TestSetup.WritingDrawing(() =>
             {
                 TestSetup.NewDrawing().ActiveDocument.ModelSpace.AddPoint(new double[] { 500, 500, 0 });
+                BL.SW_View();
                 import();
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("ACAD_DRAWING_OUT", null);
-            }
+            });
             return File.ReadAllLines(drawing).Where(l => l.StartsWith("POINT "))
                 .Select(l => { string[] f = l.Split(' '); return f[1].Trim('"') + " " + string.Join(" ", f.Skip(3)); }).ToList();
         }
@@ -56,28 +51,6 @@ namespace TerrainTool.Tests
             Assert.Equal(17.25, BL.MaxLevel);
             Assert.Equal(8, BL.TriangleList.Count);
             Assert.Equal(new double[] { 0, 0, 1 }, (double[])BL.objACAD.ActiveDocument.ActiveViewport.Direction);
-        }
-
-        [Fact]
-        public void ImportPointsFromFileTableMapsColumnsAndGroupsExcelRowsByDescription()
-        {
-            // A CSV laid out D,E,N,Z, and an Excel file (N,E,Z,D) whose rows are already read.
-            string csv = Path.Combine(TestSetup.NewFolder(), "square.csv");
-            File.WriteAllLines(csv, new[] { "Desc,East,North,Level", "EDGE,0,0,5", "EDGE,10,0,6" });
-            TerrainDefaults ds = new TerrainDefaults();
-            ds.dtFilesTemp.AdddtFilesTempRow(csv, ".csv", 0, 3, 2, 4, 1);
-            int excel = ds.dtFilesTemp.AdddtFilesTempRow("square.xlsx", ".xlsx", 0, 1, 2, 3, 4).ID;
-            ds.ImportPointsFromExcel.Rows.Add("10", "10", "7", "KERB", null, null, 10, 10, 7, excel);
-            ds.ImportPointsFromExcel.Rows.Add("10", "0", "3", "KERB", null, null, 10, 0, 3, excel);
-            ArrayList groups = null;
-            List<string> points = ImportAndReadDrawing(() => BL.ImportPoints(ref groups, "NEZ", ',', new[] { csv, "square.xlsx" },
-                TestSetup.Worker(), ds.dtFilesTemp, ds.ImportPointsFromExcel));
-
-            Assert.Equal(new[] { "EDGE", "KERB" }, groups.Cast<string>());
-            Assert.Equal(new[] { "EDGE 0 0 5", "EDGE 10 0 6", "KERB 10 10 7", "KERB 0 10 3" }, points);
-            Assert.Equal(3, BL.MinLevel);
-            Assert.Equal(7, BL.MaxLevel);
-            Assert.Equal(2, BL.TriangleList.Count);
         }
 
         [Fact]

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AEC.DelaunayTriangulator;
 using My.Acad.Introp;
@@ -16,8 +15,6 @@ namespace TerrainTool.Tests
 {
     public class LevelPadTests
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
         // A surface of points every 5 from -40 to 50 each way, and a 10 x 10 pad boundary from
         // 0,0 (or an L 20 x 20 with a 10 x 10 notch, drawn clockwise) with a Boundary row for it.
         private static TerrainData.BoundaryRow NewPad(Func<double, double, double> Ground, double Level, double Cut, double Fill, bool LShaped = false)
@@ -45,7 +42,22 @@ namespace TerrainTool.Tests
             return sections;
         }
 
-        // The job as Generate Surface runs it. Flat ground at 10, a 10 x 10 pad 2 above or below
+        // Runs the job as Generate Surface does, and gives its cut and fill.
+        private static double[] GenerateSurface(string File)
+        {
+            BL.LevelPad_File_Path = File;
+            BL.BermConstant = 6;
+            frmObtaTec.dsDefaults = new TerrainDefaults();
+            DoWorkEventArgs e = new DoWorkEventArgs(null);
+            using (frmObtaTec form = new frmObtaTec())
+            {
+                TestSetup.SetField(form, "defRow", TerrainDefaults.GetOrAddDefaultsRow(frmObtaTec.dsDefaults));
+                TestSetup.Call(form, "bgLevelPads_DoWork", TestSetup.Worker(), e);
+            }
+            return (double[])e.Result;
+        }
+
+        // Flat ground at 10, a 10 x 10 pad 2 above or below
         // it: the pad's prism and the side slopes, planes meeting at the corners, make the
         // frustum of a pyramid, 2 / 3 * (100 + A + 10 * sqrt(A)) with A the area at the ground:
         // 18 x 18 at fill slope 2 (402.667), 14 x 14 at cut slope 1 (290.667). The L (area 300,
@@ -59,17 +71,8 @@ namespace TerrainTool.Tests
         {
             NewPad((x, y) => 10, Level, 1, 2, LShaped);
             string file = Path.Combine(TestSetup.NewFolder(), "LevelPads.csv");
-            BL.LevelPad_File_Path = file;
-            BL.BermConstant = 6;
-            frmObtaTec.dsDefaults = new TerrainDefaults();
-            DoWorkEventArgs e = new DoWorkEventArgs(null);
-            using (frmObtaTec form = new frmObtaTec())
-            {
-                typeof(frmObtaTec).GetField("defRow", Private).SetValue(form, TerrainDefaults.GetOrAddDefaultsRow(frmObtaTec.dsDefaults));
-                typeof(frmObtaTec).GetMethod("bgLevelPads_DoWork", Private).Invoke(form, new object[] { TestSetup.Worker(), e });
-            }
+            double[] volumes = GenerateSurface(file);
 
-            double[] volumes = (double[])e.Result;
             Assert.Equal(Cut, volumes[0], 2);
             Assert.Equal(Fill, volumes[1], 2);
             string[] lines = File.ReadAllLines(file);
@@ -82,14 +85,10 @@ namespace TerrainTool.Tests
         public void APadOnSlopingGroundGivesCutAndFill()
         {
             // Ground from 10 at x 0 to 11 at x 10; the pad at 10.5 holds 12.5 of each in itself.
-            TerrainData.BoundaryRow row = NewPad((x, y) => 10 + 0.1 * x, 10.5, 1, 2);
-            foreach (double[] plane in LevelPad(row, 6))
-                BL.BreakLines(plane, ref BL.TriangleList, true, ref BL.PointsList);
-            double cut;
-            double fill;
-            MathFunctions.GetVolumebetweenTwoTerrains(ref BL.ListOLDTriangles, ref BL.TriangleList, 0, out cut, out fill);
-            Assert.True(cut > 12.5 && cut < 20, "cut " + cut);
-            Assert.True(fill > 12.5 && fill < 20, "fill " + fill);
+            NewPad((x, y) => 10 + 0.1 * x, 10.5, 1, 2);
+            double[] volumes = GenerateSurface(Path.Combine(TestSetup.NewFolder(), "LevelPads.csv"));
+            Assert.True(volumes[0] > 12.5 && volumes[0] < 20, "cut " + volumes[0]);
+            Assert.True(volumes[1] > 12.5 && volumes[1] < 20, "fill " + volumes[1]);
         }
 
         // Flat ground at 10: the section from 3,0 runs square to the side, those from the corner
@@ -153,11 +152,11 @@ namespace TerrainTool.Tests
             BL.htBoundaries = new Hashtable { { handle, null } };
             using (frmObtaTec form = new frmObtaTec())
             {
-                BindingSource source = (BindingSource)typeof(frmObtaTec).GetField("boundaryBindingSource", Private).GetValue(form);
+                BindingSource source = (BindingSource)TestSetup.Field(form, "boundaryBindingSource");
                 source.DataSource = BL.dsTerrainData;
                 source.DataMember = BL.dsTerrainData.Boundary.TableName;
-                int column = ((DataGridViewColumn)typeof(frmObtaTec).GetField("Delete", Private).GetValue(form)).Index;
-                typeof(frmObtaTec).GetMethod("dgvBoundaries_CellContentClick", Private).Invoke(form, new object[] { null, new DataGridViewCellEventArgs(column, 0) });
+                int column = ((DataGridViewColumn)TestSetup.Field(form, "Delete")).Index;
+                TestSetup.Call(form, "dgvBoundaries_CellContentClick", null, new DataGridViewCellEventArgs(column, 0));
             }
 
             Assert.Empty(BL.dsTerrainData.Boundary.Select());

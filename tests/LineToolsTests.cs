@@ -43,11 +43,10 @@ namespace TerrainTool.Tests
 
             Assert.Single(joined);
             Assert.Equal(new double[] { 0, 0, 0, 1, 0, 1, 2, 1, 2, 3, 1, 3, 4, 0, 4 }, (double[])joined[0].Coordinates);
-            AcadSelectionSet left = BL.CreateSelectionSet("Left");
-            left.SelectOnScreen(new short[] { 0 }, new object[] { "Polyline" });
+            List<Acad3DPolyline> left = TestSetup.Drawn<Acad3DPolyline>("Polyline");
             Assert.Equal(2, left.Count);
             // It meets the others in plan only.
-            Assert.Contains(apart, left.Cast<object>());
+            Assert.Contains(apart, left);
         }
 
         [Fact]

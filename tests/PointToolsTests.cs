@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Reflection;
 using AEC.DelaunayTriangulator;
 using My.Acad.Introp;
 using ObtaTec;
@@ -24,7 +23,7 @@ namespace TerrainTool.Tests
             using (frmObtaTec form = new frmObtaTec())
             {
                 DoWorkEventArgs e = new DoWorkEventArgs(arguments);
-                typeof(frmObtaTec).GetMethod("bgTools_DoWork", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
+                TestSetup.Call(form, "bgTools_DoWork", null, e);
             }
         }
 
@@ -66,13 +65,13 @@ namespace TerrainTool.Tests
         public void ImportReadsCsvAndExcelFilesThroughTheDialogTables()
         {
             string folder = TestSetup.NewFolder();
-            string csv = Path.Combine(folder, "saved.csv");
-            File.WriteAllLines(csv, new[] { Header, "0,0,5,EDGE", "0,10,6,EDGE" });
-            // Laid out D, E, N, Z, with a header row.
+            // Both laid out D, E, N, Z, with a header row.
+            string csv = Path.Combine(folder, "edge.csv");
+            File.WriteAllLines(csv, new[] { "Desc,East,North,Level", "EDGE,0,0,5", "EDGE,10,0,6" });
             string xlsx = Path.Combine(folder, "kerb.xlsx");
             WriteXlsx(xlsx, "Desc,East,North,Level", "KERB,10,10,7.5", "KERB,0,10,3");
             TerrainDefaults ds = new TerrainDefaults();
-            ds.dtFilesTemp.AdddtFilesTempRow(csv, ".csv", 0, 1, 2, 3, 4);
+            ds.dtFilesTemp.AdddtFilesTempRow(csv, ".csv", 0, 3, 2, 4, 1);
             ds.dtFilesTemp.AdddtFilesTempRow(xlsx, ".xlsx", 0, 3, 2, 4, 1);
             TestSetup.NewDrawing();
 
@@ -83,9 +82,10 @@ namespace TerrainTool.Tests
             Assert.Equal(new[] { "EDGE", "KERB" }, groups.Cast<string>());
             Assert.Equal(new[] { "EDGE 0 0 5", "EDGE 10 0 6", "KERB 10 10 7.5", "KERB 0 10 3" },
                 BL.PointsList.Select(p => p.Description + " " + p.X + " " + p.Y + " " + p.Z));
-            AcadSelectionSet drawn = BL.CreateSelectionSet("Drawn");
-            drawn.SelectOnScreen(new short[] { 0 }, new object[] { "Point" });
-            Assert.Equal(new[] { "EDGE", "EDGE", "KERB", "KERB" }, drawn.Cast<AcadEntity>().Select(en => en.Layer));
+            Assert.Equal(new[] { "EDGE", "EDGE", "KERB", "KERB" }, TestSetup.Drawn<AcadEntity>("Point").Select(en => en.Layer));
+            Assert.Equal(3, BL.MinLevel);
+            Assert.Equal(7.5, BL.MaxLevel);
+            Assert.Equal(2, BL.TriangleList.Count);
         }
 
         [Fact]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AEC.DelaunayTriangulator;
 using ObtaTec;
@@ -81,18 +80,9 @@ namespace TerrainTool.Tests
         {
             string folder = TestSetup.NewFolder();
             string file = Path.Combine(folder, "profile.csv");
-            string drawing = Path.Combine(folder, "out.txt");
             File.WriteAllText(file, "an old run");
             NewPlane("Nodes", 0.5, 5, new double[] { 0, 0, 10, 0 }, new double[] { 0, 10, 0, 20, 10, 20 });
-            Environment.SetEnvironmentVariable("ACAD_DRAWING_OUT", drawing);
-            try
-            {
-                BL.GetProfiles(TestSetup.Worker(), file);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("ACAD_DRAWING_OUT", null);
-            }
+            string drawing = TestSetup.WritingDrawing(() => BL.GetProfiles(TestSetup.Worker(), file));
 
             Assert.Equal(new[]
             {
@@ -125,21 +115,15 @@ namespace TerrainTool.Tests
             BL.htBoundaries.Add(handle, null);
             using (frmObtaTec form = new frmObtaTec())
             {
-                BindingSource source = (BindingSource)Field(form, "profilesBoundaryBindingSource");
+                BindingSource source = (BindingSource)TestSetup.Field(form, "profilesBoundaryBindingSource");
                 source.DataSource = BL.dsTerrainData;
                 source.DataMember = BL.dsTerrainData.ProfilesBoundary.TableName;
-                int column = ((DataGridViewColumn)Field(form, "Dele")).Index;
-                typeof(frmObtaTec).GetMethod("dgvProfiles_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(form, new object[] { null, new DataGridViewCellEventArgs(column, 0) });
+                int column = ((DataGridViewColumn)TestSetup.Field(form, "Dele")).Index;
+                TestSetup.Call(form, "dgvProfiles_CellContentClick", null, new DataGridViewCellEventArgs(column, 0));
             }
 
             Assert.Equal(new[] { "Profile 2" }, BL.dsTerrainData.ProfilesBoundary.Select().Select(r => (string)r["Boundary"]));
             Assert.False(BL.htBoundaries.ContainsKey(handle));
-        }
-
-        private static object Field(frmObtaTec form, string name)
-        {
-            return typeof(frmObtaTec).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using AEC.DelaunayTriangulator;
@@ -82,8 +81,8 @@ namespace TerrainTool.Tests
             using (frmObtaTec form = new frmObtaTec())
             {
                 BL.objACAD = null;
-                typeof(frmObtaTec).GetMethod("frmObtaTec_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
-                MenuStrip menu = (MenuStrip)typeof(frmObtaTec).GetField("menuStrip1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                TestSetup.Call(form, "frmObtaTec_Load", form, EventArgs.Empty);
+                MenuStrip menu = (MenuStrip)TestSetup.Field(form, "menuStrip1");
                 for (DateTime until = DateTime.Now.AddSeconds(20); !menu.Enabled && DateTime.Now < until; )
                     Application.DoEvents();
                 Assert.True(menu.Enabled);

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AEC.DelaunayTriangulator;
 using My.Acad.Introp;
@@ -15,13 +14,6 @@ namespace TerrainTool.Tests
 {
     public class TerrainTests
     {
-        private static List<T> Drawn<T>(string type)
-        {
-            AcadSelectionSet set = BL.CreateSelectionSet("Test");
-            set.SelectOnScreen(new short[] { 0 }, new object[] { type });
-            return set.Cast<T>().ToList();
-        }
-
         private static List<Point> Grid(int size, double step, Func<double, double, double> z)
         {
             List<Point> points = new List<Point>();
@@ -44,14 +36,14 @@ namespace TerrainTool.Tests
             AcadAcCmColor colour = BL.GetAcadAcCmColor(10, 20, 30);
             BL.GenerateTerrain(ref groups, false, colour, "Existing Surface", 1, TestSetup.Worker());
 
-            List<Acad3DFace> faces = Drawn<Acad3DFace>("3DFace");
+            List<Acad3DFace> faces = TestSetup.Drawn<Acad3DFace>("3DFace");
             Assert.Equal(8, faces.Count);
             Assert.All(faces, f => Assert.Equal("Existing Surface", f.Layer));
             Assert.All(faces, f => Assert.Equal(10, f.TrueColor.Red));
 
             BL.dsTerrainData.BreakLines.AddBreakLinesRow("Break Line 2", "2B", false, "0,0.5,0.5,2,0.5,2.5,");
             BL.GenerateTerrain(ref groups, false, colour, "Existing Surface", 1, TestSetup.Worker());
-            faces = Drawn<Acad3DFace>("3DFace");
+            faces = TestSetup.Drawn<Acad3DFace>("3DFace");
             Assert.True(faces.Count > 8);
             double planArea = 0;
             foreach (Acad3DFace f in faces)
@@ -104,7 +96,7 @@ namespace TerrainTool.Tests
             ArrayList groups = new ArrayList { "C" };
             BL.GenerateTerrain(ref groups, true, null, "Existing Surface", 2, TestSetup.Worker());
 
-            List<AcadLWPolyline> contours = Drawn<AcadLWPolyline>("LWPolyline");
+            List<AcadLWPolyline> contours = TestSetup.Drawn<AcadLWPolyline>("LWPolyline");
             Assert.Equal(new double[] { 2, 4, 6, 8 }, contours.Select(c => c.Elevation).OrderBy(e => e));
             foreach (AcadLWPolyline c in contours)
             {
@@ -144,7 +136,7 @@ namespace TerrainTool.Tests
             Assert.Equal(3, triangles.Count);
             BL.TerrainModal(triangles, 2, TestSetup.Worker());
             BL.TerrainModal(triangles, 2, TestSetup.Worker());
-            Assert.Equal(2, Drawn<Acad3DFace>("3DFace").Count);
+            Assert.Equal(2, TestSetup.Drawn<Acad3DFace>("3DFace").Count);
         }
 
         // 10 x 10: flat at z 2, or sloping z = x.
@@ -167,8 +159,7 @@ namespace TerrainTool.Tests
             BL.TriangleList = new DelaunayTriangulation2d().Triangulate(Grid(2, 5, (x, y) => x), "");
             BL.ScanRadius = 0;
             Assert.Equal(200, BL.GetThickenedVolume(BL.TriangleList, 0, 2), 9);
-            MethodInfo job = typeof(frmObtaTec).GetMethod("ToolsSurfaceArea", BindingFlags.NonPublic | BindingFlags.Instance);
-            string report = (string)job.Invoke(new frmObtaTec(), new object[] { new object[] { "SurfaceArea", 1.0 } });
+            string report = (string)TestSetup.Call(new frmObtaTec(), "ToolsSurfaceArea", new object[] { new object[] { "SurfaceArea", 1.0 } });
             Assert.Contains("Surface area : 141.421", report);
             Assert.Contains("Plan area : 100.000", report);
         }
@@ -181,13 +172,12 @@ namespace TerrainTool.Tests
             BL.dsTerrainData.BreakLines.AddBreakLinesRow("Break Line 2", "2B", false, "0,0,0,1,1,1,");
             BL.htBoundaries = new Hashtable { { "2A", null }, { "2B", null } };
             frmObtaTec form = new frmObtaTec();
-            BindingSource source = (BindingSource)typeof(frmObtaTec).GetField("breakLinesBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            BindingSource source = (BindingSource)TestSetup.Field(form, "breakLinesBindingSource");
             source.DataSource = BL.dsTerrainData;
             source.DataMember = "BreakLines";
-            MethodInfo click = typeof(frmObtaTec).GetMethod("dgvBreakLines_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            click.Invoke(form, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
+            TestSetup.Call(form, "dgvBreakLines_CellContentClick", null, new DataGridViewCellEventArgs(0, 0));
             Assert.Equal(2, BL.dsTerrainData.BreakLines.Select().Length);
-            click.Invoke(form, new object[] { null, new DataGridViewCellEventArgs(2, 0) });
+            TestSetup.Call(form, "dgvBreakLines_CellContentClick", null, new DataGridViewCellEventArgs(2, 0));
             Assert.Equal("2B", ((TerrainData.BreakLinesRow)BL.dsTerrainData.BreakLines.Select().Single()).H);
             Assert.Equal(new object[] { "2B" }, BL.htBoundaries.Keys.Cast<object>());
         }

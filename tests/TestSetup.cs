@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using Microsoft.VisualBasic;
 using My.Acad.Introp;
 using TerrainLib;
@@ -12,8 +15,8 @@ using Xunit;
 namespace TerrainTool.Tests
 {
     /// <summary>
-    /// Connects BL to a fresh stand-in as the program does, and gives a worker and a scratch
-    /// folder.
+    /// Connects BL to a fresh stand-in as the program does, and gives a worker, a scratch
+    /// folder, the drawing's entities and the form's private members.
     /// </summary>
     internal static class TestSetup
     {
@@ -33,6 +36,52 @@ namespace TerrainTool.Tests
             string folder = Path.Combine(Path.GetTempPath(), "terrain-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
+        }
+
+        /// <summary>
+        /// The entities of one type in the drawing, selected as the program selects them.
+        /// </summary>
+        public static List<T> Drawn<T>(string type)
+        {
+            AcadSelectionSet set = BL.CreateSelectionSet("Test");
+            set.SelectOnScreen(new short[] { 0 }, new object[] { type });
+            return set.Cast<T>().ToList();
+        }
+
+        /// <summary>
+        /// Runs the action with the drawing written to a new file, and gives that file's path.
+        /// </summary>
+        public static string WritingDrawing(Action action)
+        {
+            string drawing = Path.Combine(NewFolder(), "out.txt");
+            Environment.SetEnvironmentVariable("ACAD_DRAWING_OUT", drawing);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ACAD_DRAWING_OUT", null);
+            }
+            return drawing;
+        }
+
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        // A form's private field, read or set, and its private method called, as its events do.
+        public static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, Private).GetValue(owner);
+        }
+
+        public static void SetField(object owner, string name, object value)
+        {
+            owner.GetType().GetField(name, Private).SetValue(owner, value);
+        }
+
+        public static object Call(object owner, string method, params object[] arguments)
+        {
+            return owner.GetType().GetMethod(method, Private).Invoke(owner, arguments);
         }
     }
 }

@@ -61,7 +61,7 @@ namespace My.Acad.Introp
     {
     }
 
-    public interface IAcadSelectionSets : IEnumerable
+    public interface IAcadSelectionSets
     {
         AcadSelectionSet Item(object Index);
         AcadSelectionSet Add(string Name);

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using AEC;
 using AEC.DelaunayTriangulator;
 using My.Acad.Introp;
 using My.Acad.Introp.common;
@@ -337,15 +338,7 @@ namespace ObtaTec
                 this.GridDrawingPoint = BL.objACAD.ActiveDocument.Utility.GetPoint(Type.Missing, "Pick the point for the cross-section graphs");
                 this.ListEdgeLines.Clear();
                 if (this.rbFrom3dLines.Checked)
-                {
-                    BL.iMsgBox("Select the 3D lines for the levels");
-                    AcadSelectionSet objSelectionSet = BL.CreateSelectionSet("SelSet");
-                    objSelectionSet.SelectOnScreen(new short[] { 0 }, new object[] { "Polyline" });
-                    foreach (Acad3DPolyline EdgeLine in objSelectionSet)
-                    {
-                        this.ListEdgeLines.Add(EdgeLine);
-                    }
-                }
+                    this.ListEdgeLines.AddRange(frmObtaTec.Select3DPolylines("Select the 3D lines for the levels"));
                 SaveFileDialog dlgSave = new SaveFileDialog();
                 dlgSave.Filter = "Comma Separated Values (*.CSV)|*.csv";
                 dlgSave.FileName = "Cross Sections.csv";

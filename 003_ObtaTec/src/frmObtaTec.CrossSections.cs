@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -127,8 +126,8 @@ namespace ObtaTec
                         string Coordinates = "";
                         foreach (double[] p in Row[c].Points)
                         {
-                            Coordinates += Format(p[1]) + "," + Format(p[2]) + "," + Format(p[3]) + ",";
-                            BL.WriteFile(Choices.OutputFileName, PathName + "," + Format(Row[c].Chainage) + "," + Format(p[0]) + "," + Format(p[1]) + "," + Format(p[2]) + "," + Format(p[3]));
+                            Coordinates += BL.Format(p[1]) + "," + BL.Format(p[2]) + "," + BL.Format(p[3]) + ",";
+                            BL.WriteFile(Choices.OutputFileName, PathName + "," + BL.Format(Row[c].Chainage) + "," + BL.Format(p[0]) + "," + BL.Format(p[1]) + "," + BL.Format(p[2]) + "," + BL.Format(p[3]));
                         }
                         BL.dsTerrainData.CrossSection.AddCrossSectionRow(PathName, Row[c].Chainage, H, Coordinates);
                     }
@@ -157,7 +156,7 @@ namespace ObtaTec
             double LevelsY = DatumY - Settings.RS;
             double OffsetsY = LevelsY - Settings.RS;
 
-            ModelSpace.AddText("CH " + Format(Section.Chainage) + "  Datum " + Format(Datum), new double[] { Left, TitleY, 0 }, TextHeight);
+            ModelSpace.AddText("CH " + BL.Format(Section.Chainage) + "  Datum " + BL.Format(Datum), new double[] { Left, TitleY, 0 }, TextHeight);
             ModelSpace.AddText("Level", new double[] { Left - 6 * TextHeight, LevelsY, 0 }, TextHeight);
             ModelSpace.AddText("Offset", new double[] { Left - 6 * TextHeight, OffsetsY, 0 }, TextHeight);
             ModelSpace.AddLine(new double[] { Left, DatumY, 0 }, new double[] { Left + (LastOffset - FirstOffset) * Settings.SF, DatumY, 0 });
@@ -170,8 +169,8 @@ namespace ObtaTec
                 double x = Left + (p[0] - FirstOffset) * Settings.SF;
                 Ground.Add(x);
                 Ground.Add(DatumY + (p[3] - Datum) * Settings.SF * Settings.VM);
-                ModelSpace.AddText(Format(p[3]), new double[] { x, LevelsY, 0 }, TextHeight);
-                ModelSpace.AddText(Format(p[0]), new double[] { x, OffsetsY, 0 }, TextHeight);
+                ModelSpace.AddText(BL.Format(p[3]), new double[] { x, LevelsY, 0 }, TextHeight);
+                ModelSpace.AddText(BL.Format(p[0]), new double[] { x, OffsetsY, 0 }, TextHeight);
             }
             if (Ground.Count < 4)
                 return "";
@@ -360,11 +359,6 @@ namespace ObtaTec
             double cy = (A[1] + B[1]) / 2 + (B[0] - A[0]) / Chord * Off;
             double Angle = Math.Atan2(A[1] - cy, A[0] - cx) + Math.Sign(Turn) * Distance / Radius;
             return new double[] { cx + Radius * Math.Cos(Angle), cy + Radius * Math.Sin(Angle), Angle + Math.Sign(Turn) * Math.PI / 2 };
-        }
-
-        private static string Format(double Value)
-        {
-            return Value.ToString("0.000", CultureInfo.InvariantCulture);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using TerrainLib;
 
@@ -14,11 +13,7 @@ namespace ObtaTec
         private void dgvFoundations_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0 && e.ColumnIndex == this.Del.Index)
-            {
-                DataRowView Row = (DataRowView)this.foundationBoundaryBindingSource[e.RowIndex];
-                BL.htBoundaries.Remove(Row["H"]);
-                this.foundationBoundaryBindingSource.RemoveAt(e.RowIndex);
-            }
+                RemoveListedRow(this.foundationBoundaryBindingSource, e.RowIndex);
         }
 
         private void dgvFoundations_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
@@ -29,17 +24,7 @@ namespace ObtaTec
 
         private void dgvFoundations_KeyPress(object sender, KeyPressEventArgs e)
         {
-            try
-            {
-                // The levels and the slope take what txt_KeyPress takes; the name takes any key.
-                if (this.dgvFoundations.CurrentCell.ValueType == typeof(double) && !(char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar) || e.KeyChar.ToString() == "." || e.KeyChar.ToString() == "-" || e.KeyChar.ToString() == "+"))
-                {
-                    e.Handled = true;
-                }
-            }
-            catch
-            {
-            }
+            dgvBoundaries_KeyPress(sender, e);
         }
 
         /// <summary>

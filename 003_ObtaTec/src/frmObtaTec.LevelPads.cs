@@ -104,11 +104,16 @@ namespace ObtaTec
         private void dgvBoundaries_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0 && e.ColumnIndex == this.Delete.Index)
-            {
-                DataRowView Row = (DataRowView)this.boundaryBindingSource[e.RowIndex];
-                BL.htBoundaries.Remove(Row["H"]);
-                this.boundaryBindingSource.RemoveAt(e.RowIndex);
-            }
+                RemoveListedRow(this.boundaryBindingSource, e.RowIndex);
+        }
+
+        /// <summary>
+        /// Removes a listed polyline's row and its handle, so the polyline can be picked again.
+        /// </summary>
+        private static void RemoveListedRow(BindingSource Source, int RowIndex)
+        {
+            BL.htBoundaries.Remove(((DataRowView)Source[RowIndex])["H"]);
+            Source.RemoveAt(RowIndex);
         }
 
         private void dgvBoundaries_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -126,12 +131,16 @@ namespace ObtaTec
             this.btnCalculate.Enabled = this.dgvBoundaries.Rows.Count > 0;
         }
 
+        /// <summary>
+        /// Also the key filter of the Foundations and L-Profiles grids.
+        /// </summary>
         private void dgvBoundaries_KeyPress(object sender, KeyPressEventArgs e)
         {
             try
             {
-                // The levels and slopes take what txt_KeyPress takes; the name takes any key.
-                if (this.dgvBoundaries.CurrentCell.ValueType == typeof(double) && !(char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar) || e.KeyChar.ToString() == "." || e.KeyChar.ToString() == "-" || e.KeyChar.ToString() == "+"))
+                // The numeric columns take what txt_KeyPress takes; the names and PMode take any
+                // key.
+                if (((DataGridView)sender).CurrentCell.ValueType == typeof(double) && !(char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar) || e.KeyChar.ToString() == "." || e.KeyChar.ToString() == "-" || e.KeyChar.ToString() == "+"))
                 {
                     e.Handled = true;
                 }

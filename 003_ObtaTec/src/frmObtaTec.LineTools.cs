@@ -92,10 +92,10 @@ namespace ObtaTec
         /// The 3D polylines that the user picks: the "Polyline" type also takes 2D polylines and
         /// meshes, which are left out.
         /// </summary>
-        private static List<Acad3DPolyline> Select3DPolylines()
+        internal static List<Acad3DPolyline> Select3DPolylines(string Prompt = "Select 3D polylines on the AutoCAD")
         {
             List<Acad3DPolyline> Polylines = new List<Acad3DPolyline>();
-            foreach (AcadEntity ent in SelectLines("Polyline", "Select 3D polylines on the AutoCAD"))
+            foreach (AcadEntity ent in SelectLines("Polyline", Prompt))
                 if (ent.ObjectName == "AcDb3dPolyline")
                     Polylines.Add((Acad3DPolyline)ent);
             return Polylines;

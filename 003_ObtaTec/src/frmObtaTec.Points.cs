@@ -205,11 +205,10 @@ namespace ObtaTec
             {
                 for (int i = 0; minX + i * xInterval <= maxX + Tolerance; i++)
                 {
-                    // GetPlaneInnerPoint leaves the level unset where no triangle holds the point.
-                    double[] pt = { minX + i * xInterval, minY + j * yInterval, double.NaN };
-                    MathFunctions.GetPlaneInnerPoint(ref pt, BL.TriangleList, BL.ScanRadius);
-                    if (!double.IsNaN(pt[2]))
-                        grid.Add(new Point(pt[0], pt[1], pt[2], "Grid"));
+                    double x = minX + i * xInterval, y = minY + j * yInterval;
+                    double z = BL.SurfaceLevelAt(BL.TriangleList, x, y);
+                    if (!double.IsNaN(z))
+                        grid.Add(new Point(x, y, z, "Grid"));
                 }
             }
             BL.WritePointsFile(grid, fileName);

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using TerrainLib;
 
@@ -14,11 +13,7 @@ namespace ObtaTec
         private void dgvProfiles_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0 && e.ColumnIndex == Dele.Index)
-            {
-                DataRowView Row = (DataRowView)profilesBoundaryBindingSource[e.RowIndex];
-                BL.htBoundaries.Remove(Row["H"]);
-                profilesBoundaryBindingSource.RemoveAt(e.RowIndex);
-            }
+                RemoveListedRow(profilesBoundaryBindingSource, e.RowIndex);
         }
 
         private void dgvProfiles_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
@@ -29,16 +24,7 @@ namespace ObtaTec
 
         private void dgvProfiles_KeyPress(object sender, KeyPressEventArgs e)
         {
-            try
-            {
-                // The numeric columns (chainage, interval, VM, scale) take what txt_KeyPress
-                // takes; the name and PMode take any key.
-                if (dgvProfiles.CurrentCell.ValueType == typeof(double) && !(char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar) || e.KeyChar.ToString() == "." || e.KeyChar.ToString() == "-" || e.KeyChar.ToString() == "+"))
-                {
-                    e.Handled = true;
-                }
-            }
-            catch { }
+            dgvBoundaries_KeyPress(sender, e);
         }
 
         /// <summary>

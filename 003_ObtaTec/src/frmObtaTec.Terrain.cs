@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Data;
 using System.Windows.Forms;
 using TerrainLib;
 
@@ -66,9 +65,7 @@ namespace ObtaTec
         {
             if (e.RowIndex < 0 || e.ColumnIndex != this.dataGridViewImageColumn1.Index)
                 return;
-            TerrainData.BreakLinesRow Row = (TerrainData.BreakLinesRow)((DataRowView)this.breakLinesBindingSource[e.RowIndex]).Row;
-            BL.htBoundaries.Remove(Row.H);
-            this.breakLinesBindingSource.RemoveAt(e.RowIndex);
+            RemoveListedRow(this.breakLinesBindingSource, e.RowIndex);
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Globalization;
 using System.IO;
 using AEC.DelaunayTriangulator;
 using My.Acad.Introp;
@@ -45,7 +44,6 @@ namespace TerrainLib
             bw.ReportProgress(5, "Excavating the footings...");
             List<Point> Points;
             List<Triangle> Triangles = CopySurface(PointsList, TriangleList, out Points);
-            Func<double, string> Text = Value => Value.ToString("0.000", CultureInfo.InvariantCulture);
             if (File.Exists(Found_File_Path))
                 File.Delete(Found_File_Path);
             WriteFile(Found_File_Path, "Footing,Bottom Level,Area,Volume");
@@ -59,7 +57,7 @@ namespace TerrainLib
                 AcadLWPolyline Polyline = (AcadLWPolyline)objACAD.ActiveDocument.HandleToObject(Row.H);
                 double Bottom = Row.MinLevel - Row.Level;
                 double Volume = ExcavateFooting(ref Triangles, ref Points, Row.Boundary, (double[])Polyline.Coordinates, Bottom, Found_Cut_Slope);
-                WriteFile(Found_File_Path, Row.Boundary + "," + Text(Bottom) + "," + Text(Polyline.Area) + "," + Text(Volume));
+                WriteFile(Found_File_Path, Row.Boundary + "," + Format(Bottom) + "," + Format(Polyline.Area) + "," + Format(Volume));
             }
             if (bw.CancellationPending)
                 return;
@@ -147,12 +145,7 @@ namespace TerrainLib
                 if (Near(t))
                     Ground.Add(new Triangle(CopyOf(t.Vertex1, Copies), CopyOf(t.Vertex2, Copies), CopyOf(t.Vertex3, Copies)));
             }
-            Func<double, double, double> GroundAt = (x, y) =>
-            {
-                double[] pt = new double[] { x, y, double.NaN };
-                MathFunctions.GetPlaneInnerPoint(ref pt, Ground, ScanRadius);
-                return pt[2];
-            };
+            Func<double, double, double> GroundAt = (x, y) => SurfaceLevelAt(Ground, x, y);
             Dictionary<Point, double> Levels = new Dictionary<Point, double>();
             foreach (Point p in Copies.Values)
             {
@@ -280,29 +273,18 @@ namespace TerrainLib
                 }
                 return Value;
             };
-            // The triangles near the footing, by their place in the list.
-            List<int> Local = new List<int>();
-            for (int i = 0; i < Triangles.Count; i++)
-            {
-                if (Near(Triangles[i]))
-                    Local.Add(i);
-            }
+            // The edges of the triangles near the footing.
             HashSet<Point> Seen = new HashSet<Point>();
             List<Point[]> Meets = new List<Point[]>();
-            foreach (int i in Local)
+            foreach (Triangle t in Triangles)
             {
-                Triangle t = Triangles[i];
-                Point[] c = new Point[] { t.Vertex1, t.Vertex2, t.Vertex3 };
-                for (int e = 0; e < 3; e++)
+                if (!Near(t))
+                    continue;
+                foreach (Tuple<Point, Point> Side in Edges(t))
                 {
-                    Point u = c[e], v = c[(e + 1) % 3];
                     // Each edge is taken from the same end, whichever triangle it is seen from.
-                    if (v.X < u.X || (v.X == u.X && v.Y < u.Y))
-                    {
-                        Point Swap = u;
-                        u = v;
-                        v = Swap;
-                    }
+                    Tuple<Point, Point> Key = EdgeKey(Side.Item1, Side.Item2);
+                    Point u = Key.Item1, v = Key.Item2;
                     double hu = ExcessOf(u), hv = ExcessOf(v);
                     if (!((hu > 0 && hv < 0) || (hu < 0 && hv > 0)))
                         continue;
@@ -333,23 +315,7 @@ namespace TerrainLib
             // Each point splits the triangles on its edge.
             foreach (Point[] Meet in Meets)
             {
-                int Count = Local.Count;
-                for (int k = 0; k < Count; k++)
-                {
-                    Triangle t = Triangles[Local[k]];
-                    Point[] c = new Point[] { t.Vertex1, t.Vertex2, t.Vertex3 };
-                    for (int e = 0; e < 3; e++)
-                    {
-                        Point First = c[e], Second = c[(e + 1) % 3], Third = c[(e + 2) % 3];
-                        if ((First.Equals(Meet[0]) && Second.Equals(Meet[1])) || (First.Equals(Meet[1]) && Second.Equals(Meet[0])))
-                        {
-                            Triangles[Local[k]] = new Triangle(First, Meet[2], Third);
-                            Triangles.Add(new Triangle(Meet[2], Second, Third));
-                            Local.Add(Triangles.Count - 1);
-                            break;
-                        }
-                    }
-                }
+                SplitEdge(Meet[0], Meet[1], Meet[2], Triangles, null);
                 Points.Add(Meet[2]);
             }
 
@@ -386,30 +352,17 @@ namespace TerrainLib
             if (n > 1 && Outline[0] == Outline[2 * n - 2] && Outline[1] == Outline[2 * n - 1])
                 n--;
             List<double> Corners = new List<double>();
-            double Twice = 0;
             for (int i = 0; i < n; i++)
             {
                 int k = (i + n - 1) % n, j = (i + 1) % n;
                 double ax = Outline[2 * i] - Outline[2 * k], ay = Outline[2 * i + 1] - Outline[2 * k + 1];
                 double bx = Outline[2 * j] - Outline[2 * i], by = Outline[2 * j + 1] - Outline[2 * i + 1];
-                Twice += Outline[2 * i] * Outline[2 * j + 1] - Outline[2 * j] * Outline[2 * i + 1];
                 if (Math.Abs(ax * by - ay * bx) <= 1e-9 * Math.Sqrt((ax * ax + ay * ay) * (bx * bx + by * by)))
                     continue;
                 Corners.Add(Outline[2 * i]);
                 Corners.Add(Outline[2 * i + 1]);
             }
-            if (Twice < 0)
-            {
-                for (int i = 0, j = Corners.Count - 2; i < j; i += 2, j -= 2)
-                {
-                    double X = Corners[i], Y = Corners[i + 1];
-                    Corners[i] = Corners[j];
-                    Corners[i + 1] = Corners[j + 1];
-                    Corners[j] = X;
-                    Corners[j + 1] = Y;
-                }
-            }
-            return Corners.ToArray();
+            return PlanSignedArea(Outline) < 0 ? ReverseVertices(Corners.ToArray(), 2) : Corners.ToArray();
         }
 
         /// <summary>

@@ -381,9 +381,9 @@ namespace TerrainLib
         }
 
         /// <summary>
-        /// The surface level at X,Y, or NaN off the surface.
+        /// The level at X,Y of the triangles the scan radius keeps, or NaN off them.
         /// </summary>
-        private static double SurfaceLevelAt(List<Triangle> Triangles, double X, double Y)
+        public static double SurfaceLevelAt(List<Triangle> Triangles, double X, double Y)
         {
             double[] pt = new double[] { X, Y, double.NaN };
             MathFunctions.GetPlaneInnerPoint(ref pt, Triangles, ScanRadius);

@@ -64,10 +64,8 @@ namespace TerrainLib
                 // is left out.
                 foreach (double[] Station in Stations)
                 {
-                    double[] pt = new double[] { Station[1], Station[2], double.NaN };
-                    MathFunctions.GetPlaneInnerPoint(ref pt, TriangleList, ScanRadius);
                     Station[0] += Profile.SC;
-                    Station[3] = pt[2];
+                    Station[3] = SurfaceLevelAt(TriangleList, Station[1], Station[2]);
                     if (double.IsNaN(Station[3]))
                         continue;
                     Rows.Add(new object[] { Profile.Boundary, Station[0], Station[1], Station[2], Station[3] });
@@ -159,7 +157,11 @@ namespace TerrainLib
             return Stations;
         }
 
-        private static string Format(double Value)
+        /// <summary>
+        /// A level, distance or chainage as the CSV files and the drawings write it: three
+        /// decimals, a point as separator.
+        /// </summary>
+        public static string Format(double Value)
         {
             return Value.ToString("0.000", CultureInfo.InvariantCulture);
         }

@@ -72,7 +72,7 @@ namespace TerrainLib
                 bw.ReportProgress(80, "Drawing the contours...");
                 ManagerLayer(ContourLayer, null);
                 EraseOnLayer("LWPolyline", ContourLayer);
-                AcadModelSpace ModelSpace = ModelSpaceOf();
+                AcadModelSpace ModelSpace = objACAD.ActiveDocument.ModelSpace;
                 foreach (Contour Line in GetContours(Triangles, ScanRadius, ContourInterval))
                 {
                     AcadLWPolyline Polyline = ModelSpace.AddLightWeightPolyline(Line.Coordinates);
@@ -253,11 +253,6 @@ namespace TerrainLib
             return Result;
         }
 
-        private static AcadModelSpace ModelSpaceOf()
-        {
-            return objACAD.ActiveDocument.ModelSpace;
-        }
-
         /// <summary>
         /// Erases the entities of one type (a DXF name such as "3DFace") on one layer.
         /// </summary>
@@ -272,7 +267,7 @@ namespace TerrainLib
         private static void DrawFaces(List<Triangle> Triangles, double ScanRadius, AcadAcCmColor Color, BackgroundWorker bw)
         {
             EraseOnLayer("3DFace", objACAD.ActiveDocument.ActiveLayer.Name);
-            AcadModelSpace ModelSpace = ModelSpaceOf();
+            AcadModelSpace ModelSpace = objACAD.ActiveDocument.ModelSpace;
             int Step = Math.Max(1, Triangles.Count / 20);
             for (int i = 0; i < Triangles.Count; i++)
             {
@@ -616,18 +611,17 @@ namespace TerrainLib
         /// </summary>
         private static void SetLevel(Point p, double z, List<Triangle> Triangles, List<Point> Points)
         {
-            Point Target = new Point(p.X, p.Y, 0, "");
             foreach (Triangle t in Triangles)
             {
                 foreach (Point v in new Point[] { t.Vertex1, t.Vertex2, t.Vertex3 })
                 {
-                    if (v.Equals(Target))
+                    if (v.Equals(p))
                         v.Z = z;
                 }
             }
             foreach (Point v in Points)
             {
-                if (v.Equals(Target))
+                if (v.Equals(p))
                     v.Z = z;
             }
         }

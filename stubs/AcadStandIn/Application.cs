@@ -324,7 +324,7 @@ namespace AcadStandIn
         {
             lock (sets)
             {
-                SelectionSet set = Index is string ? sets.FirstOrDefault(s => s.Name == (string)Index) : sets[Convert.ToInt32(Index)];
+                SelectionSet set = sets.FirstOrDefault(s => s.Name == (string)Index);
                 if (set == null)
                     throw new COMException("Key not found");
                 return set;
@@ -341,12 +341,6 @@ namespace AcadStandIn
                 sets.Add(set);
                 return set;
             }
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            lock (sets)
-                return sets.ToList().GetEnumerator();
         }
     }
 

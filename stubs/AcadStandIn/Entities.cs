@@ -53,13 +53,10 @@ namespace AcadStandIn
         }
 
         /// <summary>
-        /// The stand-in draws nothing, so it only records the highlight.
+        /// The stand-in draws nothing, so there is nothing to highlight.
         /// </summary>
-        public bool Highlighted { get; private set; }
-
         public void Highlight(bool HighlightFlag)
         {
-            Highlighted = HighlightFlag;
         }
 
         public void Delete()
@@ -117,16 +114,23 @@ namespace AcadStandIn
         }
     }
 
-    public class PointEntity : Entity, AcadPoint
+    /// <summary>
+    /// An entity whose Coordinates are all its values.
+    /// </summary>
+    public abstract class CoordinatesEntity : Entity
     {
-        internal override string DxfName { get { return "POINT"; } }
-        public override string ObjectName { get { return "AcDbPoint"; } }
         public object Coordinates { get; set; }
 
         internal override IEnumerable<double> Values()
         {
             return (double[])Coordinates;
         }
+    }
+
+    public class PointEntity : CoordinatesEntity, AcadPoint
+    {
+        internal override string DxfName { get { return "POINT"; } }
+        public override string ObjectName { get { return "AcDbPoint"; } }
     }
 
     public class LineEntity : Entity, AcadLine
@@ -142,11 +146,10 @@ namespace AcadStandIn
         }
     }
 
-    public class LWPolylineEntity : Entity, AcadLWPolyline
+    public class LWPolylineEntity : CoordinatesEntity, AcadLWPolyline
     {
         internal override string DxfName { get { return "LWPOLYLINE"; } }
         public override string ObjectName { get { return "AcDbPolyline"; } }
-        public object Coordinates { get; set; }
         public double Elevation { get; set; }
         public bool Closed { get; set; }
 
@@ -189,41 +192,24 @@ namespace AcadStandIn
                 options += " bulges=" + string.Join(",", Bulges.Select(b => b.ToString("R", CultureInfo.InvariantCulture)));
             return options;
         }
-
-        internal override IEnumerable<double> Values()
-        {
-            return (double[])Coordinates;
-        }
     }
 
-    public class Polyline3D : Entity, Acad3DPolyline
+    public class Polyline3D : CoordinatesEntity, Acad3DPolyline
     {
         internal override string DxfName { get { return "POLYLINE"; } }
         public override string ObjectName { get { return "AcDb3dPolyline"; } }
-        public object Coordinates { get; set; }
         public bool Closed { get; set; }
 
         internal override string Options()
         {
             return Closed ? " closed=1" : "";
         }
-
-        internal override IEnumerable<double> Values()
-        {
-            return (double[])Coordinates;
-        }
     }
 
-    public class Face3D : Entity, Acad3DFace
+    public class Face3D : CoordinatesEntity, Acad3DFace
     {
         internal override string DxfName { get { return "3DFACE"; } }
         public override string ObjectName { get { return "AcDbFace"; } }
-        public object Coordinates { get; set; }
-
-        internal override IEnumerable<double> Values()
-        {
-            return (double[])Coordinates;
-        }
     }
 
     public class TextEntity : Entity, AcadText
