@@ -42,8 +42,9 @@ namespace TerrainTool.Tests
             return sections;
         }
 
-        // Runs the job as Generate Surface does, and gives its cut and fill.
-        private static double[] GenerateSurface(string File)
+        // Runs the job as Generate Surface does, and gives its cut and fill and the message
+        // that its end shows.
+        private static double[] GenerateSurface(string File, out string Message)
         {
             BL.LevelPad_File_Path = File;
             BL.BermConstant = 6;
@@ -53,6 +54,7 @@ namespace TerrainTool.Tests
             {
                 TestSetup.SetField(form, "defRow", TerrainDefaults.GetOrAddDefaultsRow(frmObtaTec.dsDefaults));
                 TestSetup.Call(form, "bgLevelPads_DoWork", TestSetup.Worker(), e);
+                Message = TestSetup.ShownMessage(() => TestSetup.Call(form, "bgLevelPads_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(e.Result, null, false)));
             }
             return (double[])e.Result;
         }
@@ -71,10 +73,12 @@ namespace TerrainTool.Tests
         {
             NewPad((x, y) => 10, Level, 1, 2, LShaped);
             string file = Path.Combine(TestSetup.NewFolder(), "LevelPads.csv");
-            double[] volumes = GenerateSurface(file);
+            string message;
+            double[] volumes = GenerateSurface(file, out message);
 
             Assert.Equal(Cut, volumes[0], 2);
             Assert.Equal(Fill, volumes[1], 2);
+            Assert.Equal("Cut : " + Cut.ToString("#,#00.000") + " Fill : " + Fill.ToString("#,#00.000"), message);
             string[] lines = File.ReadAllLines(file);
             Assert.Equal("Northing(N/Y),Easting(E/X),Elevation(Z),Description(D)", lines[0]);
             Assert.Contains("3,3," + Level + ",Pad 1", lines);
@@ -86,7 +90,7 @@ namespace TerrainTool.Tests
         {
             // Ground from 10 at x 0 to 11 at x 10; the pad at 10.5 holds 12.5 of each in itself.
             NewPad((x, y) => 10 + 0.1 * x, 10.5, 1, 2);
-            double[] volumes = GenerateSurface(Path.Combine(TestSetup.NewFolder(), "LevelPads.csv"));
+            double[] volumes = GenerateSurface(Path.Combine(TestSetup.NewFolder(), "LevelPads.csv"), out _);
             Assert.True(volumes[0] > 12.5 && volumes[0] < 20, "cut " + volumes[0]);
             Assert.True(volumes[1] > 12.5 && volumes[1] < 20, "fill " + volumes[1]);
         }

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using My.Acad.Introp;
 using TerrainLib;
@@ -64,6 +65,29 @@ namespace TerrainTool.Tests
                 Environment.SetEnvironmentVariable("ACAD_DRAWING_OUT", null);
             }
             return drawing;
+        }
+
+        /// <summary>
+        /// Runs the action, closes the message box that it shows, and gives that box's text
+        /// (Mono's message box is a form that keeps it in msgbox_text).
+        /// </summary>
+        public static string ShownMessage(Action action)
+        {
+            string text = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null)
+                        return;
+                    text = (string)Field(box, "msgbox_text");
+                    box.Close();
+                };
+                timer.Start();
+                action();
+            }
+            return text;
         }
 
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;

@@ -271,6 +271,8 @@ namespace ObtaTec
                 double[] Vol = (double[])e.Result;
                 // With "#,#00.000", 1234.5 shows as "1,234.500" and 5 shows as "05.000".
                 this.lblResult.Text = "Cut : " + Vol[0].ToString("#,#00.000") + " Fill : " + Vol[1].ToString("#,#00.000");
+                // lblResult lies below the window's lower edge, so the figures are shown as well.
+                BL.iMsgBox(this.lblResult.Text);
                 this.reportTSMI.Enabled = true;
             }
             else
