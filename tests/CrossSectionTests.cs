@@ -98,11 +98,11 @@ namespace TerrainTool.Tests
             double[] right = { 0, -2, 10 + R2, -R2, 10 + R2, 10 - R2, 20, 8 };
             Near(left, (double[])frmCS.OffsetPoints(path, false, frmCS.CarriagewaySide.left, 2).Single());
             Near(right, (double[])frmCS.OffsetPoints(path, false, frmCS.CarriagewaySide.right, 2).Single());
-            // Both: the left side first.
+            // Both: the right side first.
             object[] both = frmCS.OffsetPoints(path, false, frmCS.CarriagewaySide.both, 2);
             Assert.Equal(2, both.Length);
-            Near(left, (double[])both[0]);
-            Near(right, (double[])both[1]);
+            Near(right, (double[])both[0]);
+            Near(left, (double[])both[1]);
         }
 
         // Runs the worker of Generate Profiles on one path (0,0)-(100,0) over the plane, sections

@@ -140,5 +140,21 @@ namespace TerrainTool.Tests
             Assert.Empty(BL.dsTerrainData.FoundationBoundary.Select());
             Assert.False(BL.htBoundaries.ContainsKey(handle));
         }
+
+        // A footing erased from the drawing after it was picked: the run's end says why and
+        // leaves the report off.
+        [Fact]
+        public void AnErasedFootingStopsTheRunWithItsError()
+        {
+            FlatGround();
+            TerrainData.FoundationBoundaryRow row = AddFooting("F 1", 1, 0, 0, 2, 0, 2, 2, 0, 2);
+            ((AcadEntity)BL.objACAD.ActiveDocument.HandleToObject(row.H)).Delete();
+            BL.Found_File_Path = Path.Combine(TestSetup.NewFolder(), "Foundations.csv");
+            using (frmObtaTec form = new frmObtaTec())
+            {
+                Assert.Contains(row.H, TestSetup.FailedRun(form, "bgFoundations"));
+                Assert.False(((ToolStripMenuItem)TestSetup.Field(form, "reportTSMI")).Enabled);
+            }
+        }
     }
 }

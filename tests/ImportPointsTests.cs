@@ -91,5 +91,50 @@ namespace TerrainTool.Tests
             }
             Assert.Equal(10000, area, 6);
         }
+
+        // A PEN file holds no level: its points are read at level 0, in the one group.
+        [Fact]
+        public void AFormatWithoutElevationReadsLevelZero()
+        {
+            string csv = Path.Combine(TestSetup.NewFolder(), "plan.csv");
+            File.WriteAllLines(csv, new[] { "P,E,N", "1,1,5", "2,2.5,6" });
+            ArrayList groups = null;
+            List<string> points = ImportAndReadDrawing(() => BL.ImportPoints(ref groups, "PEN", ',', new[] { csv }, TestSetup.Worker()));
+            Assert.Equal(new[] { "Points 1 5 0", "Points 2.5 6 0" }, points);
+        }
+
+        // A file row with an empty column number does not shift the rows of the files after it.
+        [Fact]
+        public void EachFileKeepsItsOwnRowAfterARowWithAnEmptyColumn()
+        {
+            string folder = TestSetup.NewFolder();
+            string first = Path.Combine(folder, "a.csv"), second = Path.Combine(folder, "b.csv");
+            File.WriteAllLines(first, new[] { "0,1,2" });
+            File.WriteAllLines(second, new[] { "B,5,6,7" });
+            TerrainDefaults ds = new TerrainDefaults();
+            ds.dtFilesTemp.AdddtFilesTempRow(first, ".csv", 0, 1, 2, 3, 0)["P"] = DBNull.Value;
+            ds.dtFilesTemp.AdddtFilesTempRow(second, ".csv", 0, 3, 2, 4, 1);
+            TestSetup.NewDrawing();
+            ArrayList groups = null;
+            BL.ImportPoints(ref groups, "NEZ", ',', new[] { first, second }, TestSetup.Worker(), ds.dtFilesTemp, ds.ImportPointsFromExcel);
+            Assert.Equal(new[] { "Points 1 0 2", "B 5 6 7" }, BL.PointsList.Select(p => p.Description + " " + p.X + " " + p.Y + " " + p.Z));
+        }
+
+        // Where a half is written 0,5, points saved in the program's layout read back as saved.
+        [Fact]
+        public void SavedPointsReadBackUnderACommaCulture()
+        {
+            string csv = Path.Combine(TestSetup.NewFolder(), "saved.csv");
+            TerrainDefaults ds = new TerrainDefaults();
+            ds.dtFilesTemp.AdddtFilesTempRow(csv, ".csv", 0, 1, 2, 3, 4);
+            TestSetup.NewDrawing();
+            ArrayList groups = null;
+            TestSetup.UnderCommaCulture(() =>
+            {
+                BL.WritePointsFile(new List<Point> { new Point(1.5, 2.25, -3.75, "A") }, csv);
+                BL.ImportPoints(ref groups, "NEZ", ',', new[] { csv }, TestSetup.Worker(), ds.dtFilesTemp, ds.ImportPointsFromExcel);
+            });
+            Assert.Equal(new[] { "A 1.5 2.25 -3.75" }, BL.PointsList.Select(p => p.Description + " " + p.X + " " + p.Y + " " + p.Z));
+        }
     }
 }

@@ -166,5 +166,20 @@ namespace TerrainTool.Tests
             Assert.Empty(BL.dsTerrainData.Boundary.Select());
             Assert.False(BL.htBoundaries.ContainsKey(handle));
         }
+
+        // The pad's boundary erased from the drawing after it was picked: the run's end says
+        // why.
+        [Fact]
+        public void GenerateSurfaceShowsWhyItFailed()
+        {
+            TerrainData.BoundaryRow row = NewPad((x, y) => 10, 12, 1, 2);
+            ((AcadEntity)BL.objACAD.ActiveDocument.HandleToObject(row.H)).Delete();
+            frmObtaTec.dsDefaults = new TerrainDefaults();
+            using (frmObtaTec form = new frmObtaTec())
+            {
+                TestSetup.SetField(form, "defRow", TerrainDefaults.GetOrAddDefaultsRow(frmObtaTec.dsDefaults));
+                Assert.Contains(row.H, TestSetup.FailedRun(form, "bgLevelPads"));
+            }
+        }
     }
 }

@@ -1,6 +1,10 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
+using System.Threading;
 using My.Acad.Introp;
+using ObtaTec;
 using TerrainLib;
 using Xunit;
 
@@ -84,6 +88,22 @@ namespace TerrainTool.Tests
             Acad3DPolyline poly = Space().Add3DPoly(new double[] { 1, 2, 3, 4, 5, 6, 7, 8, 9 });
             BL.Reverse3DPolyline(poly);
             Assert.Equal(new double[] { 7, 8, 9, 4, 5, 6, 1, 2, 3 }, (double[])poly.Coordinates);
+        }
+
+        // A tool picked while another still runs is refused, not started twice.
+        [Fact]
+        public void AToolPickedWhileAnotherRunsIsRefused()
+        {
+            using (frmObtaTec form = new frmObtaTec())
+            using (ManualResetEvent running = new ManualResetEvent(false))
+            {
+                BackgroundWorker tools = (BackgroundWorker)TestSetup.Field(form, "bgTools");
+                tools.DoWork += (sender, e) => running.WaitOne();
+                tools.RunWorkerAsync(new object[] { "" });
+                string message = TestSetup.ShownMessage(() => TestSetup.Call(form, "polylineTo3DPolylineToolStripMenuItem_Click", null, EventArgs.Empty));
+                running.Set();
+                Assert.Equal("Wait! Already this process is executing.", message);
+            }
         }
     }
 }

@@ -1,9 +1,11 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Windows.Forms;
 using AEC.DelaunayTriangulator;
 using My.Acad.Introp;
 using ObtaTec;
@@ -174,6 +176,31 @@ namespace TerrainTool.Tests
                 Assert.Equal(4, ((List<Point>)BL.htPointsGroup["B"])[0].Z);
             }
             Assert.Equal(a.Select(p => p.Z), BL.PointsList.Take(3).Select(p => p.Z));
+        }
+
+        // Read from CAD answered No to a new group: the points go to "New Points".
+        [Fact]
+        public void ReadFromCadWithoutANewGroupReadsIntoNewPoints()
+        {
+            TestSetup.NewDrawing().ActiveDocument.ModelSpace.AddPoint(new double[] { 1, 2, 3 });
+            BL.htPointsGroup = null;
+            BL.PointsList = null;
+            using (frmObtaTec form = new frmObtaTec())
+                TestSetup.ShownMessage(() => TestSetup.Call(form, "readPointsToolStripMenuItem_Click", null, EventArgs.Empty), DialogResult.No);
+            Assert.Equal(new[] { "1 2 3" }, ((List<Point>)BL.htPointsGroup["New Points"]).Select(p => p.X + " " + p.Y + " " + p.Z));
+        }
+
+        // A pick cancelled (an empty drawing has nothing to pick) is said; a double-click on
+        // the colour column's header is passed over.
+        [Fact]
+        public void ACancelledPickAndAHeaderDoubleClickStayInTheirHandlers()
+        {
+            TestSetup.NewDrawing();
+            using (frmObtaTec form = new frmObtaTec())
+            {
+                Assert.NotNull(TestSetup.ShownMessage(() => TestSetup.Call(form, "rIPToolStripMenuItem_Click", null, EventArgs.Empty)));
+                TestSetup.Call(form, "dgvPointsGroup_CellDoubleClick", null, new DataGridViewCellEventArgs(2, -1));
+            }
         }
     }
 }

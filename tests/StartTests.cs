@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using AEC.DelaunayTriangulator;
@@ -161,6 +163,32 @@ namespace TerrainTool.Tests
             double[] plan = { 0, 0, 1, 0, 1, 0.0000001, 2, 1 };
             Assert.Equal(new double[] { 0, 0, 1, 0, 2, 1 }, MathFunctions.RemovingDuplicatePoints(plan, false, 6));
             Assert.Equal(plan, MathFunctions.RemovingDuplicatePoints(plan, false, 8));
+        }
+
+        // A value edited before a colour is changed is still rolled back by Cancel.
+        [Fact]
+        public void SettingsCancelRollsBackAnEditMadeBeforeAColourChange()
+        {
+            TestSetup.NewDrawing();
+            frmObtaTec.dsDefaults = new TerrainDefaults();
+            TerrainDefaults.DefaultsRow row = TerrainDefaults.GetOrAddDefaultsRow(frmObtaTec.dsDefaults);
+            double scanRadius = row.SR;
+            using (Settings settings = new Settings())
+            {
+                settings.Show();
+                row.SR = scanRadius + 1;
+                TestSetup.ShownMessage(() => TestSetup.Call(settings, "Color_Change_Click", TestSetup.Field(settings, "txtExistingColor"), EventArgs.Empty));
+                TestSetup.Call(settings, "btnCancel_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(scanRadius, row.SR);
+        }
+
+        [Fact]
+        public void AnUnhandledErrorIsShownWithTheQuestionWhetherToGoOn()
+        {
+            MethodInfo handler = typeof(frmObtaTec).Assembly.GetType("ObtaTec.Program").GetMethod("Application_ThreadException", BindingFlags.NonPublic | BindingFlags.Static);
+            string message = TestSetup.ShownMessage(() => handler.Invoke(null, new object[] { null, new ThreadExceptionEventArgs(new Exception("Disk full.")) }), DialogResult.Yes);
+            Assert.StartsWith("A problem has occurred in this application:Disk full.", message);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using AEC.DelaunayTriangulator;
@@ -180,6 +181,42 @@ namespace TerrainTool.Tests
             TestSetup.Call(form, "dgvBreakLines_CellContentClick", null, new DataGridViewCellEventArgs(2, 0));
             Assert.Equal("2B", ((TerrainData.BreakLinesRow)BL.dsTerrainData.BreakLines.Select().Single()).H);
             Assert.Equal(new object[] { "2B" }, BL.htBoundaries.Keys.Cast<object>());
+        }
+
+        // A break line whose stored coordinates do not read as numbers: the run's end says so,
+        // not "Terrain Generated.", and leaves the report off.
+        [Fact]
+        public void GenerateSurfaceShowsWhyItFailed()
+        {
+            TestSetup.NewDrawing();
+            BL.htPointsGroup = new Hashtable { { "G", Grid(2, 1, (x, y) => 0) } };
+            BL.dsTerrainData = new TerrainData();
+            BL.dsTerrainData.BreakLines.AddBreakLinesRow("Break Line 1", "2A", false, "0,1,two,");
+            using (frmObtaTec form = new frmObtaTec())
+            {
+                string message = TestSetup.FailedRun(form, "bgGenerateTerrain", new object[] { false, 1.0, new ArrayList { "G" } });
+                Assert.NotEqual("Terrain Generated.", message);
+                Assert.False(((ToolStripMenuItem)TestSetup.Field(form, "reportTSMI")).Enabled);
+            }
+        }
+
+        // Where a half is written 0,5, a break line picked in the drawing still reads back as
+        // drawn.
+        [Fact]
+        public void BreakLinesPickedUnderACommaCultureKeepTheirPoints()
+        {
+            TestSetup.NewDrawing().ActiveDocument.ModelSpace.AddLine(new double[] { 0, 0.5, 0.5 }, new double[] { 2, 0.5, 2.5 });
+            BL.htBoundaries = new Hashtable();
+            BL.dsTerrainData = new TerrainData();
+            BL.htPointsGroup = new Hashtable { { "G", Grid(2, 1, (x, y) => x + y) } };
+            ArrayList groups = new ArrayList { "G" };
+            TestSetup.UnderCommaCulture(() =>
+            {
+                using (frmObtaTec form = new frmObtaTec())
+                    TestSetup.ShownMessage(() => TestSetup.Call(form, "bgBreakLines_DoWork", null, new DoWorkEventArgs(null)));
+                BL.GenerateTerrain(ref groups, false, null, "Existing Surface", 1, TestSetup.Worker());
+            });
+            Assert.Contains(BL.PointsList, p => p.X == 0 && p.Y == 0.5 && p.Z == 0.5);
         }
     }
 }

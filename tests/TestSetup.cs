@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -68,26 +69,55 @@ namespace TerrainTool.Tests
         }
 
         /// <summary>
-        /// Runs the action, closes the message box that it shows, and gives that box's text
-        /// (Mono's message box is a form that keeps it in msgbox_text).
+        /// Runs the action, closes each message box or dialog that it shows with the answer,
+        /// and gives the last message box's text (Mono's message box is a form that keeps it in
+        /// msgbox_text).
         /// </summary>
-        public static string ShownMessage(Action action)
+        public static string ShownMessage(Action action, DialogResult answer = DialogResult.OK)
         {
             string text = null;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (sender, e) =>
                 {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
                     if (box == null)
                         return;
-                    text = (string)Field(box, "msgbox_text");
-                    box.Close();
+                    if (box.GetType().Name == "MessageBoxForm")
+                        text = (string)Field(box, "msgbox_text");
+                    box.DialogResult = answer;
                 };
                 timer.Start();
                 action();
             }
             return text;
+        }
+
+        /// <summary>
+        /// Runs the action under a culture that writes a half as 0,5.
+        /// </summary>
+        public static void UnderCommaCulture(Action action)
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        /// <summary>
+        /// Runs a form's worker job that fails, then its completed handler with that error, as
+        /// the worker does, and gives the message that the handler shows.
+        /// </summary>
+        public static string FailedRun(object form, string worker, object argument = null)
+        {
+            Exception error = Assert.Throws<TargetInvocationException>(() => Call(form, worker + "_DoWork", Worker(), new DoWorkEventArgs(argument))).InnerException;
+            return ShownMessage(() => Call(form, worker + "_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, error, false)));
         }
 
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;

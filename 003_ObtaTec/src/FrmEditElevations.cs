@@ -254,7 +254,7 @@ namespace ObtaTec
             // 
             // FrmEditElevations
             // 
-            this.AcceptButton = this.btnCancel;
+            this.AcceptButton = this.btnEdit;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(500, 148);

@@ -64,7 +64,7 @@ namespace ObtaTec
         /// Reads the first sheet of the file into ImportPointsFromExcel under the file's ID: each
         /// row's first cells, in the sheet's column order, into C1..C6, and the N, E and Z that the
         /// file's column map picks. A row whose N, E or Z is not a number (a header) is skipped.
-        /// With no D column, C6 stays blank, because BL then reads the description at index 5.
+        /// With no D column, C6 is left blank.
         /// </summary>
         public static void ReadExcelRows(TerrainDefaults.dtFilesTempRow file, TerrainDefaults ds)
         {

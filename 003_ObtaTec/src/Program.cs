@@ -81,8 +81,10 @@ namespace ObtaTec
         {
             string ErrorMessage;
             ErrorMessage = "A problem has occurred in this application:" + e.Exception.Message
-          + "Would you like to continue the application so that\r\n"
+          + "\r\n\r\nWould you like to continue the application so that\r\n"
           + "you can save your work?";
+            if (MessageBox.Show(ErrorMessage, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
+                Application.Exit();
         }
 
 

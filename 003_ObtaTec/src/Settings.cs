@@ -125,6 +125,11 @@ namespace ObtaTec
             }
             if (cdColor.ShowDialog(this) == DialogResult.OK)
             {
+                // The other pending edits are set aside while the colour is accepted, and put
+                // back after, so that Cancel can still roll them back.
+                object[] edits = drObtaTec.ItemArray;
+                drObtaTec.RejectChanges();
+                object[] original = drObtaTec.ItemArray;
                 txtBox.BackColor = cdColor.Color;
                 switch (txtBox.Name)
                 {
@@ -144,6 +149,10 @@ namespace ObtaTec
                 // Accept at once so the colour survives the RejectChanges run when the form
                 // closes, even after Cancel.
                 frmObtaTec.dsDefaults.AcceptChanges();
+                for (int i = 0; i < edits.Length; i++)
+                {
+                    if (!Equals(edits[i], original[i])) drObtaTec[i] = edits[i];
+                }
             }
         }
 

@@ -15,8 +15,7 @@ namespace ObtaTec
     {
         /// <summary>
         /// Number of cell columns (C1..C6) in ImportPointsFromExcel. BL reads the description
-        /// cell at index D - 1, and at index 5 when the file has no D column, so six cells cover
-        /// every index it reads.
+        /// cell at index D - 1, so six cells cover a D column up to the sixth.
         /// </summary>
         public const int ExcelCellColumns = 6;
 

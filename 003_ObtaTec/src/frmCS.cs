@@ -153,9 +153,9 @@ namespace ObtaTec
                     }
                     Angle = MathFunctions.GetBisectionAngleofTwoLines(LineAngle, NextAngle);
                     PrevAngle = NextAngle + (Angle / 2.0);
-                    // The left side is the bisector turned by half a turn. Right and both keep the
-                    // unturned direction for this first list.
-                    if (CarriageWaySide == CarriagewaySide.left)
+                    // The bisector points to the right of the path. The left side, alone or with
+                    // the right, is the bisector turned by half a turn.
+                    if (CarriageWaySide != CarriagewaySide.right)
                         Angle = Angle + Math.PI;
                     Point CurPoint1 = new Point(0, 0, 0, "");
                     CurPoint1.X = CurPoint.X + (Offset * Math.Cos(Angle));
@@ -165,9 +165,8 @@ namespace ObtaTec
                     // Each offset line runs from the path vertex (_Vertex1) to the offset vertex
                     // (_Vertex2). Only _Vertex2 is written to the output later.
                     LeftOffsetLine.Add(new AECLine(CurPoint, CurPoint1));
-                    // For both sides the opposite side is the first direction plus a further half
-                    // turn. Those lines go to RightOffsetLine, while the first list goes out as
-                    // the left array.
+                    // For both sides the right side is the left direction plus a further half
+                    // turn. Those lines go to RightOffsetLine.
                     if (CarriageWaySide == CarriagewaySide.both)
                     {
                         CurPoint1 = new Point(0, 0, 0, "");

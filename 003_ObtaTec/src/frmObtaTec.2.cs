@@ -50,8 +50,8 @@ namespace ObtaTec
         private void dgvPointsGroup_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // Column 2 holds the group's colour in the cell back colour, not in its value, so it
-            // is edited through the colour dialog instead of typing.
-            if (e.ColumnIndex == 2)
+            // is edited through the colour dialog instead of typing. The header cell has no row.
+            if (e.ColumnIndex == 2 && e.RowIndex >= 0)
             {
                 cdDrawLine.Color = dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor;
 
@@ -419,6 +419,7 @@ namespace ObtaTec
 
         private void cropPointsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ToolsBusy()) return;
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Comma Separated Values (*.CSV)|*.csv";
             sfd.FileName = "Cropped Points File_NEZD_YXZD 1.csv";
@@ -440,6 +441,7 @@ namespace ObtaTec
 
         private void deletePointsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ToolsBusy()) return;
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "Comma Separated Values (*.CSV)|*.csv";
             sfd.FileName = "Retained Points File_NEZD_YXZD 1.csv";
@@ -463,6 +465,8 @@ namespace ObtaTec
             // This runs on the UI thread, since on-screen selection blocks until the user finishes
             // in the session.
             ReadPointsCAD();
+            pgbTerrain.Style = ProgressBarStyle.Blocks;
+            pgbTerrain.Visible = false;
         }
 
         private void Resize(bool Maximaize)
@@ -498,11 +502,11 @@ namespace ObtaTec
             BL.iMsgBox("Select points on the AutoCAD");
             mySelSet.SelectOnScreen(filterType, filterData);
 
-            // When the user answers No, ibr stays null and the later ibr.Text lookups throw, so
-            // this path only works through Yes.
+            // When the user answers No, the points go to the "New Points" group, as with an
+            // empty name.
             if (BL.ynMsgBox("Do you wish to create a new points group?") == DialogResult.No)
             { 
-                
+                ibr = new InputBoxResult { Text = "New Points" };
             }
             else
             {
@@ -575,6 +579,7 @@ namespace ObtaTec
 
         private void fromContoursToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ToolsBusy()) return;
             try
             {
                 InputBoxResult ibr = new InputBoxResult();
@@ -600,8 +605,6 @@ namespace ObtaTec
                 // The grid row is added straight after the worker starts, before any points are
                 // loaded, and a repeated name adds a second row.
                 _alPointGroups.Add(ibr.Text);
-                // RunWorkerAsync throws if bgTools is busy; the empty catch then also skips adding
-                // the grid row.
                 bgTools.RunWorkerAsync(new object[] { "GetPointsFromContours", ibr.Text } );
 
                 int rowIndex = dgvPointsGroup.Rows.Add(true, ibr.Text, "", "", "Point", "None", 1, "By Layer");
@@ -631,6 +634,7 @@ namespace ObtaTec
 
         private void polylineTo3DPolylineToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ToolsBusy()) return;
             pgbTerrain.Style = ProgressBarStyle.Marquee;
             pgbTerrain.Value = 0;
             pgbTerrain.Visible = true;
@@ -664,6 +668,7 @@ namespace ObtaTec
 
         private void dPolylineToPolylineToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ToolsBusy()) return;
             pgbTerrain.Style = ProgressBarStyle.Marquee;
             pgbTerrain.Value = 0;
             pgbTerrain.Visible = true;

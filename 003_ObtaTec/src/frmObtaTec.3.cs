@@ -1,6 +1,7 @@
 #region using statements
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using TerrainLib;
 using My.Acad.Introp;
@@ -22,6 +23,7 @@ namespace ObtaTec
 
         private void surfaceAreaToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ToolsBusy()) return;
             double iStep = 1;
             try
             {
@@ -106,14 +108,15 @@ namespace ObtaTec
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                throw;
+                BL.eMsgBox(ex.Message);
             }
         }
 
         private void editPointElevationsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ToolsBusy()) return;
             FrmEditElevations f = new FrmEditElevations();
             f.ShowDialog(this);
             if (f.DialogResult == DialogResult.OK)
@@ -169,9 +172,9 @@ namespace ObtaTec
                         // Y is written before X to match the Northing,Easting header. The group
                         // key goes in the description column.
                         BL.WriteFile(dlgSave.FileName,
-                                    p.Y.ToString() +
-                                    "," + p.X.ToString() +
-                                    "," + p.Z.ToString() +
+                                    p.Y.ToString(CultureInfo.InvariantCulture) +
+                                    "," + p.X.ToString(CultureInfo.InvariantCulture) +
+                                    "," + p.Z.ToString(CultureInfo.InvariantCulture) +
                                     "," + d.Key.ToString());
                     }
                 }

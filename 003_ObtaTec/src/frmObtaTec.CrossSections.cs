@@ -269,8 +269,8 @@ namespace ObtaTec
                 double Far = 1000 * Reach;
                 double[] Local = new double[] { In[0] - Far * Math.Cos(In[2]), In[1] - Far * Math.Sin(In[2]), In[0], In[1], In[0] + Far * Math.Cos(Out[2]), In[1] + Far * Math.Sin(Out[2]) };
                 object[] Sides = frmCS.OffsetPoints(Local, false, frmCS.CarriagewaySide.both, Reach);
-                double[] LeftSide = (double[])Sides[0];
-                double[] RightSide = (double[])Sides[1];
+                double[] LeftSide = (double[])Sides[1];
+                double[] RightSide = (double[])Sides[0];
                 if (LeftSide.Length != 6 || RightSide.Length != 6)
                     continue;
                 CrossSectionLine Section = new CrossSectionLine();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using AEC.DelaunayTriangulator;
 using My.Acad.Introp;
@@ -18,6 +19,7 @@ namespace ObtaTec
 
         private void convertToGridToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (ToolsBusy()) return;
             // The grid steps would never reach the far side of the points.
             if (defRow.Est <= 0 || defRow.Nrt <= 0)
             {
@@ -70,7 +72,7 @@ namespace ObtaTec
 
             List<Point> points = BL.RemovePointsOnSelectedArea(BL.PointsList, boundary, is3D, inside);
             foreach (Point p in points)
-                BL.WriteFile(fileName, p.Y + "," + p.X + "," + p.Z + "," + p.Description);
+                BL.WriteFile(fileName, p.Y.ToString(CultureInfo.InvariantCulture) + "," + p.X.ToString(CultureInfo.InvariantCulture) + "," + p.Z.ToString(CultureInfo.InvariantCulture) + "," + p.Description);
             return points.Count + " points saved in '" + fileName + "'.";
         }
 

@@ -41,6 +41,16 @@ namespace ObtaTec
             }
         }
 
+        /// <summary>
+        /// Says so when bgTools is still running a job, which a second job must wait for.
+        /// </summary>
+        private bool ToolsBusy()
+        {
+            if (bgTools.IsBusy)
+                BL.eMsgBox("Wait! Already this process is executing.");
+            return bgTools.IsBusy;
+        }
+
         private void bgTools_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             lblStatus.Text = "";

@@ -9,6 +9,7 @@ namespace ObtaTec
     using System.Diagnostics;
     using System.Drawing;
     using System.Drawing.Design;
+    using System.Globalization;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using AEC.DelaunayTriangulator;
@@ -86,9 +87,8 @@ namespace ObtaTec
                 this._StartChainage = 42.56;
                 this._VFactor = 1.0;
                 this._ScaleFactor = 1.0;
-                // GetProfiles2 is called on the UI thread, with bgProfiles passed in only as the
-                // worker argument.
-                List<object> CSVData = BL.GetProfiles2(this.bgProfiles, (Application.StartupPath + @"\profile.csv"));
+                // bgProfiles_DoWork runs the profiles, and its completion enables the report.
+                this.bgProfiles.RunWorkerAsync();
 
             }
             catch (Exception exception1)
@@ -122,16 +122,23 @@ namespace ObtaTec
             {
                 ProjectData.SetProjectError(exception1);
                 ProjectData.ClearProjectError();
+                // The error reaches the completed handler as e.Error.
+                throw;
             }
         }
 
         /// <summary>
         /// Runs on the UI thread. It resets the progress controls and re-enables the menu items
-        /// whether or not the run was cancelled.
+        /// whether or not the run was cancelled; after an error it shows the error and leaves the
+        /// menu items as they were.
         /// </summary>
         private void bgGenerateTerrain_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (e.Error != null)
+            {
+                BL.eMsgBox(e.Error.Message);
+            }
+            else if (!e.Cancelled)
             {
                 XMessageBox.Show("Terrain Generated.", BL.App_Name, XMessageBoxButtons.OK, XMessageBoxIcon.Information);
             }
@@ -143,8 +150,11 @@ namespace ObtaTec
             this.lblStatus.Text = "";
             this.pgbTerrain.Value = 0;
             this.pgbTerrain.Visible = false;
-            this.volumesToolStripMenuItem1.Enabled = true;
-            this.reportTSMI.Enabled = true;
+            if (e.Error == null)
+            {
+                this.volumesToolStripMenuItem1.Enabled = true;
+                this.reportTSMI.Enabled = true;
+            }
             this.btnGenerateTerrain.Enabled = true;
             this.Resize(false);
         }
@@ -264,10 +274,13 @@ namespace ObtaTec
 
         private void bgLevelPads_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (e.Error != null)
             {
-                // e.Result is read only when not cancelled. An error rethrown in DoWork would make
-                // this line throw.
+                BL.eMsgBox(e.Error.Message);
+            }
+            else if (!e.Cancelled)
+            {
+                // e.Result is read only when the run ended without an error or a cancel.
                 double[] Vol = (double[])e.Result;
                 // With "#,#00.000", 1234.5 shows as "1,234.500" and 5 shows as "05.000".
                 this.lblResult.Text = "Cut : " + Vol[0].ToString("#,#00.000") + " Fill : " + Vol[1].ToString("#,#00.000");
@@ -313,14 +326,14 @@ namespace ObtaTec
             double[] TriPt1 = new double[] { 0.0, 0.0, 0.0 };
             double[] PLPts = null;
             double min = Double.MaxValue;
-            double max = 0;
+            double max = Double.MinValue;
             foreach (AcadLWPolyline Polyline2d in Ent_Selection)
             {
                 PLPts = (double[])Polyline2d.Coordinates;
                 // The range is reset for each polyline, so every footing row gets its own min and
                 // max.
                 min = Double.MaxValue;
-                max = 0.0;
+                max = Double.MinValue;
                 try
                 {
                     // Coordinates is a flat x,y array. The bound Length-2 keeps k+1 inside it; for
@@ -355,8 +368,12 @@ namespace ObtaTec
                             {
                                 Done = false;
                                 // Each footing row gets the default excavation depth, a fixed 0.5
-                                // and 0.0, and the polyline's plan area.
-                                BL.dsTerrainData.FoundationBoundary.AddFoundationBoundaryRow("F " + Conversions.ToString(n++), Polyline2d.Handle, min, max, BL.ExcavationDepth, 0.5, 0.0, Polyline2d.Area);
+                                // and 0.0, and the polyline's plan area. A retry after a failed add
+                                // adds no second row for the handle.
+                                if (BL.dsTerrainData.FoundationBoundary.Select("H='" + Polyline2d.Handle + "'").Length == 0)
+                                {
+                                    BL.dsTerrainData.FoundationBoundary.AddFoundationBoundaryRow("F " + Conversions.ToString(n++), Polyline2d.Handle, min, max, BL.ExcavationDepth, 0.5, 0.0, Polyline2d.Area);
+                                }
                                 BL.htBoundaries.Add(Polyline2d.Handle, Polyline2d);
                             }
                             Done = false;
@@ -429,12 +446,18 @@ namespace ObtaTec
             {
                 ProjectData.SetProjectError(exception1);
                 ProjectData.ClearProjectError();
+                // The error reaches the completed handler as e.Error.
+                throw;
             }
         }
 
         private void bgFoundations_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (e.Error != null)
+            {
+                BL.eMsgBox(e.Error.Message);
+            }
+            else if (!e.Cancelled)
             {
                 this.reportTSMI.Enabled = true;
             }
@@ -475,6 +498,8 @@ namespace ObtaTec
             {
                 ProjectData.SetProjectError(exception1);
                 ProjectData.ClearProjectError();
+                // The error reaches the completed handler as e.Error.
+                throw;
             }
         }
 
@@ -498,7 +523,10 @@ namespace ObtaTec
 
         private void bgProfiles_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.reportTSMI.Enabled = true;
+            if (e.Error != null)
+                BL.eMsgBox(e.Error.Message);
+            else
+                this.reportTSMI.Enabled = true;
             this.lblStatus.Text = "";
             this.pgbTerrain.Value = 0;
             this.pgbTerrain.Visible = false;
@@ -537,8 +565,11 @@ namespace ObtaTec
                         {
                             Done = false;
                             // Each profile row starts with fixed values 0.0, 1.0, 1.0, 1.0 and
-                            // "Nodes".
-                            BL.dsTerrainData.ProfilesBoundary.AddProfilesBoundaryRow("Profile " + n++.ToString(), Polyline2d.Handle, 0.0, 1.0, 1.0, 1.0, "Nodes");
+                            // "Nodes". A retry after a failed add adds no second row for the handle.
+                            if (BL.dsTerrainData.ProfilesBoundary.Select("H='" + Polyline2d.Handle + "'").Length == 0)
+                            {
+                                BL.dsTerrainData.ProfilesBoundary.AddProfilesBoundaryRow("Profile " + n++.ToString(), Polyline2d.Handle, 0.0, 1.0, 1.0, 1.0, "Nodes");
+                            }
                             BL.htBoundaries.Add(Polyline2d.Handle, Polyline2d);
                         }
                     }
@@ -612,8 +643,9 @@ namespace ObtaTec
             int n = 1;
             foreach (AcadEntity ent in Ent_Selection)
             {
-                // strWells holds x,y,z triples joined by commas with a trailing comma. For
-                // example, a line from (1,2,3) to (4,5,6) gives "1,2,3,4,5,6,".
+                // strWells holds x,y,z triples joined by commas with a trailing comma, in the
+                // invariant culture. For example, a line from (1,2,3) to (4,5,6.5) gives
+                // "1,2,3,4,5,6.5,".
                 strWells = "";
                 string ObjectName = ent.ObjectName;
                 switch (ObjectName)
@@ -625,7 +657,7 @@ namespace ObtaTec
                         pts = (double[])Polyline3d.Coordinates;
                         foreach (double val in pts)
                         {
-                            strWells = strWells + val + ",";
+                            strWells = strWells + val.ToString(CultureInfo.InvariantCulture) + ",";
                         }
                         break;
                     case "AcDbLine":
@@ -633,12 +665,12 @@ namespace ObtaTec
                         pts = (double[])LinePivot.StartPoint;
                         foreach (double val in pts)
                         {
-                            strWells = strWells + val + ",";
+                            strWells = strWells + val.ToString(CultureInfo.InvariantCulture) + ",";
                         }
                         pts = (double[])LinePivot.EndPoint;
                         foreach (double val in pts)
                         {
-                            strWells = strWells + val + ",";
+                            strWells = strWells + val.ToString(CultureInfo.InvariantCulture) + ",";
                         }
                         break;
                     // A lightweight polyline stores only x,y, so each vertex takes the polyline's
@@ -648,7 +680,7 @@ namespace ObtaTec
                         pts = (double[])Polyline2d.Coordinates;
                         for (int i = 0; i <= (pts.Length - 1 - 1); i += 2)
                         {
-                            strWells = strWells + pts[i] + "," + pts[i + 1] + "," + Polyline2d.Elevation + ",";
+                            strWells = strWells + pts[i].ToString(CultureInfo.InvariantCulture) + "," + pts[i + 1].ToString(CultureInfo.InvariantCulture) + "," + Polyline2d.Elevation.ToString(CultureInfo.InvariantCulture) + ",";
                         }
                         break;
                 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using AEC.DelaunayTriangulator;
@@ -109,7 +110,7 @@ namespace TerrainLib
             if (File.Exists(FilePath)) File.Delete(FilePath);
             WriteFile(FilePath, "Northing(N/Y),Easting(E/X),Elevation(Z),Description(D)");
             foreach (Point p in Points)
-                WriteFile(FilePath, p.Y + "," + p.X + "," + p.Z + "," + p.Description);
+                WriteFile(FilePath, p.Y.ToString(CultureInfo.InvariantCulture) + "," + p.X.ToString(CultureInfo.InvariantCulture) + "," + p.Z.ToString(CultureInfo.InvariantCulture) + "," + p.Description);
         }
 
         public static void iMsgBox(string Message)

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using AEC.DelaunayTriangulator;
 using My.Acad.Introp;
 using Point = AEC.DelaunayTriangulator.Point;
@@ -240,7 +241,7 @@ namespace TerrainLib
         }
 
         /// <summary>
-        /// A break line's "x,y,z,x,y,z," text as numbers.
+        /// A break line's "x,y,z,x,y,z," text, in the invariant culture, as numbers.
         /// </summary>
         private static double[] ParseCoordinates(string Coordinates)
         {
@@ -248,7 +249,7 @@ namespace TerrainLib
             double[] Result = new double[Values.Length];
             for (int i = 0; i < Values.Length; i++)
             {
-                Result[i] = Convert.ToDouble(Values[i]);
+                Result[i] = Convert.ToDouble(Values[i], CultureInfo.InvariantCulture);
             }
             return Result;
         }

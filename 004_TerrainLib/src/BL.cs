@@ -8,6 +8,7 @@ using DraveLin;
 using My.Acad.Introp;
 using My.Acad.Introp.common;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Drawing;
 using System.ComponentModel;
@@ -79,9 +80,9 @@ namespace TerrainLib
                 int Elevation = 2;
                 int Description = 5;
                 // Field indexes are 0-based. Formats starting with P carry a leading point-number
-                // field, so the coordinates move up one place. In the NE, EN, PNE and PEN cases
-                // the elevation and description indexes are still set, and a line must supply
-                // them. A format not listed keeps the NEZ layout with no description.
+                // field, so the coordinates move up one place. The NE, EN, PNE and PEN formats
+                // have no elevation or description field: their points take level 0. A format not
+                // listed keeps the NEZ layout with no description.
                 switch (PointFormat)
                 {
                     case "NEZ":
@@ -129,27 +130,27 @@ namespace TerrainLib
                         North = 0;
                         East = 1;
                         Elevation = 2;
-                        Description = 3;
+                        Description = 5;
                         break;
                     case "EN":
                         North = 1;
                         East = 0;
                         Elevation = 2;
-                        Description = 3;
+                        Description = 5;
                         break;
                     case "PNE":
                         StartIndex = 0;
                         North = 1;
                         East = 2;
                         Elevation = 3;
-                        Description = 4;
+                        Description = 5;
                         break;
                     case "PEN":
                         StartIndex = 0;
                         North = 2;
                         East = 1;
                         Elevation = 3;
-                        Description = 4;
+                        Description = 5;
                         break;
                     case "PENZD":
                         StartIndex = 0;
@@ -229,13 +230,15 @@ namespace TerrainLib
                                 // shift the later column indexes. A blank field inside a record
                                 // does shift them.
                                 string[] Substring = sLine.Split(new char[] { Delimator }, StringSplitOptions.RemoveEmptyEntries);
+                                // A format without Z gets a level 0 field at the elevation index.
+                                if (!PointFormat.Contains("Z")) Substring = Substring.Take(Elevation).Concat(new string[] { "0" }).ToArray();
                                 // Description 5 means the format has no description field, so
                                 // every point keeps the current group name. Before any description
                                 // is read that name is "Points". Grouping uses the trimmed text,
                                 // so "TREE " and "TREE" share one group and one layer.
                                 if (Description < 5) GroupName = Substring[Description].Trim();
-                                if (MinLevel > Convert.ToDouble(Substring[Elevation])) MinLevel = Convert.ToDouble(Substring[Elevation]);
-                                if (MaxLevel < Convert.ToDouble(Substring[Elevation])) MaxLevel = Convert.ToDouble(Substring[Elevation]);
+                                if (MinLevel > Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture)) MinLevel = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
+                                if (MaxLevel < Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture)) MaxLevel = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
 
                                 try
                                 {
@@ -248,7 +251,7 @@ namespace TerrainLib
                                         ptGroup = new List<Point>();
                                         alPointGroups.Add(GroupName);
 
-                                        ptGroup.Add(new Point(Convert.ToDouble(Substring[East]), Convert.ToDouble(Substring[North]), Convert.ToDouble(Substring[Elevation]), GroupName));
+                                        ptGroup.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
                                         htPointsGroup.Add(GroupName, ptGroup);
                                         objACAD.ActiveDocument.Layers.Add(GroupName);
 
@@ -256,17 +259,17 @@ namespace TerrainLib
                                     else
                                     {
                                         ptGroup = (List<Point>)htPointsGroup[GroupName];
-                                        ptGroup.Add(new Point(Convert.ToDouble(Substring[East]), Convert.ToDouble(Substring[North]), Convert.ToDouble(Substring[Elevation]), GroupName));
+                                        ptGroup.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
                                     }
                                 }
                                 catch { };
                                 double[] CordArray = new double[3];
-                                CordArray[0] = Convert.ToDouble(Substring[East]);
-                                CordArray[1] = Convert.ToDouble(Substring[North]);
-                                CordArray[2] = Convert.ToDouble(Substring[Elevation]);
+                                CordArray[0] = Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture);
+                                CordArray[1] = Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture);
+                                CordArray[2] = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
 
-                                PointsList.Add(new Point(Convert.ToDouble(Substring[East]), Convert.ToDouble(Substring[North]), Convert.ToDouble(Substring[Elevation]), GroupName));
-                                PointsListOrderRetained.Add(new Point(Convert.ToDouble(Substring[East]), Convert.ToDouble(Substring[North]), Convert.ToDouble(Substring[Elevation]), GroupName));
+                                PointsList.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
+                                PointsListOrderRetained.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
                                 IAcadPoint objPoint = (IAcadPoint)objACAD.ActiveDocument.ModelSpace.AddPoint(CordArray);
                                 objPoint.Layer = GroupName;
                             }
@@ -329,7 +332,7 @@ namespace TerrainLib
                 int North = 0;
                 int East = 1;
                 int Elevation = 2;
-                int Description = 5;
+                int Description = -1;
                 htPointsGroup = new Hashtable();
                 string sLine = "";
                 string slinewithNewLine = "";
@@ -348,15 +351,14 @@ namespace TerrainLib
                 int iRow = 0;
                 foreach (string currentFile in FileNames)
                 {
-                    // Each entry in FileNames pairs with the row of dt at the same position. iRow
-                    // only advances when every column converts, so one bad row makes later files
-                    // reuse it.
-                    DataRow dr = dt.Rows[iRow];
+                    // Each entry in FileNames pairs with the row of dt at the same position. A
+                    // column that does not convert keeps the value it had for the file before.
+                    DataRow dr = dt.Rows[iRow++];
                     try
                     {
                         // Column numbers in dt are 1-based, with 0 meaning "not given". Example: N
                         // = 2 reads field index 1. A missing N, E or Z falls back to field 0, and
-                        // a missing D to 5, which turns off description grouping.
+                        // a missing D to -1, which turns off description grouping.
                         if (Convert.ToInt32(dr["P"]) == 0) StartIndex = 3;
                         else StartIndex = Convert.ToInt32(dr["P"]) - 1;
 
@@ -369,10 +371,8 @@ namespace TerrainLib
                         if (Convert.ToInt32(dr["Z"]) == 0) Elevation = 0;
                         else Elevation = Convert.ToInt32(dr["Z"]) - 1;
 
-                        if (Convert.ToInt32(dr["D"]) == 0) Description = 5;
+                        if (Convert.ToInt32(dr["D"]) == 0) Description = -1;
                         else Description = Convert.ToInt32(dr["D"]) - 1;
-
-                        iRow++;
                     }
                     catch
                     {
@@ -415,9 +415,9 @@ namespace TerrainLib
                                 {
                                     slinewithNewLine += sLine + Environment.NewLine;
                                     string[] Substring = sLine.Split(new char[] { Delimator }, StringSplitOptions.RemoveEmptyEntries);
-                                    if (Description < 5) GroupName = Substring[Description].Trim();
-                                    if (MinLevel > Convert.ToDouble(Substring[Elevation])) MinLevel = Convert.ToDouble(Substring[Elevation]);
-                                    if (MaxLevel < Convert.ToDouble(Substring[Elevation])) MaxLevel = Convert.ToDouble(Substring[Elevation]);
+                                    if (Description >= 0) GroupName = Substring[Description].Trim();
+                                    if (MinLevel > Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture)) MinLevel = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
+                                    if (MaxLevel < Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture)) MaxLevel = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
 
                                     try
                                     {
@@ -426,7 +426,7 @@ namespace TerrainLib
                                             ptGroup = new List<Point>();
                                             alPointGroups.Add(GroupName);
 
-                                            ptGroup.Add(new Point(Convert.ToDouble(Substring[East]), Convert.ToDouble(Substring[North]), Convert.ToDouble(Substring[Elevation]), GroupName));
+                                            ptGroup.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
                                             htPointsGroup.Add(GroupName, ptGroup);
                                             objACAD.ActiveDocument.Layers.Add(GroupName);
 
@@ -434,17 +434,17 @@ namespace TerrainLib
                                         else
                                         {
                                             ptGroup = (List<Point>)htPointsGroup[GroupName];
-                                            ptGroup.Add(new Point(Convert.ToDouble(Substring[East]), Convert.ToDouble(Substring[North]), Convert.ToDouble(Substring[Elevation]), GroupName));
+                                            ptGroup.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
                                         }
                                     }
                                     catch { };
                                     double[] CordArray = new double[3];
-                                    CordArray[0] = Convert.ToDouble(Substring[East]);
-                                    CordArray[1] = Convert.ToDouble(Substring[North]);
-                                    CordArray[2] = Convert.ToDouble(Substring[Elevation]);
+                                    CordArray[0] = Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture);
+                                    CordArray[1] = Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture);
+                                    CordArray[2] = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
 
-                                    PointsList.Add(new Point(Convert.ToDouble(Substring[East]), Convert.ToDouble(Substring[North]), Convert.ToDouble(Substring[Elevation]), GroupName));
-                                    PointsListOrderRetained.Add(new Point(Convert.ToDouble(Substring[East]), Convert.ToDouble(Substring[North]), Convert.ToDouble(Substring[Elevation]), GroupName));
+                                    PointsList.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
+                                    PointsListOrderRetained.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
                                     IAcadPoint objPoint = (IAcadPoint)objACAD.ActiveDocument.ModelSpace.AddPoint(CordArray);
                                     objPoint.Layer = GroupName;
 
@@ -473,9 +473,7 @@ namespace TerrainLib
                         foreach (DataRow CurrentRow in CurrentRows)
                         {
                             // The row's description cell names the group, as in the CSV branch.
-                            // With no description column, Description stays 5 and that field is
-                            // checked.
-                            if (CurrentRow[Description].ToString().Trim() != "") GroupName = CurrentRow[Description].ToString().Trim();
+                            if (Description >= 0 && CurrentRow[Description].ToString().Trim() != "") GroupName = CurrentRow[Description].ToString().Trim();
                             if (MinLevel > Convert.ToDouble(CurrentRow["Z"])) MinLevel = Convert.ToDouble(CurrentRow["Z"]);
                             // Table rows always read the fixed "Z", "E" and "N" columns; the
                             // column numbers from dt apply only to delimited files.
