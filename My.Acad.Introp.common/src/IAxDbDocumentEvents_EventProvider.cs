@@ -3,50 +3,46 @@ using System.Runtime.InteropServices;
 
 namespace My.Acad.Introp.common
 {
-  // Plain declaration of the event interface the provider implements; no event of it is used.
-  public interface IAxDbDocumentEvents_Event
+  // for the sink we need to create our own "manual" connection EventProvider in managed code
+  // and then we can implement our EventSink
+  internal sealed partial class IAxDbDocumentEvents_EventProvider : IAxDbDocumentEvents_Event, IDisposable
   {
-  }
+    /// <summary>
+    /// The container is cast from the constructor argument; the connection point is looked up only
+    /// in Init.
+    /// </summary>
+    System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
-  // A sink advised on the document events connection point, kept with its cookie.
-  internal sealed class IAxDbDocumentEvents_SinkHelper
-  {
-    public int m_dwCookie;
-  }
-
-  internal sealed partial class IAxDbDocumentEvents_EventProvider
-  {
-    // Called by Dispose: unadvises the sinks that are left and releases the connection point.
-#pragma warning disable CS0465
-    private void Finalize()
-#pragma warning restore CS0465
+    private void Init()
     {
-      System.Threading.Monitor.Enter(this);
-      try
-      {
-        if (m_ConnectionPoint != null)
-        {
-          if (m_aEventSinkHelpers != null)
-          {
-            int count = m_aEventSinkHelpers.Count;
-            for (int index = 0; index < count; ++index)
-            {
-              IAxDbDocumentEvents_SinkHelper sinkHelper = (IAxDbDocumentEvents_SinkHelper)m_aEventSinkHelpers[index];
-              m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-            }
-          }
-          Marshal.ReleaseComObject(m_ConnectionPoint);
-          m_ConnectionPoint = null;
-          m_aEventSinkHelpers = null;
-        }
-      }
-      catch (Exception)
-      {
-      }
-      finally
-      {
-        System.Threading.Monitor.Exit(this);
-      }
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+      Guid IID_IAxDbDocumentEvents = new Guid(new byte[] { 0xcb, 0x30, 0xed, 0x7a, 0xe5, 0xa7, 0x53, 0x4d, 0x91, 0x62, 0xb4, 0xc4, 0x87, 0x06, 0x90, 0x53 });
+
+      // Asks the container for the connection point of this event interface and starts an empty
+      // sink list.
+      m_ConnectionPointContainer.FindConnectionPoint(ref IID_IAxDbDocumentEvents, out pCP);
+      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+      m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
+
+    // construction
+    public IAxDbDocumentEvents_EventProvider(object ConnectionPointContainer)
+    {
+      // The cast throws InvalidCastException if the object is not an IConnectionPointContainer.
+      m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)ConnectionPointContainer;
+    }
+
+    #region IDisposable Members
+
+    public void Dispose()
+    {
+      this.Finalize();
+      // Stops the garbage collector from running Finalize again after Dispose has already called
+      // it.
+      System.GC.SuppressFinalize(this);
+    }
+    #endregion
   }
 }
