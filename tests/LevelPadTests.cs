@@ -21,7 +21,7 @@ namespace TerrainTool.Tests
         {
             TestSetup.NewDrawing();
             BL.ScanRadius = 0;
-            BL.CrossectionIntervel = 3;
+            BL.CrossSectionInterval = 3;
             BL.PointsList = new List<Point>();
             for (double x = -40; x <= 50; x += 5)
                 for (double y = -40; y <= 50; y += 5)

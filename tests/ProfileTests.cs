@@ -40,7 +40,7 @@ namespace TerrainTool.Tests
 
         private static List<object[]> Profiles(string file)
         {
-            return BL.GetProfiles2(TestSetup.Worker(), file).Cast<object[]>().ToList();
+            return BL.GetProfileRows(TestSetup.Worker(), file).Cast<object[]>().ToList();
         }
 
         [Theory]

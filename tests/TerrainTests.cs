@@ -128,15 +128,15 @@ namespace TerrainTool.Tests
         }
 
         [Fact]
-        public void TerrainModalKeepsTrianglesWithinTheScanRadiusAndReplacesItsFaces()
+        public void TerrainModelKeepsTrianglesWithinTheScanRadiusAndReplacesItsFaces()
         {
             TestSetup.NewDrawing();
             List<Point> points = Grid(1, 1, (x, y) => 0);
             points.Add(new Point(10, 0.5, 0, ""));
             List<Triangle> triangles = new DelaunayTriangulation2d().Triangulate(points, "");
             Assert.Equal(3, triangles.Count);
-            BL.TerrainModal(triangles, 2, TestSetup.Worker());
-            BL.TerrainModal(triangles, 2, TestSetup.Worker());
+            BL.TerrainModel(triangles, 2, TestSetup.Worker());
+            BL.TerrainModel(triangles, 2, TestSetup.Worker());
             Assert.Equal(2, TestSetup.Drawn<Acad3DFace>("3DFace").Count);
         }
 

@@ -39,7 +39,7 @@ namespace ObtaTec
                 }
             }
 
-            // After the setup launches, are there any other arguments to handle?
+            // Without an /uninstall argument the program starts; with one, the uninstaller runs.
             if (psi.Arguments == string.Empty)
             {
                 Application.EnableVisualStyles();
@@ -79,8 +79,7 @@ namespace ObtaTec
 
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
-            string ErrorMessage;
-            ErrorMessage = "A problem has occurred in this application:" + e.Exception.Message
+            string ErrorMessage = "A problem has occurred in this application:" + e.Exception.Message
           + "\r\n\r\nWould you like to continue the application so that\r\n"
           + "you can save your work?";
             if (MessageBox.Show(ErrorMessage, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)

@@ -61,7 +61,7 @@ namespace ObtaTec
             this.label7 = new System.Windows.Forms.Label();
             this.txtBermConstant = new System.Windows.Forms.TextBox();
             this.lblBermConstant = new System.Windows.Forms.Label();
-            this.txtCSIntervel = new System.Windows.Forms.TextBox();
+            this.txtCSInterval = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.tbFoundations = new System.Windows.Forms.TabPage();
             this.btnFoundFilePath = new System.Windows.Forms.Button();
@@ -75,7 +75,7 @@ namespace ObtaTec
             this.btnProfileSavePath = new System.Windows.Forms.Button();
             this.txtProfileSavePath = new System.Windows.Forms.TextBox();
             this.label11 = new System.Windows.Forms.Label();
-            this.txtTextRightOffset = new System.Windows.Forms.TextBox();
+            this.txtTextBottomOffset = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.txtTextLeftOffset = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
@@ -310,7 +310,7 @@ namespace ObtaTec
             this.tbLevelPads.Controls.Add(this.label7);
             this.tbLevelPads.Controls.Add(this.txtBermConstant);
             this.tbLevelPads.Controls.Add(this.lblBermConstant);
-            this.tbLevelPads.Controls.Add(this.txtCSIntervel);
+            this.tbLevelPads.Controls.Add(this.txtCSInterval);
             this.tbLevelPads.Controls.Add(this.label2);
             this.hpTerrian.SetHelpKeyword(this.tbLevelPads, "Tools.htm#Tool_lvl");
             this.hpTerrian.SetHelpNavigator(this.tbLevelPads, System.Windows.Forms.HelpNavigator.Topic);
@@ -403,20 +403,20 @@ namespace ObtaTec
             this.lblBermConstant.Text = "Berm Constant (mtrs)";
             this.lblBermConstant.Visible = false;
             // 
-            // txtCSIntervel
+            // txtCSInterval
             // 
-            this.txtCSIntervel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "LPSI", true));
-            this.hpTerrian.SetHelpKeyword(this.txtCSIntervel, "Tools.htm#Tool_lvl");
-            this.hpTerrian.SetHelpNavigator(this.txtCSIntervel, System.Windows.Forms.HelpNavigator.Topic);
-            this.txtCSIntervel.Location = new System.Drawing.Point(150, 9);
-            this.txtCSIntervel.Name = "txtCSIntervel";
-            this.hpTerrian.SetShowHelp(this.txtCSIntervel, true);
-            this.txtCSIntervel.Size = new System.Drawing.Size(35, 20);
-            this.txtCSIntervel.TabIndex = 7;
-            this.txtCSIntervel.Text = "3";
-            this.txtCSIntervel.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCSIntervel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTextHeight_KeyPress);
-            this.txtCSIntervel.Leave += new System.EventHandler(this.txtTextHeight_Leave);
+            this.txtCSInterval.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "LPSI", true));
+            this.hpTerrian.SetHelpKeyword(this.txtCSInterval, "Tools.htm#Tool_lvl");
+            this.hpTerrian.SetHelpNavigator(this.txtCSInterval, System.Windows.Forms.HelpNavigator.Topic);
+            this.txtCSInterval.Location = new System.Drawing.Point(150, 9);
+            this.txtCSInterval.Name = "txtCSInterval";
+            this.hpTerrian.SetShowHelp(this.txtCSInterval, true);
+            this.txtCSInterval.Size = new System.Drawing.Size(35, 20);
+            this.txtCSInterval.TabIndex = 7;
+            this.txtCSInterval.Text = "3";
+            this.txtCSInterval.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtCSInterval.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTextHeight_KeyPress);
+            this.txtCSInterval.Leave += new System.EventHandler(this.txtTextHeight_Leave);
             // 
             // label2
             // 
@@ -525,7 +525,7 @@ namespace ObtaTec
             this.tbProfiles.Controls.Add(this.btnProfileSavePath);
             this.tbProfiles.Controls.Add(this.txtProfileSavePath);
             this.tbProfiles.Controls.Add(this.label11);
-            this.tbProfiles.Controls.Add(this.txtTextRightOffset);
+            this.tbProfiles.Controls.Add(this.txtTextBottomOffset);
             this.tbProfiles.Controls.Add(this.label6);
             this.tbProfiles.Controls.Add(this.txtTextLeftOffset);
             this.tbProfiles.Controls.Add(this.label5);
@@ -574,17 +574,17 @@ namespace ObtaTec
             this.label11.TabIndex = 20;
             this.label11.Text = "Write Coordinates at";
             // 
-            // txtTextRightOffset
+            // txtTextBottomOffset
             // 
-            this.txtTextRightOffset.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "PSTBOffset", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
-            this.txtTextRightOffset.Location = new System.Drawing.Point(150, 75);
-            this.txtTextRightOffset.Name = "txtTextRightOffset";
-            this.txtTextRightOffset.Size = new System.Drawing.Size(35, 20);
-            this.txtTextRightOffset.TabIndex = 13;
-            this.txtTextRightOffset.Text = "10";
-            this.txtTextRightOffset.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtTextRightOffset.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTextHeight_KeyPress);
-            this.txtTextRightOffset.Leave += new System.EventHandler(this.txtTextHeight_Leave);
+            this.txtTextBottomOffset.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "PSTBOffset", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtTextBottomOffset.Location = new System.Drawing.Point(150, 75);
+            this.txtTextBottomOffset.Name = "txtTextBottomOffset";
+            this.txtTextBottomOffset.Size = new System.Drawing.Size(35, 20);
+            this.txtTextBottomOffset.TabIndex = 13;
+            this.txtTextBottomOffset.Text = "10";
+            this.txtTextBottomOffset.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTextBottomOffset.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTextHeight_KeyPress);
+            this.txtTextBottomOffset.Leave += new System.EventHandler(this.txtTextHeight_Leave);
             // 
             // label6
             // 
@@ -1020,7 +1020,7 @@ namespace ObtaTec
         private System.Windows.Forms.TabPage tbLevelPads;
         private System.Windows.Forms.TextBox txtBermConstant;
         private System.Windows.Forms.Label lblBermConstant;
-        private System.Windows.Forms.TextBox txtCSIntervel;
+        private System.Windows.Forms.TextBox txtCSInterval;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TabPage tbFoundations;
         private System.Windows.Forms.TabPage tbProfiles;
@@ -1028,7 +1028,7 @@ namespace ObtaTec
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox txtProfileSectionInterval;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.TextBox txtTextRightOffset;
+        private System.Windows.Forms.TextBox txtTextBottomOffset;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TextBox txtTextLeftOffset;
         private System.Windows.Forms.Label label5;

@@ -25,8 +25,8 @@ namespace ObtaTec
             try { BL.TextHeight = Convert.ToDouble(txtTextHeight.Text); }
             catch { txtTextHeight.Text = BL.TextHeight.ToString(); }
 
-            try { BL.CrossectionIntervel = Convert.ToDouble(txtCSIntervel.Text); }
-            catch { txtCSIntervel.Text = BL.CrossectionIntervel.ToString(); }
+            try { BL.CrossSectionInterval = Convert.ToDouble(txtCSInterval.Text); }
+            catch { txtCSInterval.Text = BL.CrossSectionInterval.ToString(); }
 
             try { BL.BermConstant = Convert.ToDouble(txtBermConstant.Text); }
             catch { txtBermConstant.Text = BL.BermConstant.ToString(); }
@@ -49,10 +49,8 @@ namespace ObtaTec
             try { BL.TextLeftOffset = Convert.ToDouble(txtTextLeftOffset.Text); }
             catch { txtTextLeftOffset.Text = BL.TextLeftOffset.ToString(); }
 
-            // The box named for a right offset feeds TextBottomOffset, matching its label "Text
-            // Bottom Offset".
-            try { BL.TextBottomOffset = Convert.ToDouble(txtTextRightOffset.Text); }
-            catch { txtTextRightOffset.Text = BL.TextBottomOffset.ToString(); }
+            try { BL.TextBottomOffset = Convert.ToDouble(txtTextBottomOffset.Text); }
+            catch { txtTextBottomOffset.Text = BL.TextBottomOffset.ToString(); }
 
             try { BL.Profile_File_Path = txtProfileSavePath.Text; }
             catch { txtProfileSavePath.Text = BL.Profile_File_Path.ToString(); }
@@ -67,7 +65,6 @@ namespace ObtaTec
         {
             try
             {
-                TextBox tb = (TextBox)sender;
                 if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar) && e.KeyChar.ToString() != "." && e.KeyChar.ToString() != "-" && e.KeyChar.ToString() != "+")
                 {
                     e.Handled = true;
@@ -96,7 +93,7 @@ namespace ObtaTec
                 defaultsBindingSource.DataSource = frmObtaTec.dsDefaults;
                 // Binds to the first row, the only one the handlers here read.
                 defaultsBindingSource.Position = 0;
-                txtExistingColor.BackColor = System.Drawing.Color.FromArgb(BL.ExistingSuface.Red, BL.ExistingSuface.Green, BL.ExistingSuface.Blue);
+                txtExistingColor.BackColor = System.Drawing.Color.FromArgb(BL.ExistingSurface.Red, BL.ExistingSurface.Green, BL.ExistingSurface.Blue);
                 txtLevelPadColor.BackColor = System.Drawing.Color.FromArgb(BL.LevelPadSurface.Red, BL.LevelPadSurface.Green, BL.LevelPadSurface.Blue);
                 txtFoundationColor.BackColor = System.Drawing.Color.FromArgb(BL.FoundationsSurface.Red, BL.FoundationsSurface.Green, BL.FoundationsSurface.Blue);
             }
@@ -134,7 +131,7 @@ namespace ObtaTec
                 switch (txtBox.Name)
                 {
                     case "txtExistingColor":
-                        BL.ExistingSuface = BL.GetAcadAcCmColor(cdColor.Color.R, cdColor.Color.G, cdColor.Color.B);
+                        BL.ExistingSurface = BL.GetAcadAcCmColor(cdColor.Color.R, cdColor.Color.G, cdColor.Color.B);
                         drObtaTec.ISCR = cdColor.Color.R; drObtaTec.ISCG = cdColor.Color.G; ; drObtaTec.ISCB = cdColor.Color.B;
                         break;
                     case "txtLevelPadColor":
@@ -160,9 +157,6 @@ namespace ObtaTec
         {
             // Commit before Close so the RejectChanges in FormClosing has nothing left to undo.
             frmObtaTec.dsDefaults.AcceptChanges();
-
-            double y = frmObtaTec.dsDefaults.Defaults[0].CI;
-
             this.Close();
         }
 
@@ -178,7 +172,6 @@ namespace ObtaTec
                 // new path into the bound row.
                 txtLevelPadFilePath.Focus();
             }
-            string y = frmObtaTec.dsDefaults.Defaults[0].LPFile;
         }
 
         private void btnFoundFilePath_Click(object sender, EventArgs e)

@@ -96,16 +96,13 @@ namespace ObtaTec
         /// </summary>
         public static object[] OffsetPoints(double[] Coordinates, bool Is3D, CarriagewaySide CarriageWaySide, double Offset)
         {
-            int interval = 0;
-
-            interval = (Is3D == true) ? 3 : 2;
+            int interval = (Is3D == true) ? 3 : 2;
             List<object> outpoints = new List<object>();
 
             List<AECLine> LeftOffsetLine = new List<AECLine>();
             List<AECLine> RightOffsetLine = new List<AECLine>();
 
             double Angle = 0;
-            double PrevAngle = 0;
             double NextAngle = 0;
             double LineAngle = 0;
 
@@ -152,7 +149,6 @@ namespace ObtaTec
                         NextAngle = MathFunctions.GetAngleinRadiansOfLine2D(new double[] { CurPoint.X, CurPoint.Y, CurPoint.Z }, new double[] { NextPoint.X, NextPoint.Y, NextPoint.Z });
                     }
                     Angle = MathFunctions.GetBisectionAngleofTwoLines(LineAngle, NextAngle);
-                    PrevAngle = NextAngle + (Angle / 2.0);
                     // The bisector points to the right of the path. The left side, alone or with
                     // the right, is the bisector turned by half a turn.
                     if (CarriageWaySide != CarriagewaySide.right)
@@ -183,9 +179,6 @@ namespace ObtaTec
                 BL.iMsgBox("Error in offset points");
             }
 
-            List<AECLine> RemoveOtherInterAcBs = new List<AECLine>();
-            RemoveOtherInterAcBs.InsertRange(0, LeftOffsetLine.ToArray());
-            RemoveOtherInterAcBs.Sort(AECLine.LengthComparison);
             List<AECLine> InvalidLines = new List<AECLine>();
             // An offset line that crosses a longer offset line is marked invalid. Its vertex is
             // then left out, which keeps the offset path from looping back at sharp inner bends.
@@ -220,9 +213,6 @@ namespace ObtaTec
             // only.
             if (CarriageWaySide == CarriagewaySide.both)
             {
-                RemoveOtherInterAcBs.Clear();
-                RemoveOtherInterAcBs.InsertRange(0, RightOffsetLine.ToArray());
-                RemoveOtherInterAcBs.Sort(AECLine.LengthComparison);
                 InvalidLines.Clear();
                 for (int i = 0; i < RightOffsetLine.Count; i++)
                 {
@@ -265,13 +255,13 @@ namespace ObtaTec
         /// </summary>
         private void frmCS_Load(object sender, System.EventArgs e)
         {
-            this.cBoxPMode.SelectedIndex = 0;
+            this.cBoxPMode.SelectedIndex = (int)MathFunctions.PointsMode.Nodes;
             this.cBoxGraphType.SelectedIndex = 0;
             this.bsTerrainData.DataSource = frmObtaTec.dsDefaults;
             this.bsTerrainData.DataMember = frmObtaTec.dsDefaults.Defaults.TableName;
             // Index 0 is "Nodes", which takes points only at path vertices, so the interval length
             // does not apply and is disabled.
-            if (cBoxPMode.SelectedIndex == 0)
+            if (cBoxPMode.SelectedIndex == (int)MathFunctions.PointsMode.Nodes)
             {
                 this.lblIntvLen.Enabled = this.txtLInterval.Enabled = false;
             }
@@ -291,7 +281,7 @@ namespace ObtaTec
         {
             // Any mode other than "Nodes" samples at intervals, so the interval field is enabled
             // for those modes.
-            if (cBoxPMode.SelectedIndex == 0)
+            if (cBoxPMode.SelectedIndex == (int)MathFunctions.PointsMode.Nodes)
             {
                 this.lblIntvLen.Enabled = this.txtLInterval.Enabled = false;
             }

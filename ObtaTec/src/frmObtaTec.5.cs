@@ -62,7 +62,7 @@ namespace ObtaTec
             defaultsBindingSource.DataSource = dsDefaults;
             BL.ScanRadius = defRow.SR;
             BL.TextHeight = defRow.TextHgt;
-            BL.CrossectionIntervel = defRow.LPSI;
+            BL.CrossSectionInterval = defRow.LPSI;
             BL.BermConstant = defRow.LPBC;
             BL.ExcavationDepth = defRow.FED;
             BL.Found_Cut_Slope = defRow.FEC;
@@ -118,7 +118,7 @@ namespace ObtaTec
                 BL.eMsgBox("Unable to connect to AutoCAD: " + e.Error.Message);
                 return;
             }
-            BL.ExistingSuface = BL.GetAcadAcCmColor(defRow.ISCR, defRow.ISCG, defRow.ISCB);
+            BL.ExistingSurface = BL.GetAcadAcCmColor(defRow.ISCR, defRow.ISCG, defRow.ISCB);
             BL.LevelPadSurface = BL.GetAcadAcCmColor(defRow.LPSCR, defRow.LPSCG, defRow.LPSCB);
             BL.FoundationsSurface = BL.GetAcadAcCmColor(defRow.FSCR, defRow.FSCG, defRow.FSCB);
             tabControl1.Enabled = true;

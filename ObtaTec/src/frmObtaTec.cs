@@ -107,7 +107,7 @@ namespace ObtaTec
                 // groups. The casts fail if the caller builds it differently.
                 object[] arguments = (object[])e.Argument;
                 this._alPointGroups = (ArrayList)arguments[2];
-                BL.GenerateTerrain(ref this._alPointGroups, (bool)arguments[0], BL.ExistingSuface, "Existing Surface", (double)arguments[1], worker);
+                BL.GenerateTerrain(ref this._alPointGroups, (bool)arguments[0], BL.ExistingSurface, "Existing Surface", (double)arguments[1], worker);
                 // The existing surface is kept as the baseline. bgLevelPads_DoWork later measures
                 // cut and fill against these triangles.
                 BL.ListOLDTriangles = BL.TriangleList;
@@ -140,7 +140,7 @@ namespace ObtaTec
             }
             else if (!e.Cancelled)
             {
-                XMessageBox.Show("Terrain Generated.", BL.App_Name, XMessageBoxButtons.OK, XMessageBoxIcon.Information);
+                MessageBox.Show("Terrain Generated.", BL.App_Name, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -199,7 +199,7 @@ namespace ObtaTec
                         Polyline2d = (AcadLWPolyline)BL.objACAD.ActiveDocument.HandleToObject(RowBDR.H);
                         // LevelPad takes the triangle and point lists by ref and may replace them.
                         // It also appends section planes to plsSections.
-                        BL.LevelPad(ref BL.TriangleList, ref BL.PointsList, RowBDR, ref Polyline2d, RowBDR.Level, RowBDR.Cut, RowBDR.Fill, BL.BermConstant, BL.CrossectionIntervel, this.defRow.DrawCS, worker, ref plsSections);
+                        BL.LevelPad(ref BL.TriangleList, ref BL.PointsList, RowBDR, ref Polyline2d, RowBDR.Level, RowBDR.Cut, RowBDR.Fill, BL.BermConstant, BL.CrossSectionInterval, this.defRow.DrawCS, worker, ref plsSections);
                         this.bgLevelPads.ReportProgress(50, "Cross-Sections generated...");
                     }
                     catch (Exception ex)
@@ -237,7 +237,7 @@ namespace ObtaTec
                 }
                 // The surface is rebuilt from the modified triangles with the form's _ScanRadius,
                 // not BL.ScanRadius.
-                BL.TerrainModal(BL.TriangleList, this._ScanRadius, worker);
+                BL.TerrainModel(BL.TriangleList, this._ScanRadius, worker);
                 this.bgLevelPads.ReportProgress(90, "Get cut & fill volume between existing and newly generated terrain.");
                 if (worker.CancellationPending)
                 {

@@ -33,7 +33,7 @@ namespace TerrainLib
         /// pits are made part of copies of PointsList and TriangleList: the bottom's edge, the
         /// lines where the sides meet and the points where they meet the ground become part of the
         /// triangulation, and every point in a pit takes the pit's level. The copies replace BL's
-        /// lists once every footing is dug, and the surface is drawn (TerrainModal) on the layer
+        /// lists once every footing is dug, and the surface is drawn (TerrainModel) on the layer
         /// FoundationsLayer in FoundationsSurface's colour. Found_File_Path is written anew: a
         /// header, then for each footing its name, bottom level, area and the volume dug. A
         /// cancellation (bw.CancellationPending) stops the work before the next footing or before
@@ -65,7 +65,7 @@ namespace TerrainLib
             TriangleList = Triangles;
             bw.ReportProgress(30, "Drawing the surface...");
             ManagerLayer(FoundationsLayer, FoundationsSurface);
-            TerrainModal(Triangles, ScanRadius, bw);
+            TerrainModel(Triangles, ScanRadius, bw);
             bw.ReportProgress(100, "Done.");
         }
 

@@ -168,7 +168,7 @@ namespace TerrainLib
                 Along.Add(0);
                 if (SectionInterval > 0)
                 {
-                    for (double m = Math.Floor(Chainage / SectionInterval + 1e-9) + 1; m * SectionInterval < Chainage + Length - 1e-6; m++)
+                    for (double m = Math.Floor(Chainage / SectionInterval + 1e-9) + 1; m * SectionInterval < Chainage + Length - PlanTolerance; m++)
                     {
                         Along.Add(m * SectionInterval - Chainage);
                     }
@@ -325,13 +325,13 @@ namespace TerrainLib
                 }
                 Before = S;
             }
-            if (End <= 1e-6)
+            if (End <= PlanTolerance)
                 return Section;
 
             List<double> Stops = new List<double>();
             if (SectionInterval > 0)
             {
-                for (double S = SectionInterval; S < End - 1e-6; S += SectionInterval)
+                for (double S = SectionInterval; S < End - PlanTolerance; S += SectionInterval)
                 {
                     Stops.Add(S);
                 }
@@ -340,10 +340,10 @@ namespace TerrainLib
             {
                 // The berms start and end at these distances square to the side.
                 double Stage = Slope * BermConstant + BermConstant;
-                for (double U = Slope * BermConstant; U / Scale < End - 1e-6; U += Stage)
+                for (double U = Slope * BermConstant; U / Scale < End - PlanTolerance; U += Stage)
                 {
                     Stops.Add(U / Scale);
-                    if ((U + BermConstant) / Scale < End - 1e-6)
+                    if ((U + BermConstant) / Scale < End - PlanTolerance)
                         Stops.Add((U + BermConstant) / Scale);
                 }
             }

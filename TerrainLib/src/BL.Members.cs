@@ -26,7 +26,7 @@ namespace TerrainLib
         // Settings, set from the defaults at start and by the Settings dialog.
         public static double ScanRadius;
         public static double TextHeight;
-        public static double CrossectionIntervel;
+        public static double CrossSectionInterval;
         public static double BermConstant;
         public static double ExcavationDepth;
         public static double Found_Cut_Slope;
@@ -61,7 +61,7 @@ namespace TerrainLib
         /// </summary>
         public static AcadAcCmColor GetAcadAcCmColor(int Red, int Green, int Blue)
         {
-            string Version = objACAD.Version.ToString();
+            string Version = objACAD.Version;
             AcadAcCmColor Color = (AcadAcCmColor)objACAD.GetInterfaceObject("AutoCAD.AcCmColor." + Version.Substring(0, Version.IndexOf(".")));
             Color.SetRGB(Red, Green, Blue);
             return Color;
@@ -115,22 +115,22 @@ namespace TerrainLib
 
         public static void iMsgBox(string Message)
         {
-            XMessageBox.Show(Message, App_Name, XMessageBoxButtons.OK, XMessageBoxIcon.Information);
+            MessageBox.Show(Message, App_Name, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         public static void eMsgBox(string Message)
         {
-            XMessageBox.Show(Message, App_Name, XMessageBoxButtons.OK, XMessageBoxIcon.Error);
+            MessageBox.Show(Message, App_Name, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         public static void wMsgBox(string Message)
         {
-            XMessageBox.Show(Message, App_Name, XMessageBoxButtons.OK, XMessageBoxIcon.Warning);
+            MessageBox.Show(Message, App_Name, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         public static DialogResult ynMsgBox(string Message)
         {
-            return XMessageBox.Show(Message, App_Name, XMessageBoxButtons.YesNo, XMessageBoxIcon.Question);
+            return MessageBox.Show(Message, App_Name, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }
         #endregion
     }

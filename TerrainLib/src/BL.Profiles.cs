@@ -13,7 +13,7 @@ namespace TerrainLib
     {
         public static void GetProfiles(BackgroundWorker bw, string FilePath)
         {
-            GetProfiles2(bw, FilePath);
+            GetProfileRows(bw, FilePath);
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace TerrainLib
         /// Y, level) are written anew to FilePath and returned, each as
         /// object[] { string, double, double, double, double }.
         /// </summary>
-        public static List<object> GetProfiles2(BackgroundWorker bw, string FilePath)
+        public static List<object> GetProfileRows(BackgroundWorker bw, string FilePath)
         {
             List<object> Rows = new List<object>();
             if (File.Exists(FilePath)) File.Delete(FilePath);
@@ -129,7 +129,7 @@ namespace TerrainLib
             if (Mode != MathFunctions.PointsMode.Nodes)
             {
                 // A zero interval gives the path's ends alone.
-                for (int k = 0; Interval > 0 && k * Interval < Length - 1e-6; k++)
+                for (int k = 0; Interval > 0 && k * Interval < Length - LineTolerance; k++)
                 {
                     Distances.Add(k * Interval);
                 }
@@ -142,7 +142,7 @@ namespace TerrainLib
             int Segment = 0;
             foreach (double Distance in Distances)
             {
-                if (Stations.Count > 0 && Distance - Stations[Stations.Count - 1][0] < 1e-6)
+                if (Stations.Count > 0 && Distance - Stations[Stations.Count - 1][0] < LineTolerance)
                     continue;
                 while (Segment < Count - 2 && Distance > Along[Segment + 1])
                 {

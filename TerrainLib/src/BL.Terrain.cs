@@ -28,7 +28,7 @@ namespace TerrainLib
         /// the result in BL.PointsList (copies of the groups' points plus the break lines' points;
         /// a second point at the same X,Y is left out) and BL.TriangleList. The surface is drawn
         /// as 3D faces in SurfaceColor on the layer LayerName, replacing the faces drawn there
-        /// before; BL.ScanRadius limits the triangles drawn (TerrainModal). With DrawContour and
+        /// before; BL.ScanRadius limits the triangles drawn (TerrainModel). With DrawContour and
         /// a positive ContourInterval, contours at every multiple of the interval are drawn as
         /// lightweight polylines at their level (Elevation) on the layer ContourLayer, replacing
         /// the polylines there. A cancellation (bw.CancellationPending) stops the work at the
@@ -92,7 +92,7 @@ namespace TerrainLib
         /// the triangles the scan radius keeps are drawn (MathFunctions.IsInScanRadius; 0 keeps
         /// all). The faces take the layer's colour.
         /// </summary>
-        public static void TerrainModal(List<Triangle> Triangles, double ScanRadius, BackgroundWorker bw)
+        public static void TerrainModel(List<Triangle> Triangles, double ScanRadius, BackgroundWorker bw)
         {
             DrawFaces(Triangles, ScanRadius, null, bw);
             objACAD.Update();

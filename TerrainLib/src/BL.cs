@@ -13,7 +13,6 @@ using System.IO;
 using System.Drawing;
 using System.ComponentModel;
 using Point = AEC.DelaunayTriangulator.Point;
-using AcadViewport = My.Acad.Introp.AcadViewport;
 
 namespace TerrainLib
 {
@@ -22,7 +21,7 @@ namespace TerrainLib
         #region Variables
         public static Hashtable htPointsGroup;
         public static Hashtable htLevelLinesArray;
-        public static Point tmpDeluancyPoint = new Point();
+        public static Point tmpDelaunayPoint = new Point();
         public static double MaxLevel;
         public static double MinLevel;
         public static AcadApplication objACAD;
@@ -31,7 +30,7 @@ namespace TerrainLib
         public static AcadLWPolyline HighlightedPoly;
         public static DataRowView currentBoundary;
         public static ArrayList arSlopedLines;
-        public static AcadAcCmColor ExistingSuface;
+        public static AcadAcCmColor ExistingSurface;
         public static AcadAcCmColor LevelPadSurface;
         public static AcadAcCmColor FoundationsSurface;
         public static Icon App_Icon;
@@ -48,7 +47,7 @@ namespace TerrainLib
                 SourcePointsList.Add(newPoint);
         }
 
-        public static void ImportPoints(ref ArrayList alPointGroups, string PointFormat, char Delimator, string[] FileNames,BackgroundWorker bw)
+        public static void ImportPoints(ref ArrayList alPointGroups, string PointFormat, char Delimiter, string[] FileNames,BackgroundWorker bw)
         {
             try
             {
@@ -164,9 +163,6 @@ namespace TerrainLib
 
                 htPointsGroup = new Hashtable();
                 string sLine = "";
-                string slinewithNewLine = "";
-                Acad3DPolyline objPolyline = null;
-                List<double> listarray = new List<double>();
                 string GroupName = "Points";
 
             
@@ -186,21 +182,21 @@ namespace TerrainLib
                 int progressValue = 0;
                 foreach (string currentFile in FileNames)
                 {
-                    StreamReader objStrem = null;
+                    StreamReader objStream = null;
                     // The user is asked to retry until the file opens or they cancel. Cancel
-                    // leaves objStrem null, so that file is skipped and still counted for
+                    // leaves objStream null, so that file is skipped and still counted for
                     // progress.
                     do
                     {
                         try
                         {
-                            bw.ReportProgress(Convert.ToInt32(15 + (count * StepLevel) + StepLevel / 2+ Convert.ToInt32(StepLevel%10)), "Reading points from '" + currentFile + "'.");
-                            objStrem = new StreamReader(currentFile);
+                            bw.ReportProgress(15 + (count * StepLevel) + StepLevel / 2 + StepLevel % 10, "Reading points from '" + currentFile + "'.");
+                            objStream = new StreamReader(currentFile);
                             Done = true;
                         }
                         catch
                         {
-                            if ((XMessageBox.Show("Points file may be in use. please close and retry",App_Name, XMessageBoxButtons.RetryCancel, XMessageBoxIcon.Error) == System.Windows.Forms.DialogResult.Retry))
+                            if ((MessageBox.Show("Points file may be in use. please close and retry",App_Name, MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == System.Windows.Forms.DialogResult.Retry))
                             {
                                 Done = false;
                             }
@@ -210,14 +206,14 @@ namespace TerrainLib
                             }
                         }
                     } while (Done == false);
-                    if (objStrem == null)
+                    if (objStream == null)
                     {
                         count++;
                         continue;
                     }
                     try
                     {
-                        while ((sLine = objStrem.ReadLine()) != null)
+                        while ((sLine = objStream.ReadLine()) != null)
                         {
                             // Any line that fails to split or convert is skipped without notice.
                             // Headers and short records therefore cost only that line. A failure
@@ -225,20 +221,19 @@ namespace TerrainLib
                             // but not in PointsList or the drawing.
                             try
                             {
-                                slinewithNewLine += sLine + Environment.NewLine;
                                 // Empty fields are dropped, so two delimiters in a row do not
                                 // shift the later column indexes. A blank field inside a record
                                 // does shift them.
-                                string[] Substring = sLine.Split(new char[] { Delimator }, StringSplitOptions.RemoveEmptyEntries);
+                                string[] Fields = sLine.Split(new char[] { Delimiter }, StringSplitOptions.RemoveEmptyEntries);
                                 // A format without Z gets a level 0 field at the elevation index.
-                                if (!PointFormat.Contains("Z")) Substring = Substring.Take(Elevation).Concat(new string[] { "0" }).ToArray();
+                                if (!PointFormat.Contains("Z")) Fields = Fields.Take(Elevation).Concat(new string[] { "0" }).ToArray();
                                 // Description 5 means the format has no description field, so
                                 // every point keeps the current group name. Before any description
                                 // is read that name is "Points". Grouping uses the trimmed text,
                                 // so "TREE " and "TREE" share one group and one layer.
-                                if (Description < 5) GroupName = Substring[Description].Trim();
-                                if (MinLevel > Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture)) MinLevel = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
-                                if (MaxLevel < Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture)) MaxLevel = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
+                                if (Description < 5) GroupName = Fields[Description].Trim();
+                                if (MinLevel > Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture)) MinLevel = Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture);
+                                if (MaxLevel < Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture)) MaxLevel = Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture);
 
                                 try
                                 {
@@ -251,7 +246,7 @@ namespace TerrainLib
                                         ptGroup = new List<Point>();
                                         alPointGroups.Add(GroupName);
 
-                                        ptGroup.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
+                                        ptGroup.Add(new Point(Convert.ToDouble(Fields[East], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[North], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture), GroupName));
                                         htPointsGroup.Add(GroupName, ptGroup);
                                         objACAD.ActiveDocument.Layers.Add(GroupName);
 
@@ -259,18 +254,18 @@ namespace TerrainLib
                                     else
                                     {
                                         ptGroup = (List<Point>)htPointsGroup[GroupName];
-                                        ptGroup.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
+                                        ptGroup.Add(new Point(Convert.ToDouble(Fields[East], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[North], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture), GroupName));
                                     }
                                 }
                                 catch { };
                                 double[] CordArray = new double[3];
-                                CordArray[0] = Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture);
-                                CordArray[1] = Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture);
-                                CordArray[2] = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
+                                CordArray[0] = Convert.ToDouble(Fields[East], CultureInfo.InvariantCulture);
+                                CordArray[1] = Convert.ToDouble(Fields[North], CultureInfo.InvariantCulture);
+                                CordArray[2] = Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture);
 
-                                PointsList.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
-                                PointsListOrderRetained.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
-                                IAcadPoint objPoint = (IAcadPoint)objACAD.ActiveDocument.ModelSpace.AddPoint(CordArray);
+                                PointsList.Add(new Point(Convert.ToDouble(Fields[East], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[North], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture), GroupName));
+                                PointsListOrderRetained.Add(new Point(Convert.ToDouble(Fields[East], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[North], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture), GroupName));
+                                IAcadPoint objPoint = objACAD.ActiveDocument.ModelSpace.AddPoint(CordArray);
                                 objPoint.Layer = GroupName;
                             }
                             catch (Exception ex)
@@ -286,15 +281,14 @@ namespace TerrainLib
                     finally
                     {
                         // The stream is closed even when reading stops partway through.
-                        objStrem.Close();
+                        objStream.Close();
                     }
                     count++;
                 }
-                DelaunayTriangulation2d r = new DelaunayTriangulation2d();
                 TriangleList = new List<Triangle>();
                 // Triangulation covers PointsList from all files together, after every point is
                 // read. Duplicate coordinates are kept here, unlike AddAECPoint.
-                TriangleList = r.Triangulate(PointsList, "202019042007");
+                TriangleList = new DelaunayTriangulation2d().Triangulate(PointsList, "202019042007");
                 Top_View();
                 bw.ReportProgress(100, "Done");
                 // The terrain data set is replaced only after a successful import. An exception
@@ -307,7 +301,7 @@ namespace TerrainLib
             }
         }
 
-        public static void ImportPoints(ref ArrayList alPointGroups, string PointFormat, char Delimator, string[] FileNames, BackgroundWorker bw, DataTable dt, DataTable dt1)
+        public static void ImportPoints(ref ArrayList alPointGroups, string PointFormat, char Delimiter, string[] FileNames, BackgroundWorker bw, DataTable dt, DataTable dtExcelPoints)
         {
             try
             {
@@ -335,9 +329,6 @@ namespace TerrainLib
                 int Description = -1;
                 htPointsGroup = new Hashtable();
                 string sLine = "";
-                string slinewithNewLine = "";
-                Acad3DPolyline objPolyline = null;
-                List<double> listarray = new List<double>();
                 string GroupName = "Points";
                 List<Point> ptGroup = new List<Point>();
 
@@ -346,8 +337,7 @@ namespace TerrainLib
                 bool Done = false;
                 bw.ReportProgress(15, "Points Initialized.");
                 int StepLevel = 85 / FileNames.Length;
-                int count = 0; //count of the number of point files read
-                int FilesReaded = 0;
+                int FilesRead = 0;
                 int iRow = 0;
                 foreach (string currentFile in FileNames)
                 {
@@ -378,21 +368,21 @@ namespace TerrainLib
                     {
                     }
                     // Only ".csv" entries are read as delimited text. Any other extension takes
-                    // its points from dt1 instead of the file.
+                    // its points from dtExcelPoints instead of the file.
                     if (dr["Ext"].ToString().ToLower() == ".csv")
                     {
-                        StreamReader objStrem = null;
+                        StreamReader objStream = null;
                         do
                         {
                             try
                             {
-                                bw.ReportProgress(Convert.ToInt32(15 + (FilesReaded * StepLevel) + StepLevel / 2 + Convert.ToInt32(StepLevel % 10)), "Reading points from '" + currentFile + "'.");
-                                objStrem = new StreamReader(currentFile);
+                                bw.ReportProgress(15 + (FilesRead * StepLevel) + StepLevel / 2 + StepLevel % 10, "Reading points from '" + currentFile + "'.");
+                                objStream = new StreamReader(currentFile);
                                 Done = true;
                             }
                             catch
                             {
-                                if ((XMessageBox.Show("Points file may be in use. please close and retry", App_Name, XMessageBoxButtons.RetryCancel, XMessageBoxIcon.Error) == System.Windows.Forms.DialogResult.Retry))
+                                if ((MessageBox.Show("Points file may be in use. please close and retry", App_Name, MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == System.Windows.Forms.DialogResult.Retry))
                                 {
                                     Done = false;
                                 }
@@ -402,22 +392,21 @@ namespace TerrainLib
                                 }
                             }
                         } while (Done == false);
-                        if (objStrem == null)
+                        if (objStream == null)
                         {
-                            FilesReaded++;
+                            FilesRead++;
                             continue;
                         }
                         try
                         {
-                            while ((sLine = objStrem.ReadLine()) != null)
+                            while ((sLine = objStream.ReadLine()) != null)
                             {
                                 try
                                 {
-                                    slinewithNewLine += sLine + Environment.NewLine;
-                                    string[] Substring = sLine.Split(new char[] { Delimator }, StringSplitOptions.RemoveEmptyEntries);
-                                    if (Description >= 0) GroupName = Substring[Description].Trim();
-                                    if (MinLevel > Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture)) MinLevel = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
-                                    if (MaxLevel < Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture)) MaxLevel = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
+                                    string[] Fields = sLine.Split(new char[] { Delimiter }, StringSplitOptions.RemoveEmptyEntries);
+                                    if (Description >= 0) GroupName = Fields[Description].Trim();
+                                    if (MinLevel > Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture)) MinLevel = Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture);
+                                    if (MaxLevel < Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture)) MaxLevel = Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture);
 
                                     try
                                     {
@@ -426,7 +415,7 @@ namespace TerrainLib
                                             ptGroup = new List<Point>();
                                             alPointGroups.Add(GroupName);
 
-                                            ptGroup.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
+                                            ptGroup.Add(new Point(Convert.ToDouble(Fields[East], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[North], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture), GroupName));
                                             htPointsGroup.Add(GroupName, ptGroup);
                                             objACAD.ActiveDocument.Layers.Add(GroupName);
 
@@ -434,18 +423,18 @@ namespace TerrainLib
                                         else
                                         {
                                             ptGroup = (List<Point>)htPointsGroup[GroupName];
-                                            ptGroup.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
+                                            ptGroup.Add(new Point(Convert.ToDouble(Fields[East], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[North], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture), GroupName));
                                         }
                                     }
                                     catch { };
                                     double[] CordArray = new double[3];
-                                    CordArray[0] = Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture);
-                                    CordArray[1] = Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture);
-                                    CordArray[2] = Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture);
+                                    CordArray[0] = Convert.ToDouble(Fields[East], CultureInfo.InvariantCulture);
+                                    CordArray[1] = Convert.ToDouble(Fields[North], CultureInfo.InvariantCulture);
+                                    CordArray[2] = Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture);
 
-                                    PointsList.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
-                                    PointsListOrderRetained.Add(new Point(Convert.ToDouble(Substring[East], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[North], CultureInfo.InvariantCulture), Convert.ToDouble(Substring[Elevation], CultureInfo.InvariantCulture), GroupName));
-                                    IAcadPoint objPoint = (IAcadPoint)objACAD.ActiveDocument.ModelSpace.AddPoint(CordArray);
+                                    PointsList.Add(new Point(Convert.ToDouble(Fields[East], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[North], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture), GroupName));
+                                    PointsListOrderRetained.Add(new Point(Convert.ToDouble(Fields[East], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[North], CultureInfo.InvariantCulture), Convert.ToDouble(Fields[Elevation], CultureInfo.InvariantCulture), GroupName));
+                                    IAcadPoint objPoint = objACAD.ActiveDocument.ModelSpace.AddPoint(CordArray);
                                     objPoint.Layer = GroupName;
 
                                 }
@@ -461,15 +450,15 @@ namespace TerrainLib
                         }
                         finally
                         {
-                            objStrem.Close();
+                            objStream.Close();
                         }
                     }//if
                     else
                     {
-                        // Rows in dt1 belong to this import entry when their IPID equals the
+                        // Rows in dtExcelPoints belong to this import entry when their IPID equals the
                         // entry's ID. Quotes are doubled so an ID with an apostrophe still forms a
                         // valid filter.
-                        DataRow[] CurrentRows = dt1.Select("IPID='" + dr["ID"].ToString().Replace("'", "''") + "'");
+                        DataRow[] CurrentRows = dtExcelPoints.Select("IPID='" + dr["ID"].ToString().Replace("'", "''") + "'");
                         foreach (DataRow CurrentRow in CurrentRows)
                         {
                             // The row's description cell names the group, as in the CSV branch.
@@ -505,15 +494,14 @@ namespace TerrainLib
 
                             PointsList.Add(new Point(Convert.ToDouble(CurrentRow["E"]), Convert.ToDouble(CurrentRow["N"]), Convert.ToDouble(CurrentRow["Z"]), GroupName));
                             PointsListOrderRetained.Add(new Point(Convert.ToDouble(CurrentRow["E"]), Convert.ToDouble(CurrentRow["N"]), Convert.ToDouble(CurrentRow["Z"]), GroupName));
-                            IAcadPoint objPoint = (IAcadPoint)objACAD.ActiveDocument.ModelSpace.AddPoint(CordArray);
+                            IAcadPoint objPoint = objACAD.ActiveDocument.ModelSpace.AddPoint(CordArray);
                             objPoint.Layer = GroupName;
                         }
                     }
-                    FilesReaded++;
+                    FilesRead++;
                 }
-                DelaunayTriangulation2d r = new DelaunayTriangulation2d();
                 TriangleList = new List<Triangle>();
-                TriangleList = r.Triangulate(PointsList, "202019042007");
+                TriangleList = new DelaunayTriangulation2d().Triangulate(PointsList, "202019042007");
                 Top_View();
                 bw.ReportProgress(100, "Done");
                 dsTerrainData = new TerrainData();
@@ -533,9 +521,7 @@ namespace TerrainLib
         {
             try
             {
-                AcadViewport objViewPort;
-                objViewPort = objACAD.ActiveDocument.ActiveViewport;
-                objViewPort.Direction = new double[] { 0, 0, 1 };
+                objACAD.ActiveDocument.ActiveViewport.Direction = new double[] { 0, 0, 1 };
                 // Assigning the active viewport back to itself makes the new Direction take effect
                 // in the drawing. Changing Direction alone does not update the view.
                 objACAD.ActiveDocument.ActiveViewport = objACAD.ActiveDocument.ActiveViewport;
@@ -549,9 +535,7 @@ namespace TerrainLib
 
         public static void Front_View()
         {
-            AcadViewport objViewPort;
-            objViewPort = objACAD.ActiveDocument.ActiveViewport;
-            objViewPort.Direction = new double[] { 0, -1, 0 };
+            objACAD.ActiveDocument.ActiveViewport.Direction = new double[] { 0, -1, 0 };
             objACAD.ActiveDocument.ActiveViewport = objACAD.ActiveDocument.ActiveViewport;
             objACAD.ZoomExtents();
         }
@@ -590,36 +574,28 @@ namespace TerrainLib
 
         public static void Left_View()
         {
-            AcadViewport objViewPort;
-            objViewPort = objACAD.ActiveDocument.ActiveViewport;
-            objViewPort.Direction = new double[] { -1, 0, 0 };
+            objACAD.ActiveDocument.ActiveViewport.Direction = new double[] { -1, 0, 0 };
             objACAD.ActiveDocument.ActiveViewport = objACAD.ActiveDocument.ActiveViewport;
             objACAD.ZoomExtents();
         }
 
         public static void Right_View()
         {
-            AcadViewport objViewPort;
-            objViewPort = objACAD.ActiveDocument.ActiveViewport;
-            objViewPort.Direction = new double[] { 1, 0, 0 };
+            objACAD.ActiveDocument.ActiveViewport.Direction = new double[] { 1, 0, 0 };
             objACAD.ActiveDocument.ActiveViewport = objACAD.ActiveDocument.ActiveViewport;
             objACAD.ZoomExtents();
         }
 
         public static void Back_View()
         {
-            AcadViewport objViewPort;
-            objViewPort = objACAD.ActiveDocument.ActiveViewport;
-            objViewPort.Direction = new double[] { 0, 1, 0 };
+            objACAD.ActiveDocument.ActiveViewport.Direction = new double[] { 0, 1, 0 };
             objACAD.ActiveDocument.ActiveViewport = objACAD.ActiveDocument.ActiveViewport;
             objACAD.ZoomExtents();
         }
 
         public static void Bottom_View()
         {
-            AcadViewport objViewPort;
-            objViewPort = objACAD.ActiveDocument.ActiveViewport;
-            objViewPort.Direction = new double[] { 0, 0, -1 };
+            objACAD.ActiveDocument.ActiveViewport.Direction = new double[] { 0, 0, -1 };
             objACAD.ActiveDocument.ActiveViewport = objACAD.ActiveDocument.ActiveViewport;
             objACAD.ZoomExtents();
         }

@@ -1,8 +1,7 @@
 namespace DraveLin
 {
     /// <summary>
-    /// A line of the drawing kept by BL (objLinesList, objContourLineList). The code that fills
-    /// those lists adds the members it needs.
+    /// A line of the drawing kept by BL (objLinesList, objContourLineList).
     /// </summary>
     public class PELine
     {
