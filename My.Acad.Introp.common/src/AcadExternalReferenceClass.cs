@@ -50,11 +50,11 @@ namespace My.Acad.Introp.common
         public virtual extern AcadDictionary GetExtensionDictionary();
 
         /// <summary>
-        /// TypeLibFunc(64) hides this member in the type library; it stays callable from managed
+        /// This member is hidden in the type library; it stays callable from managed
         /// code.
         /// </summary>
         [DispId(1141)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Erase();
 
@@ -192,9 +192,9 @@ namespace My.Acad.Introp.common
         /// </summary>
         extern string IAcadExternalReference2.Handle
         {
-            // TypeLibFunc(1024) marks the member as the interface's default binding in the type
+            // The member is marked non-browsable in the type
             // library; behaviour does not change.
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
@@ -202,7 +202,7 @@ namespace My.Acad.Introp.common
 
         extern string IAcadExternalReference2.ObjectName
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
@@ -222,14 +222,14 @@ namespace My.Acad.Introp.common
         /// </summary>
         extern int IAcadExternalReference2.ObjectID
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
         }
 
         extern object IAcadExternalReference2.Application
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
@@ -237,8 +237,7 @@ namespace My.Acad.Introp.common
 
         extern AcadDatabase IAcadExternalReference2.Database
         {
-            // TypeLibFunc(1088) combines hidden (64) and default-bind (1024).
-            [TypeLibFunc(1088)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
@@ -246,7 +245,7 @@ namespace My.Acad.Introp.common
 
         extern bool IAcadExternalReference2.HasExtensionDictionary
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
         }
@@ -257,20 +256,20 @@ namespace My.Acad.Introp.common
 
         extern int IAcadExternalReference2.OwnerID
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
         }
 
         extern object IAcadExternalReference2.Document
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern void IAcadExternalReference2.Erase();
 
@@ -329,10 +328,10 @@ namespace My.Acad.Introp.common
 
         extern bool IAcadExternalReference2.Visible
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In]
             set;
@@ -418,7 +417,7 @@ namespace My.Acad.Introp.common
 
         extern string IAcadExternalReference2.EntityName
         {
-            [TypeLibFunc(1088)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
@@ -426,7 +425,7 @@ namespace My.Acad.Introp.common
 
         extern int IAcadExternalReference2.EntityType
         {
-            [TypeLibFunc(1088)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
         }
@@ -438,11 +437,11 @@ namespace My.Acad.Introp.common
         [ComAliasName("My.Acad.Introp.common.ACAD_COLOR")]
         extern ACAD_COLOR IAcadExternalReference2.color
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: ComAliasName("My.Acad.Introp.common.ACAD_COLOR")]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In]
             [param: ComAliasName("My.Acad.Introp.common.ACAD_COLOR")]
@@ -476,11 +475,11 @@ namespace My.Acad.Introp.common
 
         extern object IAcadExternalReference2.Normal
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
@@ -555,7 +554,7 @@ namespace My.Acad.Introp.common
 
         extern bool IAcadExternalReference2.HasAttributes
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
         }

@@ -47,12 +47,12 @@ namespace My.Acad.Introp.common
 		public virtual extern AcadDictionary GetExtensionDictionary();
 
 		/// <summary>
-		/// TypeLibFunc(64) marks the member hidden in the type library; it stays here because
+		/// The member is hidden in the type library; it stays here because
 		/// removing it would shift the vtable slots that follow.
 		/// </summary>
 		[DispId(1141)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void Erase();
 
 		/// <summary>
@@ -165,10 +165,10 @@ namespace My.Acad.Introp.common
 		/// </summary>
 		extern string IAcadMInsertBlock2.Handle
 		{
-			// TypeLibFunc(1024) marks the member as non-browsable in the type library; it does not
+			// The member is non-browsable in the type library; it does not
 			// change how it is called.
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 		}
@@ -176,7 +176,7 @@ namespace My.Acad.Introp.common
 		extern string IAcadMInsertBlock2.ObjectName
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 		}
@@ -196,14 +196,14 @@ namespace My.Acad.Introp.common
 		/// </summary>
 		extern int IAcadMInsertBlock2.ObjectID
 		{
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
 
 		extern object IAcadMInsertBlock2.Application
 		{
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
 			get;
@@ -211,8 +211,7 @@ namespace My.Acad.Introp.common
 
 		extern AcadDatabase IAcadMInsertBlock2.Database
 		{
-			// TypeLibFunc(1088) combines the hidden (64) and non-browsable (1024) flags.
-			[TypeLibFunc(1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
@@ -220,7 +219,7 @@ namespace My.Acad.Introp.common
 
 		extern bool IAcadMInsertBlock2.HasExtensionDictionary
 		{
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
@@ -231,20 +230,20 @@ namespace My.Acad.Introp.common
 
 		extern int IAcadMInsertBlock2.OwnerID
 		{
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
 
 		extern object IAcadMInsertBlock2.Document
 		{
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
 			get;
 		}
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IAcadMInsertBlock2.Erase();
 
@@ -299,10 +298,10 @@ namespace My.Acad.Introp.common
 
 		extern bool IAcadMInsertBlock2.Visible
 		{
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
 			set;
@@ -388,7 +387,7 @@ namespace My.Acad.Introp.common
 
 		extern string IAcadMInsertBlock2.EntityName
 		{
-			[TypeLibFunc(1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
@@ -396,23 +395,23 @@ namespace My.Acad.Introp.common
 
 		extern int IAcadMInsertBlock2.EntityType
 		{
-			[TypeLibFunc(1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
 
 		/// <summary>
-		/// The legacy colour property is hidden (64) in favour of TrueColor but must stay declared
+		/// The legacy colour property is hidden in favour of TrueColor but must stay declared
 		/// to keep its vtable slot.
 		/// </summary>
 		[ComAliasName("My.Acad.Introp.common.ACAD_COLOR")]
 		extern ACAD_COLOR IAcadMInsertBlock2.color
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[return: ComAliasName("My.Acad.Introp.common.ACAD_COLOR")]
 			get;
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
 			[param: ComAliasName("My.Acad.Introp.common.ACAD_COLOR")]
@@ -447,11 +446,11 @@ namespace My.Acad.Introp.common
 
 		extern object IAcadMInsertBlock2.Normal
 		{
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Struct)]
 			get;
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.Struct)]
@@ -523,7 +522,7 @@ namespace My.Acad.Introp.common
 
 		extern bool IAcadMInsertBlock2.HasAttributes
 		{
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}

@@ -51,13 +51,13 @@ namespace My.Acad.Introp.common
         public virtual extern AcadDictionary GetExtensionDictionary();
 
         /// <summary>
-        /// TypeLibFunc(64) is TypeLibFuncFlags.FHidden, which hides Erase from type-library
+        /// TypeLibFuncFlags.FHidden hides Erase from type-library
         /// browsers while keeping it callable. The explicit IAcadMText2.Erase carries the same
         /// flag.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1141)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace My.Acad.Introp.common
         extern string IAcadMText2.Handle
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -159,7 +159,7 @@ namespace My.Acad.Introp.common
         extern string IAcadMText2.ObjectName
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -180,26 +180,26 @@ namespace My.Acad.Introp.common
         extern int IAcadMText2.ObjectID
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
         extern object IAcadMText2.Application
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
 
         /// <summary>
-        /// TypeLibFunc(1088) is FHidden (64) plus FNonBrowsable (1024), so Database is both hidden
+        /// Database is both hidden
         /// and non-browsable. EntityName and EntityType use the same value.
         /// </summary>
         extern AcadDatabase IAcadMText2.Database
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1088)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
@@ -207,7 +207,7 @@ namespace My.Acad.Introp.common
         extern bool IAcadMText2.HasExtensionDictionary
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
@@ -218,14 +218,14 @@ namespace My.Acad.Introp.common
         extern int IAcadMText2.OwnerID
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
         extern object IAcadMText2.Document
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
@@ -235,7 +235,7 @@ namespace My.Acad.Introp.common
         /// well.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IAcadMText2.Erase();
 
         /// <summary>
@@ -291,10 +291,10 @@ namespace My.Acad.Introp.common
         extern bool IAcadMText2.Visible
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
@@ -385,12 +385,12 @@ namespace My.Acad.Introp.common
         }
 
         /// <summary>
-        /// FNonBrowsable (1024) and FHidden (64) together give 1088, as on Database.
+        /// Hidden and non-browsable, as on Database.
         /// </summary>
         extern string IAcadMText2.EntityName
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1088)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -398,23 +398,23 @@ namespace My.Acad.Introp.common
         extern int IAcadMText2.EntityType
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1088)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
         /// <summary>
-        /// The property name is lowercase "color" as it stands in IAcadMText2. It is hidden (64) in
+        /// The property name is lowercase "color" as it stands in IAcadMText2. It is hidden in
         /// both directions, alongside the visible TrueColor.
         /// </summary>
         [ComAliasName("My.Acad.Introp.common.ACAD_COLOR")]
         extern ACAD_COLOR IAcadMText2.color
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: ComAliasName("My.Acad.Introp.common.ACAD_COLOR")]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: ComAliasName("My.Acad.Introp.common.ACAD_COLOR")]
             set;
@@ -512,17 +512,17 @@ namespace My.Acad.Introp.common
         }
 
         /// <summary>
-        /// This member is non-browsable (1024) on both get and set, yet remains readable and
+        /// This member is non-browsable on both get and set, yet remains readable and
         /// writable through IAcadMText2.
         /// </summary>
         extern object IAcadMText2.Normal
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;

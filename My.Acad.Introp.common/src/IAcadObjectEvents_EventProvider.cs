@@ -17,7 +17,7 @@ namespace My.Acad.Introp.common
       Guid IID_IAcadObjectEvents = new Guid(new byte[] { 0xe9, 0x9e, 0x8d, 0x84, 0x7, 0x8e, 0x99, 0x46, 0x94, 0x24, 0xb8, 0xcd, 0x7a, 0x61, 0xaf, 0x9 });
 
       m_ConnectionPointContainer.FindConnectionPoint(ref IID_IAcadObjectEvents, out pCP);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+      m_ConnectionPoint = pCP;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
@@ -63,7 +63,7 @@ namespace My.Acad.Introp.common
           {
             IAcadObjectEvents_SinkHelper curSinkHelper = (IAcadObjectEvents_SinkHelper)this.m_aEventSinkHelpers[index];
             // Only the first sink whose delegate equals value is removed.
-            if (curSinkHelper.m_ModifiedDelegate != null && (bool)curSinkHelper.m_ModifiedDelegate.Equals((object)value))
+            if (curSinkHelper.m_ModifiedDelegate != null && curSinkHelper.m_ModifiedDelegate.Equals(value))
             {
               this.m_aEventSinkHelpers.RemoveAt(index);
               m_ConnectionPoint.Unadvise(curSinkHelper.m_dwCookie);
@@ -72,9 +72,9 @@ namespace My.Acad.Introp.common
                 break;
               // Last sink gone: release the connection point and drop the list, so the next
               // add_Modified calls Init again.
-              System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-              this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-              this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+              this.m_ConnectionPoint = null;
+              this.m_aEventSinkHelpers = null;
               break;
             }
           }

@@ -23,7 +23,7 @@ namespace My.Acad.Introp.common
       // Asks the container for the connection point of this event interface and starts an empty
       // sink list.
       m_ConnectionPointContainer.FindConnectionPoint(ref IID_IAxDbDocumentEvents, out pCP);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+      m_ConnectionPoint = pCP;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
@@ -39,8 +39,6 @@ namespace My.Acad.Introp.common
     public void Dispose()
     {
       this.Finalize();
-      // Stops the garbage collector from running Finalize again after Dispose has already called
-      // it.
       System.GC.SuppressFinalize(this);
     }
     #endregion

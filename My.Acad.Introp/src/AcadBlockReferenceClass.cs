@@ -43,12 +43,12 @@ namespace My.Acad.Introp
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// TypeLibFunc 0x40 is the FHidden flag: the member stays callable but is hidden from
+        /// The member stays callable but is hidden from
         /// browsers.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x475)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         /// <summary>
         /// CenterPoint is passed as a VARIANT, so a managed array is marshalled as a SAFEARRAY. The
@@ -143,18 +143,17 @@ namespace My.Acad.Introp
         /// <summary>
         /// From here on, the members implement IAcadBlockReference2 explicitly. They can be reached
         /// only through a reference typed as that interface, not through the class itself.
-        /// TypeLibFunc 0x400 is FNonBrowsable.
         /// </summary>
         extern string IAcadBlockReference2.Handle
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
         extern string IAcadBlockReference2.ObjectName
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -166,36 +165,33 @@ namespace My.Acad.Introp
         extern int IAcadBlockReference2.ObjectID
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
         extern object IAcadBlockReference2.Application
         {
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
-        /// <summary>
-        /// TypeLibFunc 0x440 combines FHidden (0x40) and FNonBrowsable (0x400).
-        /// </summary>
         extern AcadDatabase IAcadBlockReference2.Database
         {
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc(0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
         extern bool IAcadBlockReference2.HasExtensionDictionary
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
         extern AcadDictionary IAcadBlockReference2.GetExtensionDictionary();
         extern int IAcadBlockReference2.OwnerID
         {
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
@@ -203,10 +199,10 @@ namespace My.Acad.Introp
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IAcadBlockReference2.Erase();
         /// <summary>
@@ -261,10 +257,10 @@ namespace My.Acad.Introp
         }
         extern bool IAcadBlockReference2.Visible
         {
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             set;
@@ -331,25 +327,25 @@ namespace My.Acad.Introp
         extern string IAcadBlockReference2.EntityName
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
         extern int IAcadBlockReference2.EntityType
         {
-            [TypeLibFunc(0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         /// <summary>
-        /// This member is named color, in lower case, and is marked FHidden, 0x40.
+        /// This member is named color, in lower case, and is marked FHidden.
         /// </summary>
         [ComAliasName("My.Acad.Introp.ACAD_COLOR")]
         extern ACAD_COLOR IAcadBlockReference2.color
         {
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: ComAliasName("My.Acad.Introp.ACAD_COLOR")]
             get;
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: ComAliasName("My.Acad.Introp.ACAD_COLOR")]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -385,12 +381,12 @@ namespace My.Acad.Introp
         {
             [return: MarshalAs(UnmanagedType.Struct)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [param: MarshalAs(UnmanagedType.Struct)]
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             set;
         }
         /// <summary>
@@ -456,7 +452,7 @@ namespace My.Acad.Introp
         extern object IAcadBlockReference2.GetConstantAttributes();
         extern bool IAcadBlockReference2.HasAttributes
         {
-            [TypeLibFunc(0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }

@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 namespace My.Acad.Introp
 {
 	/// <summary>
-	/// ClassInterfaceType.None (0) means COM interop generates no class interface for this type.
+	/// ClassInterfaceType.None means COM interop generates no class interface for this type.
 	/// Callers reach the object only through the interfaces listed on the class, so adding members
 	/// here alone will not expose them to COM.
 	/// </summary>
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("7169F451-E1F5-4B29-B267-8A8A0E6435CE")]
 	[ComSourceInterfaces("My.Acad.Introp.IAcadObjectEvents\0\0")]
 	[ComImport]
@@ -36,10 +36,10 @@ namespace My.Acad.Introp
 		public virtual extern AcadDictionary GetExtensionDictionary();
 
 		/// <summary>
-		/// TypeLibFunc 64 is FHidden, so browsers and IntelliSense hide Erase even though it stays
+		/// Browsers and IntelliSense hide Erase even though it stays
 		/// callable.
 		/// </summary>
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1141)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Erase();
@@ -136,9 +136,9 @@ namespace My.Acad.Introp
 		/// </summary>
 		extern string IAcadExternalReference2.Handle
 		{
-			// TypeLibFunc 1024 is FNonBrowsable: the member is callable but hidden from property
+			// The member is callable but hidden from property
 			// browsers.
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -146,7 +146,7 @@ namespace My.Acad.Introp
 
 		extern string IAcadExternalReference2.ObjectName
 		{
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -167,14 +167,14 @@ namespace My.Acad.Introp
 
 		extern int IAcadExternalReference2.ObjectID
 		{
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
 
 		extern object IAcadExternalReference2.Application
 		{
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -182,8 +182,7 @@ namespace My.Acad.Introp
 
 		extern AcadDatabase IAcadExternalReference2.Database
 		{
-			// 1088 combines FNonBrowsable (1024) and FHidden (64).
-			[TypeLibFunc((short)1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -191,7 +190,7 @@ namespace My.Acad.Introp
 
 		extern bool IAcadExternalReference2.HasExtensionDictionary
 		{
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
@@ -202,20 +201,20 @@ namespace My.Acad.Introp
 
 		extern int IAcadExternalReference2.OwnerID
 		{
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
 
 		extern object IAcadExternalReference2.Document
 		{
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
 
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IAcadExternalReference2.Erase();
 
@@ -275,10 +274,10 @@ namespace My.Acad.Introp
 
 		extern bool IAcadExternalReference2.Visible
 		{
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
 			set;
@@ -364,7 +363,7 @@ namespace My.Acad.Introp
 
 		extern string IAcadExternalReference2.EntityName
 		{
-			[TypeLibFunc((short)1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -372,7 +371,7 @@ namespace My.Acad.Introp
 
 		extern int IAcadExternalReference2.EntityType
 		{
-			[TypeLibFunc((short)1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
@@ -380,13 +379,13 @@ namespace My.Acad.Introp
 		[ComAliasName("My.Acad.Introp.ACAD_COLOR")]
 		extern ACAD_COLOR IAcadExternalReference2.color
 		{
-			// Both accessors are FHidden (64), so this colour property stays callable but is
+			// Both accessors are FHidden, so this colour property stays callable but is
 			// hidden from browsers.
-			[TypeLibFunc((short)64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[return: ComAliasName("My.Acad.Introp.ACAD_COLOR")]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
-			[TypeLibFunc((short)64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
 			[param: ComAliasName("My.Acad.Introp.ACAD_COLOR")]
@@ -420,16 +419,16 @@ namespace My.Acad.Introp
 		}
 
 		/// <summary>
-		/// Normal is FNonBrowsable (1024) on both accessors and, like InsertionPoint, travels as a
+		/// Normal is FNonBrowsable on both accessors and, like InsertionPoint, travels as a
 		/// VARIANT coordinate array.
 		/// </summary>
 		extern object IAcadExternalReference2.Normal
 		{
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.Struct)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.Struct)]
@@ -510,7 +509,7 @@ namespace My.Acad.Introp
 		/// </summary>
 		extern bool IAcadExternalReference2.HasAttributes
 		{
-			[TypeLibFunc((short)1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}

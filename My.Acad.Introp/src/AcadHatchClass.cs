@@ -41,10 +41,10 @@ namespace My.Acad.Introp
         public virtual extern AcadDictionary GetExtensionDictionary();
 
         /// <summary>
-        /// TypeLibFunc 0x40 is the hidden flag. Erase is kept callable but hidden from browsers,
+        /// Erase is kept callable but hidden from browsers,
         /// and the explicit IAcadHatch2.Erase carries the same flag.
         /// </summary>
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(1141)]
         public virtual extern void Erase();
@@ -192,18 +192,18 @@ namespace My.Acad.Introp
             // views of the same object will behave differently.
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
         /// <summary>
-        /// TypeLibFunc 0x400 marks this member non-browsable. It can still be called, but object
+        /// This member is non-browsable. It can still be called, but object
         /// browsers do not list it.
         /// </summary>
         extern string IAcadHatch2.ObjectName
         {
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
         }
@@ -223,7 +223,7 @@ namespace My.Acad.Introp
         /// </summary>
         extern int IAcadHatch2.ObjectID
         {
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
         }
@@ -232,25 +232,25 @@ namespace My.Acad.Introp
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
         /// <summary>
-        /// 0x440 combines hidden and non-browsable, so Database stays callable but is kept out of
+        /// Database is hidden and non-browsable, so it stays callable but is kept out of
         /// listings.
         /// </summary>
         extern AcadDatabase IAcadHatch2.Database
         {
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
         extern bool IAcadHatch2.HasExtensionDictionary
         {
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
         }
@@ -261,7 +261,7 @@ namespace My.Acad.Introp
 
         extern int IAcadHatch2.OwnerID
         {
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
         }
@@ -269,12 +269,12 @@ namespace My.Acad.Introp
         extern object IAcadHatch2.Document
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
         }
 
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         extern void IAcadHatch2.Erase();
 
@@ -333,11 +333,11 @@ namespace My.Acad.Introp
 
         extern bool IAcadHatch2.Visible
         {
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
@@ -430,7 +430,7 @@ namespace My.Acad.Introp
 
         extern string IAcadHatch2.EntityName
         {
-            [TypeLibFunc((short)0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
@@ -438,24 +438,24 @@ namespace My.Acad.Introp
 
         extern int IAcadHatch2.EntityType
         {
-            [TypeLibFunc((short)0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
         }
 
         /// <summary>
-        /// The color property is hidden (0x40) in both accessors. The ACAD_COLOR alias keeps the
+        /// The color property is hidden in both accessors. The ACAD_COLOR alias keeps the
         /// type-library name of the enum.
         /// </summary>
         [ComAliasName("My.Acad.Introp.ACAD_COLOR")]
         extern ACAD_COLOR IAcadHatch2.color
         {
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [return: ComAliasName("My.Acad.Introp.ACAD_COLOR")]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: ComAliasName("My.Acad.Introp.ACAD_COLOR")]
             set;
@@ -468,10 +468,10 @@ namespace My.Acad.Introp
         {
             [return: MarshalAs(UnmanagedType.Struct)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
             set;
@@ -483,7 +483,7 @@ namespace My.Acad.Introp
         /// </summary>
         extern int IAcadHatch2.NumberOfLoops
         {
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;
         }
@@ -680,11 +680,11 @@ namespace My.Acad.Introp
         extern AcHatchObjectType IAcadHatch2.HatchObjectType
         {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [param: In]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)0x400)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             set;
         }
     }

@@ -33,10 +33,10 @@ namespace My.Acad.Introp
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x409)]
         public virtual extern AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// TypeLibFunc 0x40 is FHidden, so browsers and IntelliSense hide Erase, but it can still
+        /// Browsers and IntelliSense hide Erase, but it can still
         /// be called.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40), DispId(0x475)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475)]
         public virtual extern void Erase();
         /// <summary>
         /// The result is a VARIANT, and callers must cast it themselves. CenterPoint is also a
@@ -112,11 +112,11 @@ namespace My.Acad.Introp
         /// <summary>
         /// The members below are explicit implementations of IAcadMInsertBlock2. They can only be
         /// reached through a reference of that interface type, and they share native code with the
-        /// public members of the same name. TypeLibFunc 0x400 is FNonBrowsable.
+        /// public members of the same name.
         /// </summary>
-        extern string IAcadMInsertBlock2.Handle { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern string IAcadMInsertBlock2.Handle { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
-        extern string IAcadMInsertBlock2.ObjectName { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern string IAcadMInsertBlock2.ObjectName { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
         /// <summary>
         /// This is the same COM call as the public GetXData. The public form serves the class
@@ -130,26 +130,23 @@ namespace My.Acad.Introp
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IAcadMInsertBlock2.Delete();
 
-        extern int IAcadMInsertBlock2.ObjectID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x400)] get; }
+        extern int IAcadMInsertBlock2.ObjectID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; }
 
-        extern object IAcadMInsertBlock2.Application { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x400)] get; }
+        extern object IAcadMInsertBlock2.Application { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; }
 
-        /// <summary>
-        /// TypeLibFunc 0x440 combines FHidden and FNonBrowsable.
-        /// </summary>
-        extern AcadDatabase IAcadMInsertBlock2.Database { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x440)] get; }
+        extern AcadDatabase IAcadMInsertBlock2.Database { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] get; }
 
-        extern bool IAcadMInsertBlock2.HasExtensionDictionary { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x400)] get; }
+        extern bool IAcadMInsertBlock2.HasExtensionDictionary { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; }
 
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern AcadDictionary IAcadMInsertBlock2.GetExtensionDictionary();
 
-        extern int IAcadMInsertBlock2.OwnerID { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern int IAcadMInsertBlock2.OwnerID { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
-        extern object IAcadMInsertBlock2.Document { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x400)] get; }
+        extern object IAcadMInsertBlock2.Document { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; }
 
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IAcadMInsertBlock2.Erase();
 
         /// <summary>
@@ -172,7 +169,7 @@ namespace My.Acad.Introp
         /// <summary>
         /// The getter and setter each carry their own attributes, so both must be edited together.
         /// </summary>
-        extern bool IAcadMInsertBlock2.Visible { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x400)] set; }
+        extern bool IAcadMInsertBlock2.Visible { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] set; }
 
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -220,16 +217,16 @@ namespace My.Acad.Introp
 
         extern AcadHyperlinks IAcadMInsertBlock2.Hyperlinks { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
-        extern string IAcadMInsertBlock2.EntityName { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(0x440), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern string IAcadMInsertBlock2.EntityName { [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
-        extern int IAcadMInsertBlock2.EntityType { [TypeLibFunc(0x440), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern int IAcadMInsertBlock2.EntityType { [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
         /// <summary>
-        /// TypeLibFunc 0x40 hides this member from browsers. The ComAliasName keeps the
+        /// This member is hidden from browsers. The ComAliasName keeps the
         /// type-library name ACAD_COLOR.
         /// </summary>
         [ComAliasName("My.Acad.Introp.ACAD_COLOR")]
-        extern ACAD_COLOR IAcadMInsertBlock2.color { [return: ComAliasName("My.Acad.Introp.ACAD_COLOR")] [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In, ComAliasName("My.Acad.Introp.ACAD_COLOR")] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40)] set; }
+        extern ACAD_COLOR IAcadMInsertBlock2.color { [return: ComAliasName("My.Acad.Introp.ACAD_COLOR")] [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In, ComAliasName("My.Acad.Introp.ACAD_COLOR")] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] set; }
 
         /// <summary>
         /// The point is exchanged as a VARIANT, so the setter accepts any object and leaves any
@@ -242,7 +239,7 @@ namespace My.Acad.Introp
         /// <summary>
         /// Normal is non-browsable, yet it is readable and writable like the other VARIANT points.
         /// </summary>
-        extern object IAcadMInsertBlock2.Normal { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x400)] get; [param: In, MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        extern object IAcadMInsertBlock2.Normal { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [param: In, MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
 
         [ComAliasName("My.Acad.Introp.ACAD_ANGLE")]
         extern double IAcadMInsertBlock2.Rotation { [return: ComAliasName("My.Acad.Introp.ACAD_ANGLE")] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In, ComAliasName("My.Acad.Introp.ACAD_ANGLE")] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
@@ -274,7 +271,7 @@ namespace My.Acad.Introp
         /// Read this before calling GetAttributes to avoid handling a result when the block has no
         /// attributes.
         /// </summary>
-        extern bool IAcadMInsertBlock2.HasAttributes { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern bool IAcadMInsertBlock2.HasAttributes { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
         /// <summary>
         /// Rows and Columns are plain ints and are not checked in managed code. A value the COM

@@ -38,19 +38,19 @@ namespace My.Acad.Introp
 		public virtual extern AcadDictionary GetExtensionDictionary();
 
 		/// <summary>
-		/// TypeLibFunc(64) marks Erase as hidden in the type library; it is still callable through
+		/// Erase is hidden in the type library; it is still callable through
 		/// this wrapper.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(1141), TypeLibFunc(64)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(1141), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void Erase();
 
 		/// <summary>
 		/// The explicit IAcadMText2 members send calls made through that interface to the same COM
 		/// vtable, so no managed logic sits between them and the public members.
 		/// </summary>
-		extern string My.Acad.Introp.IAcadMText2.Handle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+		extern string My.Acad.Introp.IAcadMText2.Handle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
-		extern string My.Acad.Introp.IAcadMText2.ObjectName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+		extern string My.Acad.Introp.IAcadMText2.ObjectName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void My.Acad.Introp.IAcadMText2.GetXData([In, MarshalAs(UnmanagedType.BStr)] string  AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);
@@ -61,27 +61,27 @@ namespace My.Acad.Introp
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void My.Acad.Introp.IAcadMText2.Delete();
 
-		extern int My.Acad.Introp.IAcadMText2.ObjectID { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] get; }
+		extern int My.Acad.Introp.IAcadMText2.ObjectID { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; }
 
-		extern object My.Acad.Introp.IAcadMText2.Application { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+		extern object My.Acad.Introp.IAcadMText2.Application { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
 		/// <summary>
-		/// TypeLibFunc(1088) combines the hidden flag with flag 1024, so Database does not show in
+		/// Database is hidden and non-browsable, so it does not show in
 		/// browsers built from the type library.
 		/// </summary>
-		extern AcadDatabase My.Acad.Introp.IAcadMText2.Database { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1088)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		extern AcadDatabase My.Acad.Introp.IAcadMText2.Database { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
-		extern bool My.Acad.Introp.IAcadMText2.HasExtensionDictionary { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] get; }
+		extern bool My.Acad.Introp.IAcadMText2.HasExtensionDictionary { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; }
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern AcadDictionary My.Acad.Introp.IAcadMText2.GetExtensionDictionary();
 
-		extern int My.Acad.Introp.IAcadMText2.OwnerID { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] get; }
+		extern int My.Acad.Introp.IAcadMText2.OwnerID { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; }
 
-		extern object My.Acad.Introp.IAcadMText2.Document { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+		extern object My.Acad.Introp.IAcadMText2.Document { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void My.Acad.Introp.IAcadMText2.Erase();
 
 		/// <summary>
@@ -187,7 +187,7 @@ namespace My.Acad.Introp
 		[ComAliasName("My.Acad.Introp.ACAD_NOUNITS")]
 		extern double My.Acad.Introp.IAcadMText2.LinetypeScale { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("My.Acad.Introp.ACAD_NOUNITS")] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("My.Acad.Introp.ACAD_NOUNITS")] set; }
 
-		extern bool My.Acad.Introp.IAcadMText2.Visible { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] [param: In] set; }
+		extern bool My.Acad.Introp.IAcadMText2.Visible { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
@@ -248,16 +248,16 @@ namespace My.Acad.Introp
 
 		extern AcadHyperlinks My.Acad.Introp.IAcadMText2.Hyperlinks { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
-		extern string My.Acad.Introp.IAcadMText2.EntityName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1088)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+		extern string My.Acad.Introp.IAcadMText2.EntityName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
-		extern int My.Acad.Introp.IAcadMText2.EntityType { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1088)] get; }
+		extern int My.Acad.Introp.IAcadMText2.EntityType { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] get; }
 
 		/// <summary>
-		/// The lowercase color property is hidden (TypeLibFunc 64) and typed as an enum. TrueColor
+		/// The lowercase color property is hidden and typed as an enum. TrueColor
 		/// is the visible color member.
 		/// </summary>
 		[ComAliasName("My.Acad.Introp.ACAD_COLOR")]
-		extern ACAD_COLOR My.Acad.Introp.IAcadMText2.color { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)] [return: ComAliasName("My.Acad.Introp.ACAD_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64)] [param: In, ComAliasName("My.Acad.Introp.ACAD_COLOR")] set; }
+		extern ACAD_COLOR My.Acad.Introp.IAcadMText2.color { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: ComAliasName("My.Acad.Introp.ACAD_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, ComAliasName("My.Acad.Introp.ACAD_COLOR")] set; }
 
 		/// <summary>
 		/// FieldCode has no DispId, so it binds by vtable slot only; its position in this class
@@ -296,10 +296,10 @@ namespace My.Acad.Introp
 		extern object My.Acad.Introp.IAcadMText2.InsertionPoint { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
 
 		/// <summary>
-		/// Normal is hidden (TypeLibFunc 1024) and is handed over as a VARIANT, just like
+		/// Normal is non-browsable and is handed over as a VARIANT, just like
 		/// InsertionPoint.
 		/// </summary>
-		extern object My.Acad.Introp.IAcadMText2.Normal { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1024)] [param: In][param: MarshalAs(UnmanagedType.Struct)] set; }
+		extern object My.Acad.Introp.IAcadMText2.Normal { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In][param: MarshalAs(UnmanagedType.Struct)] set; }
 
 		/// <summary>
 		/// LineSpacingFactor, LineSpacingStyle and LineSpacingDistance all describe the line

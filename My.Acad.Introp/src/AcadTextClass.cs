@@ -27,9 +27,9 @@ namespace My.Acad.Introp
         [DispId(1033)]
         public virtual extern AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// TypeLibFunc(64) marks this member as hidden in the type library. It can still be called.
+        /// This member is hidden in the type library. It can still be called.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         public virtual extern void Erase();
         /// <summary>
@@ -97,9 +97,9 @@ namespace My.Acad.Introp
 
         extern string IAcadText2.Handle
         {
-            // TypeLibFunc(1024) marks these members in the type library and does not change the
+            // FNonBrowsable marks these members in the type library and does not change the
             // call. Handle is read-only, because only a getter is declared.
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
 
@@ -107,7 +107,7 @@ namespace My.Acad.Introp
 
         extern string IAcadText2.ObjectName
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
 
@@ -122,30 +122,27 @@ namespace My.Acad.Introp
         extern void IAcadText2.Delete();
         extern int IAcadText2.ObjectID
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
         extern object IAcadText2.Application
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
 
-        /// <summary>
-        /// TypeLibFunc(1088) combines the hidden flag (64) with 1024.
-        /// </summary>
         extern AcadDatabase IAcadText2.Database
         {
-            [TypeLibFunc(1088)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
 
         extern bool IAcadText2.HasExtensionDictionary
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
@@ -153,18 +150,18 @@ namespace My.Acad.Introp
         extern AcadDictionary IAcadText2.GetExtensionDictionary();
         extern int IAcadText2.OwnerID
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
         extern object IAcadText2.Document
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IAcadText2.Erase();
         /// <summary>
         /// TrueColor is passed as a COM interface pointer, not as a value.
@@ -198,10 +195,10 @@ namespace My.Acad.Introp
 
         extern bool IAcadText2.Visible
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [param: In]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             set;
         }
 
@@ -266,27 +263,27 @@ namespace My.Acad.Introp
 
         extern string IAcadText2.EntityName
         {
-            [TypeLibFunc(1088)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
 
         extern int IAcadText2.EntityType
         {
-            [TypeLibFunc(1088)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
 
         /// <summary>
-        /// This color member carries the hidden flag (64).
+        /// This color member carries the hidden flag.
         /// </summary>
         [ComAliasName("My.Acad.Introp.ACAD_COLOR")]
         extern ACAD_COLOR IAcadText2.color
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: ComAliasName("My.Acad.Introp.ACAD_COLOR")]
             get;
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             [param: ComAliasName("My.Acad.Introp.ACAD_COLOR")]
             set;
@@ -318,24 +315,24 @@ namespace My.Acad.Introp
         }
 
         /// <summary>
-        /// The horizontal and vertical alignment members are flagged hidden (64). Alignment below
+        /// The horizontal and vertical alignment members are flagged hidden. Alignment above
         /// is not.
         /// </summary>
         extern AcHorizontalAlignment IAcadText2.HorizontalAlignment
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [param: In]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             set;
         }
 
         extern AcVerticalAlignment IAcadText2.VerticalAlignment
         {
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [param: In]
-            [TypeLibFunc(64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             set;
         }
 
@@ -407,16 +404,16 @@ namespace My.Acad.Introp
         }
 
         /// <summary>
-        /// Normal is a VARIANT point whose getter and setter both carry TypeLibFunc(1024).
+        /// Normal is a VARIANT point whose getter and setter both carry FNonBrowsable.
         /// </summary>
         extern object IAcadText2.Normal
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             set;
         }
 
@@ -426,10 +423,10 @@ namespace My.Acad.Introp
         /// </summary>
         extern int IAcadText2.TextGenerationFlag
         {
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [param: In]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             set;
         }
 

@@ -6,13 +6,13 @@ namespace My.Acad.Introp
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dual COM interface (TypeLibType 4160 is FDispatchable | FDual), so calls go through the
+    /// Dual COM interface, so calls go through the
     /// vtable in declaration order and late-bound calls go through the DispIds. It derives from
     /// IAcadPreferencesFiles but restates every member, because a ComImport interface builds its
     /// vtable only from its own declarations. Moving, removing or inserting a member shifts every
     /// later slot, and calls then reach the wrong native method with no error.
     /// </summary>
-    [ComImport, Guid("41D3F1C1-67B2-4A20-8313-DD7AF7736794"), TypeLibType((short) 4160), DefaultMember("SupportPath")]
+    [ComImport, Guid("41D3F1C1-67B2-4A20-8313-DD7AF7736794"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), DefaultMember("SupportPath")]
     public interface IAcadPreferencesFiles2 : IAcadPreferencesFiles
     {
         /// <summary>
@@ -51,11 +51,11 @@ namespace My.Acad.Introp
         string ConfigFile { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000b)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         /// <summary>
-        /// TypeLibFunc 0x40 is FHidden. It hides the member from type browsers, but the getter
+        /// FHidden hides the member from type browsers, but the getter
         /// still works and must keep its slot.
         /// </summary>
         [DispId(0x6003000c)]
-        string LicenseServer { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000c), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string LicenseServer { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000c), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         [DispId(0x6003000d)]
         string TextEditor { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000d)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000d)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
@@ -137,7 +137,7 @@ namespace My.Acad.Introp
         /// occupies its vtable slot and can be read and set.
         /// </summary>
         [DispId(0x60030037)]
-        string ObjectARXPath { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030037), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030037), TypeLibFunc((short) 0x40)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string ObjectARXPath { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030037), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030037), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x60030039)]
         string ColorBookPath { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030039)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030039)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
