@@ -190,16 +190,16 @@ namespace TerrainTool.Tests
             Assert.Equal(new[] { "1 2 3" }, ((List<Point>)BL.htPointsGroup["New Points"]).Select(p => p.X + " " + p.Y + " " + p.Z));
         }
 
-        // A pick cancelled (an empty drawing has nothing to pick) is said; a double-click on
+        // A pick cancelled (an empty drawing has nothing to pick) is said; a click on
         // the colour column's header is passed over.
         [Fact]
-        public void ACancelledPickAndAHeaderDoubleClickStayInTheirHandlers()
+        public void ACancelledPickAndAHeaderClickStayInTheirHandlers()
         {
             TestSetup.NewDrawing();
             using (frmObtaTec form = new frmObtaTec())
             {
                 Assert.NotNull(TestSetup.ShownMessage(() => TestSetup.Call(form, "rIPToolStripMenuItem_Click", null, EventArgs.Empty)));
-                TestSetup.Call(form, "dgvPointsGroup_CellDoubleClick", null, new DataGridViewCellEventArgs(2, -1));
+                TestSetup.Call(form, "dgvPointsGroup_CellClick", null, new DataGridViewCellEventArgs(2, -1));
             }
         }
     }

@@ -38,7 +38,7 @@ namespace ObtaTec
         private Label label1;
         private TextBox txtBConstantLevel;
         private Button btnCancel;
-        private HelpProvider hpTerrian;
+        private HelpProvider hpTerrain;
 
         protected override void Dispose(bool disposing)
         {
@@ -71,7 +71,7 @@ namespace ObtaTec
             this.label1 = new System.Windows.Forms.Label();
             this.txtBConstantLevel = new System.Windows.Forms.TextBox();
             this.btnCancel = new System.Windows.Forms.Button();
-            this.hpTerrian = new System.Windows.Forms.HelpProvider();
+            this.hpTerrain = new System.Windows.Forms.HelpProvider();
             this.groupBox2.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -248,9 +248,9 @@ namespace ObtaTec
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
-            // hpTerrian
+            // hpTerrain
             // 
-            this.hpTerrian.HelpNamespace = "GARDENIATerrain.chm";
+            this.hpTerrain.HelpNamespace = "GARDENIATerrain.chm";
             // 
             // FrmEditElevations
             // 
@@ -262,14 +262,14 @@ namespace ObtaTec
             this.Controls.Add(this.btnEdit);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox1);
-            this.hpTerrian.SetHelpKeyword(this, "Tools.htm#Tools3");
-            this.hpTerrian.SetHelpNavigator(this, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this, "Tools.htm#Tools3");
+            this.hpTerrain.SetHelpNavigator(this, System.Windows.Forms.HelpNavigator.Topic);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MaximumSize = new System.Drawing.Size(516, 186);
             this.MinimumSize = new System.Drawing.Size(516, 186);
             this.Name = "FrmEditElevations";
-            this.hpTerrian.SetShowHelp(this, true);
+            this.hpTerrain.SetShowHelp(this, true);
             this.Text = "Edit Elevations";
             this.Load += new System.EventHandler(this.FrmEditElevations_Load);
             this.groupBox2.ResumeLayout(false);

@@ -112,7 +112,7 @@ namespace ObtaTec
             this.textBox6 = new System.Windows.Forms.TextBox();
             this.label25 = new System.Windows.Forms.Label();
             this.cdColor = new System.Windows.Forms.ColorDialog();
-            this.hpTerrian = new System.Windows.Forms.HelpProvider();
+            this.hpTerrain = new System.Windows.Forms.HelpProvider();
             this.panel1.SuspendLayout();
             this.tbSettings.SuspendLayout();
             this.tbGeneral.SuspendLayout();
@@ -191,12 +191,12 @@ namespace ObtaTec
             this.tbGeneral.Controls.Add(this.label12);
             this.tbGeneral.Controls.Add(this.txtTextHeight);
             this.tbGeneral.Controls.Add(this.label1);
-            this.hpTerrian.SetHelpKeyword(this.tbGeneral, "Tools.htm#Tool_clr");
-            this.hpTerrian.SetHelpNavigator(this.tbGeneral, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.tbGeneral, "Tools.htm#Tool_clr");
+            this.hpTerrain.SetHelpNavigator(this.tbGeneral, System.Windows.Forms.HelpNavigator.Topic);
             this.tbGeneral.Location = new System.Drawing.Point(4, 22);
             this.tbGeneral.Name = "tbGeneral";
             this.tbGeneral.Padding = new System.Windows.Forms.Padding(3);
-            this.hpTerrian.SetShowHelp(this.tbGeneral, true);
+            this.hpTerrain.SetShowHelp(this.tbGeneral, true);
             this.tbGeneral.Size = new System.Drawing.Size(440, 167);
             this.tbGeneral.TabIndex = 0;
             this.tbGeneral.Text = "Font/Color";
@@ -205,12 +205,12 @@ namespace ObtaTec
             // txtFoundationColor
             // 
             this.txtFoundationColor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(199)))), ((int)(((byte)(117)))), ((int)(((byte)(92)))));
-            this.hpTerrian.SetHelpKeyword(this.txtFoundationColor, "Tools.htm#Tool_clr");
-            this.hpTerrian.SetHelpNavigator(this.txtFoundationColor, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.txtFoundationColor, "Tools.htm#Tool_clr");
+            this.hpTerrain.SetHelpNavigator(this.txtFoundationColor, System.Windows.Forms.HelpNavigator.Topic);
             this.txtFoundationColor.Location = new System.Drawing.Point(159, 75);
             this.txtFoundationColor.Name = "txtFoundationColor";
             this.txtFoundationColor.ReadOnly = true;
-            this.hpTerrian.SetShowHelp(this.txtFoundationColor, true);
+            this.hpTerrain.SetShowHelp(this.txtFoundationColor, true);
             this.txtFoundationColor.Size = new System.Drawing.Size(35, 20);
             this.txtFoundationColor.TabIndex = 7;
             this.txtFoundationColor.Click += new System.EventHandler(this.Color_Change_Click);
@@ -227,12 +227,12 @@ namespace ObtaTec
             // txtLevelPadColor
             // 
             this.txtLevelPadColor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(177)))), ((int)(((byte)(48)))));
-            this.hpTerrian.SetHelpKeyword(this.txtLevelPadColor, "Tools.htm#Tool_clr");
-            this.hpTerrian.SetHelpNavigator(this.txtLevelPadColor, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.txtLevelPadColor, "Tools.htm#Tool_clr");
+            this.hpTerrain.SetHelpNavigator(this.txtLevelPadColor, System.Windows.Forms.HelpNavigator.Topic);
             this.txtLevelPadColor.Location = new System.Drawing.Point(159, 53);
             this.txtLevelPadColor.Name = "txtLevelPadColor";
             this.txtLevelPadColor.ReadOnly = true;
-            this.hpTerrian.SetShowHelp(this.txtLevelPadColor, true);
+            this.hpTerrain.SetShowHelp(this.txtLevelPadColor, true);
             this.txtLevelPadColor.Size = new System.Drawing.Size(35, 20);
             this.txtLevelPadColor.TabIndex = 5;
             this.txtLevelPadColor.Click += new System.EventHandler(this.Color_Change_Click);
@@ -249,12 +249,12 @@ namespace ObtaTec
             // txtExistingColor
             // 
             this.txtExistingColor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(210)))), ((int)(((byte)(0)))));
-            this.hpTerrian.SetHelpKeyword(this.txtExistingColor, "Tools.htm#Tool_clr");
-            this.hpTerrian.SetHelpNavigator(this.txtExistingColor, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.txtExistingColor, "Tools.htm#Tool_clr");
+            this.hpTerrain.SetHelpNavigator(this.txtExistingColor, System.Windows.Forms.HelpNavigator.Topic);
             this.txtExistingColor.Location = new System.Drawing.Point(159, 31);
             this.txtExistingColor.Name = "txtExistingColor";
             this.txtExistingColor.ReadOnly = true;
-            this.hpTerrian.SetShowHelp(this.txtExistingColor, true);
+            this.hpTerrain.SetShowHelp(this.txtExistingColor, true);
             this.txtExistingColor.Size = new System.Drawing.Size(35, 20);
             this.txtExistingColor.TabIndex = 3;
             this.txtExistingColor.Click += new System.EventHandler(this.Color_Change_Click);
@@ -271,11 +271,11 @@ namespace ObtaTec
             // txtTextHeight
             // 
             this.txtTextHeight.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "TextHgt", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
-            this.hpTerrian.SetHelpKeyword(this.txtTextHeight, "Tools.htm#Tool_clr");
-            this.hpTerrian.SetHelpNavigator(this.txtTextHeight, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.txtTextHeight, "Tools.htm#Tool_clr");
+            this.hpTerrain.SetHelpNavigator(this.txtTextHeight, System.Windows.Forms.HelpNavigator.Topic);
             this.txtTextHeight.Location = new System.Drawing.Point(159, 9);
             this.txtTextHeight.Name = "txtTextHeight";
-            this.hpTerrian.SetShowHelp(this.txtTextHeight, true);
+            this.hpTerrain.SetShowHelp(this.txtTextHeight, true);
             this.txtTextHeight.Size = new System.Drawing.Size(35, 20);
             this.txtTextHeight.TabIndex = 1;
             this.txtTextHeight.Text = "0.3";
@@ -312,12 +312,12 @@ namespace ObtaTec
             this.tbLevelPads.Controls.Add(this.lblBermConstant);
             this.tbLevelPads.Controls.Add(this.txtCSInterval);
             this.tbLevelPads.Controls.Add(this.label2);
-            this.hpTerrian.SetHelpKeyword(this.tbLevelPads, "Tools.htm#Tool_lvl");
-            this.hpTerrian.SetHelpNavigator(this.tbLevelPads, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.tbLevelPads, "Tools.htm#Tool_lvl");
+            this.hpTerrain.SetHelpNavigator(this.tbLevelPads, System.Windows.Forms.HelpNavigator.Topic);
             this.tbLevelPads.Location = new System.Drawing.Point(4, 22);
             this.tbLevelPads.Name = "tbLevelPads";
             this.tbLevelPads.Padding = new System.Windows.Forms.Padding(3);
-            this.hpTerrian.SetShowHelp(this.tbLevelPads, true);
+            this.hpTerrain.SetShowHelp(this.tbLevelPads, true);
             this.tbLevelPads.Size = new System.Drawing.Size(440, 167);
             this.tbLevelPads.TabIndex = 1;
             this.tbLevelPads.Text = "Level Pads";
@@ -327,11 +327,11 @@ namespace ObtaTec
             // 
             this.chkDrawCS.AutoSize = true;
             this.chkDrawCS.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.defaultsBindingSource, "DrawCS", true));
-            this.hpTerrian.SetHelpKeyword(this.chkDrawCS, "Tools.htm#Tool_lvl");
-            this.hpTerrian.SetHelpNavigator(this.chkDrawCS, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.chkDrawCS, "Tools.htm#Tool_lvl");
+            this.hpTerrain.SetHelpNavigator(this.chkDrawCS, System.Windows.Forms.HelpNavigator.Topic);
             this.chkDrawCS.Location = new System.Drawing.Point(4, 58);
             this.chkDrawCS.Name = "chkDrawCS";
-            this.hpTerrian.SetShowHelp(this.chkDrawCS, true);
+            this.hpTerrain.SetShowHelp(this.chkDrawCS, true);
             this.chkDrawCS.Size = new System.Drawing.Size(186, 17);
             this.chkDrawCS.TabIndex = 13;
             this.chkDrawCS.Text = "Draw Cross-Sections on AutoCAD";
@@ -340,11 +340,11 @@ namespace ObtaTec
             // btnLevelPadfilePath
             // 
             this.btnLevelPadfilePath.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.hpTerrian.SetHelpKeyword(this.btnLevelPadfilePath, "Tools.htm#Tool_lvl");
-            this.hpTerrian.SetHelpNavigator(this.btnLevelPadfilePath, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.btnLevelPadfilePath, "Tools.htm#Tool_lvl");
+            this.hpTerrain.SetHelpNavigator(this.btnLevelPadfilePath, System.Windows.Forms.HelpNavigator.Topic);
             this.btnLevelPadfilePath.Location = new System.Drawing.Point(259, 30);
             this.btnLevelPadfilePath.Name = "btnLevelPadfilePath";
-            this.hpTerrian.SetShowHelp(this.btnLevelPadfilePath, true);
+            this.hpTerrain.SetShowHelp(this.btnLevelPadfilePath, true);
             this.btnLevelPadfilePath.Size = new System.Drawing.Size(27, 23);
             this.btnLevelPadfilePath.TabIndex = 12;
             this.btnLevelPadfilePath.Text = "...";
@@ -354,12 +354,12 @@ namespace ObtaTec
             // txtLevelPadFilePath
             // 
             this.txtLevelPadFilePath.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "LPFile", true));
-            this.hpTerrian.SetHelpKeyword(this.txtLevelPadFilePath, "Tools.htm#Tool_lvl");
-            this.hpTerrian.SetHelpNavigator(this.txtLevelPadFilePath, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.txtLevelPadFilePath, "Tools.htm#Tool_lvl");
+            this.hpTerrain.SetHelpNavigator(this.txtLevelPadFilePath, System.Windows.Forms.HelpNavigator.Topic);
             this.txtLevelPadFilePath.Location = new System.Drawing.Point(105, 32);
             this.txtLevelPadFilePath.Name = "txtLevelPadFilePath";
             this.txtLevelPadFilePath.ReadOnly = true;
-            this.hpTerrian.SetShowHelp(this.txtLevelPadFilePath, true);
+            this.hpTerrain.SetShowHelp(this.txtLevelPadFilePath, true);
             this.txtLevelPadFilePath.Size = new System.Drawing.Size(153, 20);
             this.txtLevelPadFilePath.TabIndex = 11;
             this.txtLevelPadFilePath.Text = "6";
@@ -377,11 +377,11 @@ namespace ObtaTec
             // txtBermConstant
             // 
             this.txtBermConstant.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "LPBC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
-            this.hpTerrian.SetHelpKeyword(this.txtBermConstant, "Tools.htm#Tool_lvl");
-            this.hpTerrian.SetHelpNavigator(this.txtBermConstant, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.txtBermConstant, "Tools.htm#Tool_lvl");
+            this.hpTerrain.SetHelpNavigator(this.txtBermConstant, System.Windows.Forms.HelpNavigator.Topic);
             this.txtBermConstant.Location = new System.Drawing.Point(152, 84);
             this.txtBermConstant.Name = "txtBermConstant";
-            this.hpTerrian.SetShowHelp(this.txtBermConstant, true);
+            this.hpTerrain.SetShowHelp(this.txtBermConstant, true);
             this.txtBermConstant.Size = new System.Drawing.Size(35, 20);
             this.txtBermConstant.TabIndex = 9;
             this.txtBermConstant.Text = "6";
@@ -393,11 +393,11 @@ namespace ObtaTec
             // lblBermConstant
             // 
             this.lblBermConstant.AutoSize = true;
-            this.hpTerrian.SetHelpKeyword(this.lblBermConstant, "Tools.htm#Tool_lvl");
-            this.hpTerrian.SetHelpNavigator(this.lblBermConstant, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.lblBermConstant, "Tools.htm#Tool_lvl");
+            this.hpTerrain.SetHelpNavigator(this.lblBermConstant, System.Windows.Forms.HelpNavigator.Topic);
             this.lblBermConstant.Location = new System.Drawing.Point(3, 87);
             this.lblBermConstant.Name = "lblBermConstant";
-            this.hpTerrian.SetShowHelp(this.lblBermConstant, true);
+            this.hpTerrain.SetShowHelp(this.lblBermConstant, true);
             this.lblBermConstant.Size = new System.Drawing.Size(104, 13);
             this.lblBermConstant.TabIndex = 8;
             this.lblBermConstant.Text = "Berm Constant (mtrs)";
@@ -406,11 +406,11 @@ namespace ObtaTec
             // txtCSInterval
             // 
             this.txtCSInterval.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "LPSI", true));
-            this.hpTerrian.SetHelpKeyword(this.txtCSInterval, "Tools.htm#Tool_lvl");
-            this.hpTerrian.SetHelpNavigator(this.txtCSInterval, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.txtCSInterval, "Tools.htm#Tool_lvl");
+            this.hpTerrain.SetHelpNavigator(this.txtCSInterval, System.Windows.Forms.HelpNavigator.Topic);
             this.txtCSInterval.Location = new System.Drawing.Point(150, 9);
             this.txtCSInterval.Name = "txtCSInterval";
-            this.hpTerrian.SetShowHelp(this.txtCSInterval, true);
+            this.hpTerrain.SetShowHelp(this.txtCSInterval, true);
             this.txtCSInterval.Size = new System.Drawing.Size(35, 20);
             this.txtCSInterval.TabIndex = 7;
             this.txtCSInterval.Text = "3";
@@ -436,11 +436,11 @@ namespace ObtaTec
             this.tbFoundations.Controls.Add(this.label9);
             this.tbFoundations.Controls.Add(this.txtFoundationExcavDepth);
             this.tbFoundations.Controls.Add(this.label10);
-            this.hpTerrian.SetHelpKeyword(this.tbFoundations, "Tools.htm#Tool_fnd");
-            this.hpTerrian.SetHelpNavigator(this.tbFoundations, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.tbFoundations, "Tools.htm#Tool_fnd");
+            this.hpTerrain.SetHelpNavigator(this.tbFoundations, System.Windows.Forms.HelpNavigator.Topic);
             this.tbFoundations.Location = new System.Drawing.Point(4, 22);
             this.tbFoundations.Name = "tbFoundations";
-            this.hpTerrian.SetShowHelp(this.tbFoundations, true);
+            this.hpTerrain.SetShowHelp(this.tbFoundations, true);
             this.tbFoundations.Size = new System.Drawing.Size(440, 167);
             this.tbFoundations.TabIndex = 2;
             this.tbFoundations.Text = "Foundations";
@@ -533,11 +533,11 @@ namespace ObtaTec
             this.tbProfiles.Controls.Add(this.label3);
             this.tbProfiles.Controls.Add(this.label4);
             this.tbProfiles.Controls.Add(this.txtProfileSectionInterval);
-            this.hpTerrian.SetHelpKeyword(this.tbProfiles, "Tools.htm#Tool_lp");
-            this.hpTerrian.SetHelpNavigator(this.tbProfiles, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.tbProfiles, "Tools.htm#Tool_lp");
+            this.hpTerrain.SetHelpNavigator(this.tbProfiles, System.Windows.Forms.HelpNavigator.Topic);
             this.tbProfiles.Location = new System.Drawing.Point(4, 22);
             this.tbProfiles.Name = "tbProfiles";
-            this.hpTerrian.SetShowHelp(this.tbProfiles, true);
+            this.hpTerrain.SetShowHelp(this.tbProfiles, true);
             this.tbProfiles.Size = new System.Drawing.Size(440, 167);
             this.tbProfiles.TabIndex = 3;
             this.tbProfiles.Text = "L-Profiles";
@@ -668,11 +668,11 @@ namespace ObtaTec
             this.tbCreatePoints.Controls.Add(this.label17);
             this.tbCreatePoints.Controls.Add(this.label18);
             this.tbCreatePoints.Controls.Add(this.textBox4);
-            this.hpTerrian.SetHelpKeyword(this.tbCreatePoints, "Tools.htm#Tool_gs");
-            this.hpTerrian.SetHelpNavigator(this.tbCreatePoints, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.tbCreatePoints, "Tools.htm#Tool_gs");
+            this.hpTerrain.SetHelpNavigator(this.tbCreatePoints, System.Windows.Forms.HelpNavigator.Topic);
             this.tbCreatePoints.Location = new System.Drawing.Point(4, 22);
             this.tbCreatePoints.Name = "tbCreatePoints";
-            this.hpTerrian.SetShowHelp(this.tbCreatePoints, true);
+            this.hpTerrain.SetShowHelp(this.tbCreatePoints, true);
             this.tbCreatePoints.Size = new System.Drawing.Size(440, 167);
             this.tbCreatePoints.TabIndex = 4;
             this.tbCreatePoints.Text = "Grid Spacing";
@@ -792,11 +792,11 @@ namespace ObtaTec
             this.groupBoxGraphOptions.Controls.Add(this.label24);
             this.groupBoxGraphOptions.Controls.Add(this.textBox6);
             this.groupBoxGraphOptions.Controls.Add(this.label25);
-            this.hpTerrian.SetHelpKeyword(this.groupBoxGraphOptions, "Tools.htm#Tool_cp");
-            this.hpTerrian.SetHelpNavigator(this.groupBoxGraphOptions, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this.groupBoxGraphOptions, "Tools.htm#Tool_cp");
+            this.hpTerrain.SetHelpNavigator(this.groupBoxGraphOptions, System.Windows.Forms.HelpNavigator.Topic);
             this.groupBoxGraphOptions.Location = new System.Drawing.Point(6, 8);
             this.groupBoxGraphOptions.Name = "groupBoxGraphOptions";
-            this.hpTerrian.SetShowHelp(this.groupBoxGraphOptions, true);
+            this.hpTerrain.SetShowHelp(this.groupBoxGraphOptions, true);
             this.groupBoxGraphOptions.Size = new System.Drawing.Size(417, 130);
             this.groupBoxGraphOptions.TabIndex = 28;
             this.groupBoxGraphOptions.TabStop = false;
@@ -961,9 +961,9 @@ namespace ObtaTec
             this.cdColor.Color = System.Drawing.Color.White;
             this.cdColor.FullOpen = true;
             // 
-            // hpTerrian
+            // hpTerrain
             // 
-            this.hpTerrian.HelpNamespace = "GARDENIATerrain.chm";
+            this.hpTerrain.HelpNamespace = "GARDENIATerrain.chm";
             // 
             // Settings
             // 
@@ -974,12 +974,12 @@ namespace ObtaTec
             this.ClientSize = new System.Drawing.Size(448, 229);
             this.Controls.Add(this.panel1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
-            this.hpTerrian.SetHelpKeyword(this, "Tools.htm#Tools1");
-            this.hpTerrian.SetHelpNavigator(this, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this, "Tools.htm#Tools1");
+            this.hpTerrain.SetHelpNavigator(this, System.Windows.Forms.HelpNavigator.Topic);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.Name = "Settings";
-            this.hpTerrian.SetShowHelp(this, true);
+            this.hpTerrain.SetShowHelp(this, true);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "  Settings";
             this.TopMost = true;
@@ -1085,6 +1085,6 @@ namespace ObtaTec
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.TextBox textBox6;
         private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.HelpProvider hpTerrian;
+        private System.Windows.Forms.HelpProvider hpTerrain;
     }
 }

@@ -192,7 +192,7 @@ namespace ObtaTec
             Application.Exit();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnSelectCProfile_Click(object sender, EventArgs e)
         {
             BL.iMsgBox("Select all polylines to be generate profile");
             AcadSelectionSet objSelectionSet;
@@ -250,8 +250,8 @@ namespace ObtaTec
             {
             }
             // Under Mono the grid binds its columns only when its own source is set.
-            dgvCProfle.DataSource = null;
-            dgvCProfle.DataSource = bsTerrainData;
+            dgvCProfile.DataSource = null;
+            dgvCProfile.DataSource = bsTerrainData;
           
         }
 
@@ -301,12 +301,12 @@ namespace ObtaTec
 
         }
 
-        private void dgvCProfle_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        private void dgvCProfile_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
 
         }
 
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void helpIndexToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -319,7 +319,7 @@ namespace ObtaTec
             }
         }
 
-        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        private void helpSearchToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {

@@ -41,10 +41,10 @@ namespace ObtaTec
         private System.Windows.Forms.DataGridViewTextBoxColumn Layer;
         private System.Windows.Forms.TabPage tbBreakLines;
         private System.Windows.Forms.CheckBox chkContours;
-        private System.Windows.Forms.TextBox txtContourInteval;
+        private System.Windows.Forms.TextBox txtContourInterval;
         private System.Windows.Forms.BindingSource defaultsBindingSource;
         private TerrainDefaults terrainDefaults;
-        private System.Windows.Forms.Label lblCont_intrvel;
+        private System.Windows.Forms.Label lblContourInterval;
         private System.Windows.Forms.DataGridView dgvBreakLines;
         private System.Windows.Forms.DataGridViewTextBoxColumn boundaryDataGridViewTextBoxColumn2;
         private System.Windows.Forms.DataGridViewCheckBoxColumn ignoreDataGridViewCheckBoxColumn;
@@ -54,8 +54,8 @@ namespace ObtaTec
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Button btnSelectLines;
         private System.Windows.Forms.Button btnGenerateTerrain;
-        private System.Windows.Forms.Label lblConvexHull;
-        private System.Windows.Forms.TextBox txtConvexHell;
+        private System.Windows.Forms.Label lblScanRadius;
+        private System.Windows.Forms.TextBox txtScanRadius;
         private System.Windows.Forms.TabPage tbPads;
         private System.Windows.Forms.DataGridView dgvBoundaries;
         private System.Windows.Forms.DataGridViewTextBoxColumn iDDataGridViewTextBoxColumn;
@@ -100,9 +100,9 @@ namespace ObtaTec
         private System.Windows.Forms.Button btnSelectPaths;
         private System.Windows.Forms.Button btnProfiles;
         private System.Windows.Forms.TabPage tbCS;
-        private System.Windows.Forms.Button btnSelectCPofile;
+        private System.Windows.Forms.Button btnSelectCProfile;
         private System.Windows.Forms.Button btnGenerateCProFile;
-        private System.Windows.Forms.DataGridView dgvCProfle;
+        private System.Windows.Forms.DataGridView dgvCProfile;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn8;
         private System.Windows.Forms.DataGridViewTextBoxColumn sCDataGridViewTextBoxColumn1;
@@ -118,9 +118,9 @@ namespace ObtaTec
         private System.Windows.Forms.Label lblResult;
         private System.Windows.Forms.GroupBox gbPoints;
         private System.Windows.Forms.Button btnRead;
-        private System.Windows.Forms.PictureBox pbCADInitailizing;
+        private System.Windows.Forms.PictureBox pbCADInitializing;
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem managePointsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem addPointFilesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deletePointFilesToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem5;
@@ -133,11 +133,11 @@ namespace ObtaTec
         private System.Windows.Forms.ToolStripMenuItem deletePointsToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem convertToGridToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
+        private System.Windows.Forms.ToolStripMenuItem editPointElevationsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemTools;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem crossSectionsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem devideToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem divideToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem join3DLinesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem createCenterLineToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem convertToolStripMenuItem;
@@ -179,8 +179,8 @@ namespace ObtaTec
         private System.Windows.Forms.ToolStripMenuItem nEIsometricToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nWIsometricToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
+        private System.Windows.Forms.ToolStripMenuItem helpIndexToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpSearchToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tutorialsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem updateNowToolStripMenuItem;
@@ -191,7 +191,7 @@ namespace ObtaTec
         private System.ComponentModel.BackgroundWorker bgFoundations;
         private System.ComponentModel.BackgroundWorker bgProfiles;
         private System.ComponentModel.BackgroundWorker bgImportPoints;
-        private System.ComponentModel.BackgroundWorker bgBoudaries;
+        private System.ComponentModel.BackgroundWorker bgBoundaries;
         private System.Windows.Forms.ColorDialog cdDrawLine;
         private System.ComponentModel.BackgroundWorker bgSelectFoundations;
         private System.ComponentModel.BackgroundWorker bgSelectPaths;
@@ -199,6 +199,6 @@ namespace ObtaTec
         private System.ComponentModel.BackgroundWorker bgBreakLines;
         private System.Windows.Forms.BindingSource terrainDataBindingSource;
         private System.ComponentModel.BackgroundWorker bgCrossSections;
-        private System.Windows.Forms.HelpProvider hpTerrian;
+        private System.Windows.Forms.HelpProvider hpTerrain;
     }
 }

@@ -60,10 +60,10 @@ namespace ObtaTec
             this.Layer = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tbBreakLines = new System.Windows.Forms.TabPage();
             this.chkContours = new System.Windows.Forms.CheckBox();
-            this.txtContourInteval = new System.Windows.Forms.TextBox();
+            this.txtContourInterval = new System.Windows.Forms.TextBox();
             this.defaultsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.terrainDefaults = new TerrainDefaults();
-            this.lblCont_intrvel = new System.Windows.Forms.Label();
+            this.lblContourInterval = new System.Windows.Forms.Label();
             this.dgvBreakLines = new System.Windows.Forms.DataGridView();
             this.boundaryDataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ignoreDataGridViewCheckBoxColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -73,8 +73,8 @@ namespace ObtaTec
             this.panel4 = new System.Windows.Forms.Panel();
             this.btnSelectLines = new System.Windows.Forms.Button();
             this.btnGenerateTerrain = new System.Windows.Forms.Button();
-            this.lblConvexHull = new System.Windows.Forms.Label();
-            this.txtConvexHell = new System.Windows.Forms.TextBox();
+            this.lblScanRadius = new System.Windows.Forms.Label();
+            this.txtScanRadius = new System.Windows.Forms.TextBox();
             this.tbPads = new System.Windows.Forms.TabPage();
             this.dgvBoundaries = new System.Windows.Forms.DataGridView();
             this.iDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -119,9 +119,9 @@ namespace ObtaTec
             this.btnSelectPaths = new System.Windows.Forms.Button();
             this.btnProfiles = new System.Windows.Forms.Button();
             this.tbCS = new System.Windows.Forms.TabPage();
-            this.btnSelectCPofile = new System.Windows.Forms.Button();
+            this.btnSelectCProfile = new System.Windows.Forms.Button();
             this.btnGenerateCProFile = new System.Windows.Forms.Button();
-            this.dgvCProfle = new System.Windows.Forms.DataGridView();
+            this.dgvCProfile = new System.Windows.Forms.DataGridView();
             this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sCDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -137,9 +137,9 @@ namespace ObtaTec
             this.lblResult = new System.Windows.Forms.Label();
             this.gbPoints = new System.Windows.Forms.GroupBox();
             this.btnRead = new System.Windows.Forms.Button();
-            this.pbCADInitailizing = new System.Windows.Forms.PictureBox();
+            this.pbCADInitializing = new System.Windows.Forms.PictureBox();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.managePointsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.addPointFilesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deletePointFilesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripSeparator();
@@ -152,11 +152,11 @@ namespace ObtaTec
             this.deletePointsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.convertToGridToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
+            this.editPointElevationsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemTools = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.crossSectionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.devideToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.divideToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.join3DLinesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.createCenterLineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.convertToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -198,8 +198,8 @@ namespace ObtaTec
             this.nEIsometricToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nWIsometricToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpIndexToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpSearchToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tutorialsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.updateNowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -210,7 +210,7 @@ namespace ObtaTec
             this.bgFoundations = new System.ComponentModel.BackgroundWorker();
             this.bgProfiles = new System.ComponentModel.BackgroundWorker();
             this.bgImportPoints = new System.ComponentModel.BackgroundWorker();
-            this.bgBoudaries = new System.ComponentModel.BackgroundWorker();
+            this.bgBoundaries = new System.ComponentModel.BackgroundWorker();
             this.cdDrawLine = new System.Windows.Forms.ColorDialog();
             this.bgSelectFoundations = new System.ComponentModel.BackgroundWorker();
             this.bgSelectPaths = new System.ComponentModel.BackgroundWorker();
@@ -218,7 +218,7 @@ namespace ObtaTec
             this.bgBreakLines = new System.ComponentModel.BackgroundWorker();
             this.terrainDataBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.bgCrossSections = new System.ComponentModel.BackgroundWorker();
-            this.hpTerrian = new System.Windows.Forms.HelpProvider();
+            this.hpTerrain = new System.Windows.Forms.HelpProvider();
             this.tscMain.ContentPanel.SuspendLayout();
             this.tscMain.TopToolStripPanel.SuspendLayout();
             this.tscMain.SuspendLayout();
@@ -245,10 +245,10 @@ namespace ObtaTec
             ((System.ComponentModel.ISupportInitialize)(this.profilesBoundaryBindingSource)).BeginInit();
             this.panel3.SuspendLayout();
             this.tbCS.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvCProfle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCProfile)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsTerrainData)).BeginInit();
             this.gbPoints.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pbCADInitailizing)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbCADInitializing)).BeginInit();
             this.menuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.terrainDefaults1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.terrainDataBindingSource)).BeginInit();
@@ -261,7 +261,7 @@ namespace ObtaTec
             this.tscMain.ContentPanel.Controls.Add(this.tabControl1);
             this.tscMain.ContentPanel.Controls.Add(this.lblResult);
             this.tscMain.ContentPanel.Controls.Add(this.gbPoints);
-            this.tscMain.ContentPanel.Controls.Add(this.pbCADInitailizing);
+            this.tscMain.ContentPanel.Controls.Add(this.pbCADInitializing);
             this.tscMain.ContentPanel.Size = new System.Drawing.Size(424, 502);
             this.tscMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tscMain.Location = new System.Drawing.Point(0, 0);
@@ -346,7 +346,7 @@ namespace ObtaTec
             this.dgvPointsGroup.RowHeadersVisible = false;
             this.dgvPointsGroup.Size = new System.Drawing.Size(396, 379);
             this.dgvPointsGroup.TabIndex = 30;
-            this.dgvPointsGroup.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPointsGroup_CellDoubleClick);
+            this.dgvPointsGroup.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPointsGroup_CellClick);
             this.dgvPointsGroup.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPointsGroup_CellContentClick);
             this.dgvPointsGroup.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPointsGroup_CellEndEdit);
             this.dgvPointsGroup.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvPointsGroup_DataError);
@@ -424,13 +424,13 @@ namespace ObtaTec
             // tbBreakLines
             // 
             this.tbBreakLines.Controls.Add(this.chkContours);
-            this.tbBreakLines.Controls.Add(this.txtContourInteval);
-            this.tbBreakLines.Controls.Add(this.lblCont_intrvel);
+            this.tbBreakLines.Controls.Add(this.txtContourInterval);
+            this.tbBreakLines.Controls.Add(this.lblContourInterval);
             this.tbBreakLines.Controls.Add(this.dgvBreakLines);
             this.tbBreakLines.Controls.Add(this.splitter1);
             this.tbBreakLines.Controls.Add(this.panel4);
-            this.tbBreakLines.Controls.Add(this.lblConvexHull);
-            this.tbBreakLines.Controls.Add(this.txtConvexHell);
+            this.tbBreakLines.Controls.Add(this.lblScanRadius);
+            this.tbBreakLines.Controls.Add(this.txtScanRadius);
             this.tbBreakLines.Location = new System.Drawing.Point(4, 22);
             this.tbBreakLines.Name = "tbBreakLines";
             this.tbBreakLines.Padding = new System.Windows.Forms.Padding(3);
@@ -450,17 +450,17 @@ namespace ObtaTec
             this.chkContours.Text = "Draw Contour";
             this.chkContours.UseVisualStyleBackColor = true;
             // 
-            // txtContourInteval
+            // txtContourInterval
             // 
-            this.txtContourInteval.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "CI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
-            this.txtContourInteval.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtContourInteval.Location = new System.Drawing.Point(301, 31);
-            this.txtContourInteval.Name = "txtContourInteval";
-            this.txtContourInteval.Size = new System.Drawing.Size(49, 20);
-            this.txtContourInteval.TabIndex = 28;
-            this.txtContourInteval.Text = "1";
-            this.txtContourInteval.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtContourInteval.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_KeyPress);
+            this.txtContourInterval.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "CI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtContourInterval.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtContourInterval.Location = new System.Drawing.Point(301, 31);
+            this.txtContourInterval.Name = "txtContourInterval";
+            this.txtContourInterval.Size = new System.Drawing.Size(49, 20);
+            this.txtContourInterval.TabIndex = 28;
+            this.txtContourInterval.Text = "1";
+            this.txtContourInterval.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtContourInterval.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_KeyPress);
             // 
             // defaultsBindingSource
             // 
@@ -472,16 +472,16 @@ namespace ObtaTec
             this.terrainDefaults.DataSetName = "TerrainDefaults";
             this.terrainDefaults.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // lblCont_intrvel
+            // lblContourInterval
             // 
-            this.lblCont_intrvel.AutoSize = true;
-            this.lblCont_intrvel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCont_intrvel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.lblCont_intrvel.Location = new System.Drawing.Point(219, 34);
-            this.lblCont_intrvel.Name = "lblCont_intrvel";
-            this.lblCont_intrvel.Size = new System.Drawing.Size(82, 13);
-            this.lblCont_intrvel.TabIndex = 27;
-            this.lblCont_intrvel.Text = "Contour Interval";
+            this.lblContourInterval.AutoSize = true;
+            this.lblContourInterval.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblContourInterval.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.lblContourInterval.Location = new System.Drawing.Point(219, 34);
+            this.lblContourInterval.Name = "lblContourInterval";
+            this.lblContourInterval.Size = new System.Drawing.Size(82, 13);
+            this.lblContourInterval.TabIndex = 27;
+            this.lblContourInterval.Text = "Contour Interval";
             // 
             // dgvBreakLines
             // 
@@ -584,27 +584,27 @@ namespace ObtaTec
             this.btnGenerateTerrain.UseVisualStyleBackColor = true;
             this.btnGenerateTerrain.Click += new System.EventHandler(this.btnGenerateTerrain_Click);
             // 
-            // lblConvexHull
+            // lblScanRadius
             // 
-            this.lblConvexHull.AutoSize = true;
-            this.lblConvexHull.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblConvexHull.Location = new System.Drawing.Point(219, 13);
-            this.lblConvexHull.Name = "lblConvexHull";
-            this.lblConvexHull.Size = new System.Drawing.Size(68, 13);
-            this.lblConvexHull.TabIndex = 24;
-            this.lblConvexHull.Text = "Scan Radius";
+            this.lblScanRadius.AutoSize = true;
+            this.lblScanRadius.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblScanRadius.Location = new System.Drawing.Point(219, 13);
+            this.lblScanRadius.Name = "lblScanRadius";
+            this.lblScanRadius.Size = new System.Drawing.Size(68, 13);
+            this.lblScanRadius.TabIndex = 24;
+            this.lblScanRadius.Text = "Scan Radius";
             // 
-            // txtConvexHell
+            // txtScanRadius
             // 
-            this.txtConvexHell.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "SR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
-            this.txtConvexHell.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtConvexHell.Location = new System.Drawing.Point(301, 10);
-            this.txtConvexHell.Name = "txtConvexHell";
-            this.txtConvexHell.Size = new System.Drawing.Size(49, 20);
-            this.txtConvexHell.TabIndex = 23;
-            this.txtConvexHell.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtConvexHell.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_KeyPress);
-            this.txtConvexHell.Leave += new System.EventHandler(this.txtConvexHell_Leave);
+            this.txtScanRadius.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "SR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtScanRadius.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtScanRadius.Location = new System.Drawing.Point(301, 10);
+            this.txtScanRadius.Name = "txtScanRadius";
+            this.txtScanRadius.Size = new System.Drawing.Size(49, 20);
+            this.txtScanRadius.TabIndex = 23;
+            this.txtScanRadius.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtScanRadius.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_KeyPress);
+            this.txtScanRadius.Leave += new System.EventHandler(this.txtScanRadius_Leave);
             // 
             // tbPads
             // 
@@ -771,7 +771,7 @@ namespace ObtaTec
             this.btnSelectLevelPadBoundaries.TabIndex = 23;
             this.btnSelectLevelPadBoundaries.Text = "Select Boundaries";
             this.btnSelectLevelPadBoundaries.UseVisualStyleBackColor = true;
-            this.btnSelectLevelPadBoundaries.Click += new System.EventHandler(this.btnRefresh_Click);
+            this.btnSelectLevelPadBoundaries.Click += new System.EventHandler(this.btnSelectLevelPadBoundaries_Click);
             // 
             // btnCalculate
             // 
@@ -1125,9 +1125,9 @@ namespace ObtaTec
             // 
             // tbCS
             // 
-            this.tbCS.Controls.Add(this.btnSelectCPofile);
+            this.tbCS.Controls.Add(this.btnSelectCProfile);
             this.tbCS.Controls.Add(this.btnGenerateCProFile);
-            this.tbCS.Controls.Add(this.dgvCProfle);
+            this.tbCS.Controls.Add(this.dgvCProfile);
             this.tbCS.Location = new System.Drawing.Point(4, 22);
             this.tbCS.Name = "tbCS";
             this.tbCS.Size = new System.Drawing.Size(402, 385);
@@ -1135,16 +1135,16 @@ namespace ObtaTec
             this.tbCS.Text = "C-Profiles";
             this.tbCS.UseVisualStyleBackColor = true;
             // 
-            // btnSelectCPofile
+            // btnSelectCProfile
             // 
-            this.btnSelectCPofile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSelectCPofile.Location = new System.Drawing.Point(191, 349);
-            this.btnSelectCPofile.Name = "btnSelectCPofile";
-            this.btnSelectCPofile.Size = new System.Drawing.Size(100, 23);
-            this.btnSelectCPofile.TabIndex = 48;
-            this.btnSelectCPofile.Text = "Select Paths";
-            this.btnSelectCPofile.UseVisualStyleBackColor = true;
-            this.btnSelectCPofile.Click += new System.EventHandler(this.button2_Click);
+            this.btnSelectCProfile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSelectCProfile.Location = new System.Drawing.Point(191, 349);
+            this.btnSelectCProfile.Name = "btnSelectCProfile";
+            this.btnSelectCProfile.Size = new System.Drawing.Size(100, 23);
+            this.btnSelectCProfile.TabIndex = 48;
+            this.btnSelectCProfile.Text = "Select Paths";
+            this.btnSelectCProfile.UseVisualStyleBackColor = true;
+            this.btnSelectCProfile.Click += new System.EventHandler(this.btnSelectCProfile_Click);
             // 
             // btnGenerateCProFile
             // 
@@ -1157,14 +1157,14 @@ namespace ObtaTec
             this.btnGenerateCProFile.UseVisualStyleBackColor = true;
             this.btnGenerateCProFile.Click += new System.EventHandler(this.btnGenerateCProFile_Click);
             // 
-            // dgvCProfle
+            // dgvCProfile
             // 
-            this.dgvCProfle.AllowUserToAddRows = false;
-            this.dgvCProfle.AllowUserToResizeRows = false;
-            this.dgvCProfle.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.dgvCProfile.AllowUserToAddRows = false;
+            this.dgvCProfile.AllowUserToResizeRows = false;
+            this.dgvCProfile.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvCProfle.AutoGenerateColumns = false;
+            this.dgvCProfile.AutoGenerateColumns = false;
             dataGridViewCellStyle25.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle25.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle25.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1172,9 +1172,9 @@ namespace ObtaTec
             dataGridViewCellStyle25.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle25.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle25.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgvCProfle.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle25;
-            this.dgvCProfle.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvCProfle.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgvCProfile.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle25;
+            this.dgvCProfile.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvCProfile.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewTextBoxColumn7,
             this.dataGridViewTextBoxColumn8,
             this.sCDataGridViewTextBoxColumn1,
@@ -1186,9 +1186,9 @@ namespace ObtaTec
             this.sFDataGridViewTextBoxColumn1,
             this.pModeDataGridViewTextBoxColumn1,
             this.dataGridViewImageColumn2});
-            this.dgvCProfle.DataSource = this.bsTerrainData;
-            this.dgvCProfle.Location = new System.Drawing.Point(4, 6);
-            this.dgvCProfle.Name = "dgvCProfle";
+            this.dgvCProfile.DataSource = this.bsTerrainData;
+            this.dgvCProfile.Location = new System.Drawing.Point(4, 6);
+            this.dgvCProfile.Name = "dgvCProfile";
             dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle26.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle26.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1196,12 +1196,12 @@ namespace ObtaTec
             dataGridViewCellStyle26.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle26.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle26.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgvCProfle.RowHeadersDefaultCellStyle = dataGridViewCellStyle26;
-            this.dgvCProfle.RowHeadersVisible = false;
-            this.dgvCProfle.RowHeadersWidth = 20;
-            this.dgvCProfle.Size = new System.Drawing.Size(396, 337);
-            this.dgvCProfle.TabIndex = 33;
-            this.dgvCProfle.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvCProfle_DataError);
+            this.dgvCProfile.RowHeadersDefaultCellStyle = dataGridViewCellStyle26;
+            this.dgvCProfile.RowHeadersVisible = false;
+            this.dgvCProfile.RowHeadersWidth = 20;
+            this.dgvCProfile.Size = new System.Drawing.Size(396, 337);
+            this.dgvCProfile.TabIndex = 33;
+            this.dgvCProfile.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvCProfile_DataError);
             // 
             // dataGridViewTextBoxColumn7
             // 
@@ -1326,25 +1326,25 @@ namespace ObtaTec
             this.btnRead.UseVisualStyleBackColor = true;
             this.btnRead.Click += new System.EventHandler(this.btnRead_Click);
             // 
-            // pbCADInitailizing
+            // pbCADInitializing
             // 
-            this.pbCADInitailizing.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pbCADInitailizing.Image = global::ObtaTec.Properties.Resources.AutoCAD_Ani;
-            this.pbCADInitailizing.Location = new System.Drawing.Point(0, 0);
-            this.pbCADInitailizing.Name = "pbCADInitailizing";
-            this.pbCADInitailizing.Size = new System.Drawing.Size(424, 502);
-            this.pbCADInitailizing.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.pbCADInitailizing.TabIndex = 2;
-            this.pbCADInitailizing.TabStop = false;
-            this.pbCADInitailizing.Visible = false;
-            this.pbCADInitailizing.Click += new System.EventHandler(this.pbCADInitailizing_Click);
+            this.pbCADInitializing.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pbCADInitializing.Image = global::ObtaTec.Properties.Resources.AutoCAD_Ani;
+            this.pbCADInitializing.Location = new System.Drawing.Point(0, 0);
+            this.pbCADInitializing.Name = "pbCADInitializing";
+            this.pbCADInitializing.Size = new System.Drawing.Size(424, 502);
+            this.pbCADInitializing.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pbCADInitializing.TabIndex = 2;
+            this.pbCADInitializing.TabStop = false;
+            this.pbCADInitializing.Visible = false;
+            this.pbCADInitializing.Click += new System.EventHandler(this.pbCADInitializing_Click);
             // 
             // menuStrip1
             // 
             this.menuStrip1.Dock = System.Windows.Forms.DockStyle.None;
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.managePointsToolStripMenuItem,
             this.toolsToolStripMenuItem,
-            this.toolStripMenuItemTools,
             this.ttsSettings,
             this.reportTSMI,
             this.viewToolStripMenuItem,
@@ -1355,9 +1355,9 @@ namespace ObtaTec
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // toolsToolStripMenuItem
+            // managePointsToolStripMenuItem
             // 
-            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.managePointsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.addPointFilesToolStripMenuItem,
             this.deletePointFilesToolStripMenuItem,
             this.toolStripMenuItem5,
@@ -1370,11 +1370,11 @@ namespace ObtaTec
             this.deletePointsToolStripMenuItem,
             this.toolStripMenuItem2,
             this.convertToGridToolStripMenuItem,
-            this.toolStripMenuItem7,
+            this.editPointElevationsToolStripMenuItem,
             this.exitToolStripMenuItem});
-            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
-            this.toolsToolStripMenuItem.Size = new System.Drawing.Size(98, 20);
-            this.toolsToolStripMenuItem.Text = "Manage Points";
+            this.managePointsToolStripMenuItem.Name = "managePointsToolStripMenuItem";
+            this.managePointsToolStripMenuItem.Size = new System.Drawing.Size(98, 20);
+            this.managePointsToolStripMenuItem.Text = "Manage Points";
             // 
             // addPointFilesToolStripMenuItem
             // 
@@ -1468,12 +1468,12 @@ namespace ObtaTec
                 "nd Y from the irregular points\r\nand saves at user defined file path";
             this.convertToGridToolStripMenuItem.Click += new System.EventHandler(this.convertToGridToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem7
+            // editPointElevationsToolStripMenuItem
             // 
-            this.toolStripMenuItem7.Name = "toolStripMenuItem7";
-            this.toolStripMenuItem7.Size = new System.Drawing.Size(181, 22);
-            this.toolStripMenuItem7.Text = "Edit Point Elevations";
-            this.toolStripMenuItem7.Click += new System.EventHandler(this.editPointElevationsToolStripMenuItem_Click);
+            this.editPointElevationsToolStripMenuItem.Name = "editPointElevationsToolStripMenuItem";
+            this.editPointElevationsToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
+            this.editPointElevationsToolStripMenuItem.Text = "Edit Point Elevations";
+            this.editPointElevationsToolStripMenuItem.Click += new System.EventHandler(this.editPointElevationsToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -1482,11 +1482,11 @@ namespace ObtaTec
             this.exitToolStripMenuItem.Text = "&Exit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
-            // toolStripMenuItemTools
+            // toolsToolStripMenuItem
             // 
-            this.toolStripMenuItemTools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.crossSectionsToolStripMenuItem,
-            this.devideToolStripMenuItem,
+            this.divideToolStripMenuItem,
             this.join3DLinesToolStripMenuItem,
             this.createCenterLineToolStripMenuItem,
             this.convertToolStripMenuItem,
@@ -1494,9 +1494,9 @@ namespace ObtaTec
             this.magnifyLinesToolStripMenuItem,
             this.terracesToolStripMenuItem,
             this.markingsAlongThePathToolStripMenuItem});
-            this.toolStripMenuItemTools.Name = "toolStripMenuItemTools";
-            this.toolStripMenuItemTools.Size = new System.Drawing.Size(48, 20);
-            this.toolStripMenuItemTools.Text = "Tools";
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Size = new System.Drawing.Size(48, 20);
+            this.toolsToolStripMenuItem.Text = "Tools";
             // 
             // crossSectionsToolStripMenuItem
             // 
@@ -1506,14 +1506,14 @@ namespace ObtaTec
             this.crossSectionsToolStripMenuItem.Visible = false;
             this.crossSectionsToolStripMenuItem.Click += new System.EventHandler(this.crossSectionsToolStripMenuItem_Click);
             // 
-            // devideToolStripMenuItem
+            // divideToolStripMenuItem
             // 
-            this.devideToolStripMenuItem.Name = "devideToolStripMenuItem";
-            this.devideToolStripMenuItem.Size = new System.Drawing.Size(211, 22);
-            this.devideToolStripMenuItem.Text = "Divide Polylines";
-            this.devideToolStripMenuItem.ToolTipText = "Divides a polyline in to the specified intervals to create vertices (for reference" +
+            this.divideToolStripMenuItem.Name = "divideToolStripMenuItem";
+            this.divideToolStripMenuItem.Size = new System.Drawing.Size(211, 22);
+            this.divideToolStripMenuItem.Text = "Divide Polylines";
+            this.divideToolStripMenuItem.ToolTipText = "Divides a polyline in to the specified intervals to create vertices (for reference" +
                 " purpose)";
-            this.devideToolStripMenuItem.Click += new System.EventHandler(this.devideToolStripMenuItem_Click);
+            this.divideToolStripMenuItem.Click += new System.EventHandler(this.divideToolStripMenuItem_Click);
             // 
             // join3DLinesToolStripMenuItem
             // 
@@ -1614,7 +1614,7 @@ namespace ObtaTec
             this.settingsToolStripMenuItem.Name = "settingsToolStripMenuItem";
             this.settingsToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
             this.settingsToolStripMenuItem.Text = "Settings";
-            this.settingsToolStripMenuItem.Click += new System.EventHandler(this.settingsToolStripMenuItem1_Click);
+            this.settingsToolStripMenuItem.Click += new System.EventHandler(this.settingsToolStripMenuItem_Click);
             // 
             // reportTSMI
             // 
@@ -1839,8 +1839,8 @@ namespace ObtaTec
             // helpToolStripMenuItem
             // 
             this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem3,
-            this.toolStripMenuItem8,
+            this.helpIndexToolStripMenuItem,
+            this.helpSearchToolStripMenuItem,
             this.tutorialsToolStripMenuItem,
             this.aboutToolStripMenuItem,
             this.updateNowToolStripMenuItem});
@@ -1848,19 +1848,19 @@ namespace ObtaTec
             this.helpToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
             this.helpToolStripMenuItem.Text = "&Help";
             // 
-            // toolStripMenuItem3
+            // helpIndexToolStripMenuItem
             // 
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(172, 22);
-            this.toolStripMenuItem3.Text = "Index";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.helpIndexToolStripMenuItem.Name = "helpIndexToolStripMenuItem";
+            this.helpIndexToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.helpIndexToolStripMenuItem.Text = "Index";
+            this.helpIndexToolStripMenuItem.Click += new System.EventHandler(this.helpIndexToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem8
+            // helpSearchToolStripMenuItem
             // 
-            this.toolStripMenuItem8.Name = "toolStripMenuItem8";
-            this.toolStripMenuItem8.Size = new System.Drawing.Size(172, 22);
-            this.toolStripMenuItem8.Text = "Search";
-            this.toolStripMenuItem8.Click += new System.EventHandler(this.toolStripMenuItem8_Click);
+            this.helpSearchToolStripMenuItem.Name = "helpSearchToolStripMenuItem";
+            this.helpSearchToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.helpSearchToolStripMenuItem.Text = "Search";
+            this.helpSearchToolStripMenuItem.Click += new System.EventHandler(this.helpSearchToolStripMenuItem_Click);
             // 
             // tutorialsToolStripMenuItem
             // 
@@ -1929,12 +1929,12 @@ namespace ObtaTec
             this.bgImportPoints.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bg_ProgressChanged);
             this.bgImportPoints.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgImportPoints_RunWorkerCompleted);
             // 
-            // bgBoudaries
+            // bgBoundaries
             // 
-            this.bgBoudaries.WorkerReportsProgress = true;
-            this.bgBoudaries.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgBoudaries_DoWork);
-            this.bgBoudaries.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bg_ProgressChanged);
-            this.bgBoudaries.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgBoudaries_RunWorkerCompleted);
+            this.bgBoundaries.WorkerReportsProgress = true;
+            this.bgBoundaries.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgBoundaries_DoWork);
+            this.bgBoundaries.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bg_ProgressChanged);
+            this.bgBoundaries.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgBoundaries_RunWorkerCompleted);
             // 
             // cdDrawLine
             // 
@@ -1981,9 +1981,9 @@ namespace ObtaTec
             this.bgCrossSections.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bg_ProgressChanged);
             this.bgCrossSections.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgCrossSections_RunWorkerCompleted);
             // 
-            // hpTerrian
+            // hpTerrain
             // 
-            this.hpTerrian.HelpNamespace = "AECTerrain.chm";
+            this.hpTerrain.HelpNamespace = "AECTerrain.chm";
             // 
             // frmObtaTec
             // 
@@ -1991,13 +1991,13 @@ namespace ObtaTec
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(424, 526);
             this.Controls.Add(this.tscMain);
-            this.hpTerrian.SetHelpKeyword(this, "ProgramLaunch.htm");
-            this.hpTerrian.SetHelpNavigator(this, System.Windows.Forms.HelpNavigator.Topic);
+            this.hpTerrain.SetHelpKeyword(this, "ProgramLaunch.htm");
+            this.hpTerrain.SetHelpNavigator(this, System.Windows.Forms.HelpNavigator.Topic);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.menuStrip1;
             this.MinimumSize = new System.Drawing.Size(400, 560);
             this.Name = "frmObtaTec";
-            this.hpTerrian.SetShowHelp(this, true);
+            this.hpTerrain.SetShowHelp(this, true);
             this.Text = "AEC Terrain";
             this.TopMost = true;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmObtaTec_FormClosing);
@@ -2032,10 +2032,10 @@ namespace ObtaTec
             ((System.ComponentModel.ISupportInitialize)(this.profilesBoundaryBindingSource)).EndInit();
             this.panel3.ResumeLayout(false);
             this.tbCS.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dgvCProfle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCProfile)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsTerrainData)).EndInit();
             this.gbPoints.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.pbCADInitailizing)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbCADInitializing)).EndInit();
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.terrainDefaults1)).EndInit();

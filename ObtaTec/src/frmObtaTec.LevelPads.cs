@@ -8,14 +8,14 @@ namespace ObtaTec
 {
     public partial class frmObtaTec : Form
     {
-        private void btnRefresh_Click(object sender, EventArgs e)
+        private void btnSelectLevelPadBoundaries_Click(object sender, EventArgs e)
         {
-            if (!this.bgBoudaries.IsBusy)
+            if (!this.bgBoundaries.IsBusy)
             {
                 this.pgbTerrain.Visible = true;
                 this.dgvBoundaries.Refresh();
                 this.Resize(true);
-                this.bgBoudaries.RunWorkerAsync();
+                this.bgBoundaries.RunWorkerAsync();
             }
             else
             {

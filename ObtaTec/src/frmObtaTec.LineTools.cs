@@ -8,7 +8,7 @@ namespace ObtaTec
 {
     public partial class frmObtaTec : Form
     {
-        private void devideToolStripMenuItem_Click(object sender, EventArgs e)
+        private void divideToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {

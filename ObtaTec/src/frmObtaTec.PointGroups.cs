@@ -14,7 +14,7 @@ namespace ObtaTec
 {
     public partial class frmObtaTec : Form
     {
-        private void bgBoudaries_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        private void bgBoundaries_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             Hashtable htValues = new Hashtable();
             foreach (TerrainData.BoundaryRow rw in BL.dsTerrainData.Boundary.Rows)
@@ -47,7 +47,7 @@ namespace ObtaTec
             Resize(false);
         }
 
-        private void dgvPointsGroup_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvPointsGroup_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Column 2 holds the group's colour in the cell back colour, not in its value, so it
             // is edited through the colour dialog instead of typing. The header cell has no row.
@@ -72,7 +72,7 @@ namespace ObtaTec
             {
                 // Drawing through the COM session while a background worker also drives it could
                 // interleave calls, so edits are refused until every worker is idle.
-                if (!bgBoudaries.IsBusy && !bgGenerateTerrain.IsBusy && !bgFoundations.IsBusy && !bgProfiles.IsBusy)
+                if (!bgBoundaries.IsBusy && !bgGenerateTerrain.IsBusy && !bgFoundations.IsBusy && !bgProfiles.IsBusy)
                 {
                     string handles = "";
                     My.Acad.Introp.Acad3DPolyline pl = null;
@@ -469,9 +469,9 @@ namespace ObtaTec
             pgbTerrain.Visible = false;
         }
 
-        private void Resize(bool Maximaize)
+        private void Resize(bool Maximize)
         {
-            if (Maximaize)
+            if (Maximize)
             {
                 // The larger height makes room for the progress bar; MinimumSize is left as set by
                 // the last shrink, so the form cannot get smaller than 400x560.

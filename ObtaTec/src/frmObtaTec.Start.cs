@@ -18,7 +18,7 @@ namespace ObtaTec
         private double _ScanRadius;
         private double _FoundCutSlope;
         private double _FoundDepth;
-        private double _ProfileSecIntervel;
+        private double _ProfileSecInterval;
         private double _StartChainage;
         private double _VFactor;
         private double _ScaleFactor;
@@ -77,8 +77,8 @@ namespace ObtaTec
             // The controls wait until the CAD application is reached.
             tabControl1.Enabled = false;
             menuStrip1.Enabled = false;
-            pbCADInitailizing.Visible = true;
-            pbCADInitailizing.BringToFront();
+            pbCADInitializing.Visible = true;
+            pbCADInitializing.BringToFront();
             bgACAD.RunWorkerAsync();
         }
 
@@ -112,7 +112,7 @@ namespace ObtaTec
 
         private void bgACAD_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            pbCADInitailizing.Visible = false;
+            pbCADInitializing.Visible = false;
             if (e.Error != null)
             {
                 BL.eMsgBox("Unable to connect to AutoCAD: " + e.Error.Message);
@@ -125,7 +125,7 @@ namespace ObtaTec
             menuStrip1.Enabled = true;
         }
 
-        private void settingsToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (Settings frmSettings = new Settings())
                 frmSettings.ShowDialog(this);
@@ -138,7 +138,7 @@ namespace ObtaTec
 
         private void tutorialsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            toolStripMenuItem3_Click(sender, e);
+            helpIndexToolStripMenuItem_Click(sender, e);
         }
 
         private void topToolStripMenuItem_Click(object sender, EventArgs e)
@@ -191,7 +191,7 @@ namespace ObtaTec
             BL.NW_View();
         }
 
-        private void pbCADInitailizing_Click(object sender, EventArgs e)
+        private void pbCADInitializing_Click(object sender, EventArgs e)
         {
         }
 

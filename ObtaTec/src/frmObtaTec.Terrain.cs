@@ -38,7 +38,7 @@ namespace ObtaTec
                         if (!r.IsNewRow && (bool)r.Cells[0].Value)
                             PointGroups.Add(r.Cells[1].Value.ToString());
                     }
-                    double ContourInterval = Convert.ToDouble(this.txtContourInteval.Text);
+                    double ContourInterval = Convert.ToDouble(this.txtContourInterval.Text);
                     this.btnGenerateTerrain.Text = "Cancel Process!";
                     this.pgbTerrain.Visible = true;
                     this.Resize(true);

@@ -26,16 +26,16 @@ namespace ObtaTec
         /// Bad text puts the current ScanRadius back into the box, so the box always shows the
         /// value in use.
         /// </summary>
-        private void txtConvexHell_Leave(object sender, EventArgs e)
+        private void txtScanRadius_Leave(object sender, EventArgs e)
         {
             try
             {
-                BL.ScanRadius = Convert.ToDouble(this.txtConvexHell.Text);
+                BL.ScanRadius = Convert.ToDouble(this.txtScanRadius.Text);
             }
             catch (Exception exception1)
             {
                 ProjectData.SetProjectError(exception1);
-                this.txtConvexHell.Text = BL.ScanRadius.ToString();
+                this.txtScanRadius.Text = BL.ScanRadius.ToString();
                 ProjectData.ClearProjectError();
             }
         }
@@ -51,7 +51,7 @@ namespace ObtaTec
                 if (!this.bgFoundations.IsBusy)
                 {
                     // The scan radius is reset from the defaults row here, which overrides any
-                    // value typed into txtConvexHell.
+                    // value typed into txtScanRadius.
                     BL.ScanRadius = this.defRow.SR;
                     this.btnFootings.Text = "Cancel Process!";
                     this.pgbTerrain.Visible = true;
@@ -83,7 +83,7 @@ namespace ObtaTec
                 // Profile settings are fixed here: 10.0 section interval, 42.56 start chainage,
                 // and 1.0 vertical and scale factors.
                 BL.ScanRadius = this.defRow.SR;
-                this._ProfileSecIntervel = 10.0;
+                this._ProfileSecInterval = 10.0;
                 this._StartChainage = 42.56;
                 this._VFactor = 1.0;
                 this._ScaleFactor = 1.0;
@@ -912,11 +912,11 @@ namespace ObtaTec
         /// The drawing scan runs in SelectBoundaries. Only the start and end are reported as
         /// progress.
         /// </summary>
-        private void bgBoudaries_DoWork(object sender, DoWorkEventArgs e)
+        private void bgBoundaries_DoWork(object sender, DoWorkEventArgs e)
         {
-            this.bgBoudaries.ReportProgress(20, "Scan the drawing...");
+            this.bgBoundaries.ReportProgress(20, "Scan the drawing...");
             BL.SelectBoundaries();
-            this.bgBoudaries.ReportProgress(100, "Done!");
+            this.bgBoundaries.ReportProgress(100, "Done!");
         }
     }
 }
