@@ -16,7 +16,7 @@ namespace ObtaTec {
     {
         public TerrainDefaults Data
         {
-            get { return (TerrainDefaults)dsDATA; }
+            get { return dsDATA; }
             set { dsDATA = value; }
         }
         private TerrainDefaults dsDATA = new TerrainDefaults();

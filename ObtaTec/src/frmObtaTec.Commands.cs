@@ -55,9 +55,9 @@ namespace ObtaTec
         {
             try
             {
-                object obj1;
-                object obj2;
-                BL.objACAD.ActiveDocument.Utility.GetEntity(out obj1, out obj2, "Pick 3dpoly or LW poly");
+                object objEntity;
+                object objPickedPoint;
+                BL.objACAD.ActiveDocument.Utility.GetEntity(out objEntity, out objPickedPoint, "Pick 3dpoly or LW poly");
                 AcadLWPolyline LWCurve = null;
 
                 Acad3DPolyline sCurve = null;
@@ -67,7 +67,7 @@ namespace ObtaTec
                 // neither cast works, the click ends quietly.
                 try
                 {
-                    LWCurve = (AcadLWPolyline)obj1;
+                    LWCurve = (AcadLWPolyline)objEntity;
                     dBoundary = (double[])LWCurve.Coordinates;
                 }
                 catch
@@ -77,7 +77,7 @@ namespace ObtaTec
                 {
                     try
                     {
-                        sCurve = (Acad3DPolyline)obj1;
+                        sCurve = (Acad3DPolyline)objEntity;
                         dBoundary = (double[])sCurve.Coordinates;
                         // Lightweight polyline coordinates come as X,Y pairs and 3D polyline
                         // coordinates as X,Y,Z triples. IS3D tells the callee which stride to
@@ -94,16 +94,13 @@ namespace ObtaTec
                 List<Point> pIA = BL.RemovePointsOnSelectedArea(BL.PointsList , dBoundary , IS3D , true);
                 List<Point> pIB = BL.RemovePointsOnSelectedArea(BL.PointsList , dBoundary , IS3D , false);
 
-                Point po;
                 foreach (Point p in pIA)
                 {
-                    po = p;
-                    BL.objACAD.ActiveDocument.ModelSpace.AddPoint(new double[] { po.X, po.Y, po.Z }).TrueColor = BL.GetAcadAcCmColor(255, 0, 0);
+                    BL.objACAD.ActiveDocument.ModelSpace.AddPoint(new double[] { p.X, p.Y, p.Z }).TrueColor = BL.GetAcadAcCmColor(255, 0, 0);
                 }
                 foreach (Point p in pIB)
                 {
-                    po = p;
-                    BL.objACAD.ActiveDocument.ModelSpace.AddPoint(new double[] { po.X, po.Y, po.Z }).TrueColor = BL.GetAcadAcCmColor(0, 255, 0);
+                    BL.objACAD.ActiveDocument.ModelSpace.AddPoint(new double[] { p.X, p.Y, p.Z }).TrueColor = BL.GetAcadAcCmColor(0, 255, 0);
                 }
 
 
@@ -155,7 +152,6 @@ namespace ObtaTec
             SaveFileDialog dlgSave = new SaveFileDialog();
             dlgSave.Filter = "Comma Separated Values (*.CSV)|*.csv";
             dlgSave.FileName = "Saved Points File_NEZD_YXZD_1.csv";
-            List<Point> alPoints = null;
             if (dlgSave.ShowDialog() == DialogResult.OK)
             {
                 FileInfo fi = new FileInfo(dlgSave.FileName);
@@ -165,7 +161,7 @@ namespace ObtaTec
 
                 foreach (DictionaryEntry d in BL.htPointsGroup)
                 {
-                    alPoints = (List<Point>)d.Value;
+                    List<Point> alPoints = (List<Point>)d.Value;
 
                     foreach (Point p in alPoints)
                     {
@@ -216,7 +212,7 @@ namespace ObtaTec
             int Index = 1;
             foreach (AcadLWPolyline lw in objSelectionSet)
             {
-                bool BP = false;
+                bool Retry = false;
                 do
                 {
                     try
@@ -225,7 +221,7 @@ namespace ObtaTec
                         // second profile row.
                         if (!BL.htCSectionBoundaries.ContainsKey(lw.Handle))
                         {
-                            BP = false;
+                            Retry = false;
                             // If adding the row throws, the catch advances Index and the loop
                             // retries the same polyline with the next profile number. The loop
                             // ends once the handle is recorded, or at once if it was already
@@ -236,10 +232,10 @@ namespace ObtaTec
                     }
                     catch
                     {
-                        BP = true;
+                        Retry = true;
                         Index++;
                     }
-                } while (BP);
+                } while (Retry);
             }
             try
             {
@@ -269,15 +265,14 @@ namespace ObtaTec
                     {
                         pgbTerrain.Visible = true;
                         reportTSMI.Enabled = false;
-                        String[] sFiles = new String[frmObtaTec.dsTempDefaults.dtFilesTemp.Rows.Count];
                         List<String> files = new List<string>();
                         foreach (TerrainDefaults.dtFilesTempRow tFiles in frmObtaTec.dsTempDefaults.dtFilesTemp.Rows) files.Add(tFiles.FileName);
-                        sFiles = files.ToArray();
-                        String sUFN = "NEZ";
-                        String sD = "comma delimited";
+                        String[] sFiles = files.ToArray();
+                        String sPointFormat = "NEZ";
+                        String sDelimiter = "comma delimited";
 
                         Resize(true);
-                        this.bgImportPoints.RunWorkerAsync(new Object[] { sFiles, sUFN, sD });
+                        this.bgImportPoints.RunWorkerAsync(new Object[] { sFiles, sPointFormat, sDelimiter });
                     }
                     else
                     {

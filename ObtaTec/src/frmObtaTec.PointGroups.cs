@@ -88,11 +88,11 @@ namespace ObtaTec
                     // outer catch.
                     pnts.AddRange((List<Point>)BL.htPointsGroup[dgvPointsGroup.Rows[e.RowIndex].Cells[1].Value.ToString()]);
                     double blockScale = Convert.ToDouble(dgvPointsGroup.Rows[e.RowIndex].Cells[6].Value);
-                    string pla = dgvPointsGroup.Rows[e.RowIndex].Cells[3].Value.ToString();
+                    string storedHandles = dgvPointsGroup.Rows[e.RowIndex].Cells[3].Value.ToString();
                     // The colour object's ProgID needs the major version of the running session,
                     // for example version "19.1s" gives "AutoCAD.AcCmColor.19".
-                    AcadAcCmColor linetype = (My.Acad.Introp.AcadAcCmColor)BL.objACAD.GetInterfaceObject("AutoCAD.AcCmColor." + BL.objACAD.Version.ToString().Substring(0, BL.objACAD.Version.ToString().IndexOf(".")));
-                    linetype.SetRGB(dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.R, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.G, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.B);
+                    AcadAcCmColor groupColor = (My.Acad.Introp.AcadAcCmColor)BL.objACAD.GetInterfaceObject("AutoCAD.AcCmColor." + BL.objACAD.Version.Substring(0, BL.objACAD.Version.IndexOf(".")));
+                    groupColor.SetRGB(dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.R, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.G, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.B);
                     // Column 4 selects the drawing mode; every branch first deletes the entities
                     // whose handles are stored in column 3, so redrawing never leaves duplicates.
                     switch (dgvPointsGroup.Rows[e.RowIndex].Cells[4].Value.ToString())
@@ -103,9 +103,9 @@ namespace ObtaTec
                                 // Column 3 holds entity handles joined with ';' and ending in one,
                                 // so splitting yields a trailing empty string, which is skipped
                                 // here.
-                                if (pla != "")
+                                if (storedHandles != "")
                                 {
-                                    entityHandles = pla.Split(';');
+                                    entityHandles = storedHandles.Split(';');
                                     foreach (string item in entityHandles)
                                     {
                                         handles = item;
@@ -128,11 +128,10 @@ namespace ObtaTec
                                 foreach (Point pnt in pnts)
                                 {
                                     modelSpace = BL.objACAD.ActiveDocument.ModelSpace;
-                                    Point pn = pnt;
                                     // Symbols are inserted as blocks named "Sym_" plus the symbol
                                     // name, scaled evenly on all axes by column 6 with no
                                     // rotation; the block must already exist in the drawing.
-                                    blRef = modelSpace.InsertBlock(new double[3] { pn.X, pn.Y, pn.Z }, "Sym_" + dgvPointsGroup.Rows[e.RowIndex].Cells[5].Value.ToString(), blockScale, blockScale, blockScale, 0, Type.Missing);
+                                    blRef = modelSpace.InsertBlock(new double[3] { pnt.X, pnt.Y, pnt.Z }, "Sym_" + dgvPointsGroup.Rows[e.RowIndex].Cells[5].Value.ToString(), blockScale, blockScale, blockScale, 0, Type.Missing);
                                     if (dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString() != "By Layer")
                                     {
                                         // Setting a layer that does not exist throws, so the catch
@@ -145,7 +144,7 @@ namespace ObtaTec
                                         {
                                             // The layer is created with the group colour, so later
                                             // entities on it default to that colour.
-                                            BL.ManagerLayer(dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString(), linetype);
+                                            BL.ManagerLayer(dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString(), groupColor);
                                             blRef.Layer = dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString();
                                         }
                                     }
@@ -165,9 +164,9 @@ namespace ObtaTec
                         case "Line":
                             try
                             {
-                                if (pla != "")
+                                if (storedHandles != "")
                                 {
-                                    entityHandles = pla.Split(';');
+                                    entityHandles = storedHandles.Split(';');
                                     foreach (string item in entityHandles)
                                     {
                                         handles = item;
@@ -209,7 +208,7 @@ namespace ObtaTec
                                 }
                                 catch
                                 {
-                                    BL.ManagerLayer(dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString(), linetype);
+                                    BL.ManagerLayer(dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString(), groupColor);
                                     pl.Layer = dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString();
                                 }
                             }
@@ -219,7 +218,7 @@ namespace ObtaTec
                             }
                             // The line always gets the group colour explicitly, whatever the layer
                             // colour.
-                            pl.TrueColor = linetype;
+                            pl.TrueColor = groupColor;
 
                             handles = "";
                             if (dgvPointsGroup.Rows[e.RowIndex].Cells[5].Value.ToString() != "None")
@@ -227,8 +226,7 @@ namespace ObtaTec
                                 foreach (Point pnt in pnts)
                                 {
                                     modelSpace = BL.objACAD.ActiveDocument.ModelSpace;
-                                    Point pn = pnt;
-                                    blRef = modelSpace.InsertBlock(new double[3] { pn.X, pn.Y, pn.Z }, "Sym_" + dgvPointsGroup.Rows[e.RowIndex].Cells[5].Value.ToString(), blockScale, blockScale, blockScale, 0, Type.Missing);
+                                    blRef = modelSpace.InsertBlock(new double[3] { pnt.X, pnt.Y, pnt.Z }, "Sym_" + dgvPointsGroup.Rows[e.RowIndex].Cells[5].Value.ToString(), blockScale, blockScale, blockScale, 0, Type.Missing);
                                     // Unlike the Point branch, these layer assignments have no
                                     // fallback; the layer was already created or confirmed when
                                     // the polyline was assigned to it just above.
@@ -251,9 +249,9 @@ namespace ObtaTec
                         case "Closed Line":
                             try
                             {
-                                if (pla != "")
+                                if (storedHandles != "")
                                 {
-                                    entityHandles = pla.Split(';');
+                                    entityHandles = storedHandles.Split(';');
                                     foreach (string item in entityHandles)
                                     {
                                         handles = item;
@@ -278,10 +276,10 @@ namespace ObtaTec
                             // Same vertex layout as the Line branch; only Closed differs, joining
                             // the last vertex back to the first.
                             pl = BL.objACAD.ActiveDocument.ModelSpace.Add3DPoly(pointsList.ToArray());
-                            linetype = (My.Acad.Introp.AcadAcCmColor)BL.objACAD.GetInterfaceObject("AutoCAD.AcCmColor." + BL.objACAD.Version.ToString().Substring(0, BL.objACAD.Version.ToString().IndexOf(".")));
+                            groupColor = (My.Acad.Introp.AcadAcCmColor)BL.objACAD.GetInterfaceObject("AutoCAD.AcCmColor." + BL.objACAD.Version.Substring(0, BL.objACAD.Version.IndexOf(".")));
                             pl.Closed = true;
-                            linetype.SetRGB(dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.R, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.G, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.B);
-                            pl.TrueColor = linetype;
+                            groupColor.SetRGB(dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.R, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.G, dgvPointsGroup.Rows[e.RowIndex].Cells[2].Style.BackColor.B);
+                            pl.TrueColor = groupColor;
                             if (dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString() != "By Layer")
                             {
                                 try
@@ -290,7 +288,7 @@ namespace ObtaTec
                                 }
                                 catch
                                 {
-                                    BL.ManagerLayer(dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString(), linetype);
+                                    BL.ManagerLayer(dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString(), groupColor);
                                     pl.Layer = dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString();
                                 }
                             }
@@ -305,8 +303,7 @@ namespace ObtaTec
                                 foreach (Point pnt in pnts)
                                 {
                                     modelSpace = BL.objACAD.ActiveDocument.ModelSpace;
-                                    Point pn = pnt;
-                                    blRef = modelSpace.InsertBlock(new double[3] { pn.X, pn.Y, pn.Z }, "Sym_" + dgvPointsGroup.Rows[e.RowIndex].Cells[5].Value.ToString(), blockScale, blockScale, blockScale, 0, Type.Missing);
+                                    blRef = modelSpace.InsertBlock(new double[3] { pnt.X, pnt.Y, pnt.Z }, "Sym_" + dgvPointsGroup.Rows[e.RowIndex].Cells[5].Value.ToString(), blockScale, blockScale, blockScale, 0, Type.Missing);
                                     if (dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString() != "By Layer")
                                     {
                                         blRef.Layer = dgvPointsGroup.Rows[e.RowIndex].Cells[7].Value.ToString();
@@ -327,9 +324,9 @@ namespace ObtaTec
                             {
                                 try
                                 {
-                                    if (pla != "")
+                                    if (storedHandles != "")
                                     {
-                                        entityHandles = pla.Split(';');
+                                        entityHandles = storedHandles.Split(';');
                                         foreach (string item in entityHandles)
                                         {
                                             handles = item;
@@ -380,8 +377,6 @@ namespace ObtaTec
         {
             try
             {
-                TextBox box = (TextBox)sender;
-
                 // Accepts digits, control keys such as backspace, and the characters '.', '-' and
                 // '+'. Text like "1.2.3" can still get through and must be checked where it is
                 // parsed.
@@ -493,11 +488,8 @@ namespace ObtaTec
             short[] filterType = { 0 };
             object[] filterData = { "Point" };
             InputBoxResult ibr = null;
-            My.Acad.Introp.AcadPoint pnt;
             Point pn;
             double[] pinsert;
-
-            pinsert = new double[3];
 
             BL.iMsgBox("Select points on the AutoCAD");
             mySelSet.SelectOnScreen(filterType, filterData);
@@ -544,8 +536,7 @@ namespace ObtaTec
 
             foreach (My.Acad.Introp.AcadPoint point in mySelSet)
             {
-                pnt = point;
-                pinsert = (double[])pnt.Coordinates;
+                pinsert = (double[])point.Coordinates;
                 pn = new Point(pinsert[0], pinsert[1], pinsert[2], ibr.Text);
                 // BL.PointsList spans all groups, so a point already read into any group is
                 // skipped; whether two Points are equal depends on Point's equality.
@@ -582,8 +573,7 @@ namespace ObtaTec
             if (ToolsBusy()) return;
             try
             {
-                InputBoxResult ibr = new InputBoxResult();
-                ibr = InputBox.Show("Points group name?", BL.App_Name, "Contour Points");
+                InputBoxResult ibr = InputBox.Show("Points group name?", BL.App_Name, "Contour Points");
 
                 // A cancelled prompt or an empty name falls back to "Contour Points".
                 if (ibr.ReturnCode.ToString() != "OK" || ibr.Text == "")
@@ -651,15 +641,13 @@ namespace ObtaTec
             object[] filterData = { "LWPolyline" };
 
             My.Acad.Introp.Acad3DPolyline p;
-            My.Acad.Introp.AcadLWPolyline pl;
 
             BL.iMsgBox("Select polylines on the AutoCAD");
             mySelSet.SelectOnScreen(filterType, filterData);
             p = null;
             foreach (My.Acad.Introp.AcadLWPolyline poly in mySelSet)
             {
-                pl = poly;
-                p = BL.ConvertLWPolylineto3DPolyLine(pl);
+                p = BL.ConvertLWPolylineto3DPolyLine(poly);
                 // Converted polylines are coloured red so they stand apart from the source lines.
                 p.color = My.Acad.Introp.ACAD_COLOR.acRed;
 

@@ -166,10 +166,8 @@ namespace ObtaTec
                 // OPL and OTL keep the list objects that were current at the start. If the ref
                 // calls below replace BL.PointsList or BL.TriangleList, each cancel branch puts
                 // the earlier objects back.
-                List<AEC.DelaunayTriangulator.Point> OPL = new List<AEC.DelaunayTriangulator.Point>();
-                List<Triangle> OTL = new List<Triangle>();
-                OPL = BL.PointsList;
-                OTL = BL.TriangleList;
+                List<AEC.DelaunayTriangulator.Point> OPL = BL.PointsList;
+                List<Triangle> OTL = BL.TriangleList;
                 BL.ManagerLayer("CrossSections", BL.LevelPadSurface);
                 BL.dsTerrainData.CrossSection.Clear();
                 AcadLWPolyline Polyline2d;
@@ -428,10 +426,8 @@ namespace ObtaTec
         {
             try
             {
-                List<AEC.DelaunayTriangulator.Point> OPL = new List<AEC.DelaunayTriangulator.Point>();
-                List<Triangle> OTL = new List<Triangle>();
-                OPL = BL.PointsList;
-                OTL = BL.TriangleList;
+                List<AEC.DelaunayTriangulator.Point> OPL = BL.PointsList;
+                List<Triangle> OTL = BL.TriangleList;
                 BackgroundWorker worker = (BackgroundWorker)sender;
                 BL.FootingExcavation(worker);
                 // Cancellation is checked only after FootingExcavation returns.
@@ -491,7 +487,6 @@ namespace ObtaTec
         {
             try
             {
-                BackgroundWorker worker = (BackgroundWorker)sender;
                 BL.GetProfiles(this.bgProfiles, (Application.StartupPath + @"\profile.csv"));
             }
             catch (Exception exception1)
@@ -637,18 +632,17 @@ namespace ObtaTec
             // lightweight polylines are all accepted.
             short[] GroupCode = new short[] { -4, 0, 0, 0, -4 };
             object[] Values = new object[] { "<Or", "Polyline", "Line", "LWPolyline", "Or>" };
-            string strWells = "";
+            string strCoordinates = "";
             double[] pts = new double[] { 0.0, 0.0, 0.0 };
             Ent_Selection.SelectOnScreen(GroupCode, Values);
             int n = 1;
             foreach (AcadEntity ent in Ent_Selection)
             {
-                // strWells holds x,y,z triples joined by commas with a trailing comma, in the
+                // strCoordinates holds x,y,z triples joined by commas with a trailing comma, in the
                 // invariant culture. For example, a line from (1,2,3) to (4,5,6.5) gives
                 // "1,2,3,4,5,6.5,".
-                strWells = "";
-                string ObjectName = ent.ObjectName;
-                switch (ObjectName)
+                strCoordinates = "";
+                switch (ent.ObjectName)
                 {
                     // A 3D polyline's Coordinates already hold x,y,z for each vertex, so they are
                     // copied as they are.
@@ -657,20 +651,20 @@ namespace ObtaTec
                         pts = (double[])Polyline3d.Coordinates;
                         foreach (double val in pts)
                         {
-                            strWells = strWells + val.ToString(CultureInfo.InvariantCulture) + ",";
+                            strCoordinates = strCoordinates + val.ToString(CultureInfo.InvariantCulture) + ",";
                         }
                         break;
                     case "AcDbLine":
-                        AcadLine LinePivot = (AcadLine)ent;
-                        pts = (double[])LinePivot.StartPoint;
+                        AcadLine Line = (AcadLine)ent;
+                        pts = (double[])Line.StartPoint;
                         foreach (double val in pts)
                         {
-                            strWells = strWells + val.ToString(CultureInfo.InvariantCulture) + ",";
+                            strCoordinates = strCoordinates + val.ToString(CultureInfo.InvariantCulture) + ",";
                         }
-                        pts = (double[])LinePivot.EndPoint;
+                        pts = (double[])Line.EndPoint;
                         foreach (double val in pts)
                         {
-                            strWells = strWells + val.ToString(CultureInfo.InvariantCulture) + ",";
+                            strCoordinates = strCoordinates + val.ToString(CultureInfo.InvariantCulture) + ",";
                         }
                         break;
                     // A lightweight polyline stores only x,y, so each vertex takes the polyline's
@@ -680,7 +674,7 @@ namespace ObtaTec
                         pts = (double[])Polyline2d.Coordinates;
                         for (int i = 0; i <= (pts.Length - 1 - 1); i += 2)
                         {
-                            strWells = strWells + pts[i].ToString(CultureInfo.InvariantCulture) + "," + pts[i + 1].ToString(CultureInfo.InvariantCulture) + "," + Polyline2d.Elevation.ToString(CultureInfo.InvariantCulture) + ",";
+                            strCoordinates = strCoordinates + pts[i].ToString(CultureInfo.InvariantCulture) + "," + pts[i + 1].ToString(CultureInfo.InvariantCulture) + "," + Polyline2d.Elevation.ToString(CultureInfo.InvariantCulture) + ",";
                         }
                         break;
                 }
@@ -698,7 +692,7 @@ namespace ObtaTec
                             // registered in htBoundaries either way.
                             if (BL.dsTerrainData.BreakLines.Select("H='" + ent.Handle + "'").Length == 0)
                             {
-                                BL.dsTerrainData.BreakLines.AddBreakLinesRow("Break Line " + n++.ToString(), ent.Handle, false, strWells);
+                                BL.dsTerrainData.BreakLines.AddBreakLinesRow("Break Line " + n++.ToString(), ent.Handle, false, strCoordinates);
                             }
                             BL.htBoundaries.Add(ent.Handle, ent);
                         }
@@ -860,14 +854,14 @@ namespace ObtaTec
                 {
                     while (enumerator.MoveNext())
                     {
-                        AcadLayer objPivot = (AcadLayer)enumerator.Current;
+                        AcadLayer objLayer = (AcadLayer)enumerator.Current;
                         // Layer "0" is made active only when GetAcadStatus reports true. The loop
                         // stops at the first match either way.
-                        if (Operators.CompareString(objPivot.Name, "0", false) == 0)
+                        if (Operators.CompareString(objLayer.Name, "0", false) == 0)
                         {
                             if (BL.GetAcadStatus())
                             {
-                                BL.objACAD.ActiveDocument.ActiveLayer = objPivot;
+                                BL.objACAD.ActiveDocument.ActiveLayer = objLayer;
                             }
                             break;
                         }
