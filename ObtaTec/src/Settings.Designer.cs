@@ -84,14 +84,14 @@ namespace ObtaTec
             this.label4 = new System.Windows.Forms.Label();
             this.txtProfileSectionInterval = new System.Windows.Forms.TextBox();
             this.tbCreatePoints = new System.Windows.Forms.TabPage();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.txtGridTextBottomOffset = new System.Windows.Forms.TextBox();
             this.label15 = new System.Windows.Forms.Label();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.txtGridTextLeftOffset = new System.Windows.Forms.TextBox();
             this.label16 = new System.Windows.Forms.Label();
-            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.txtNorthingInterval = new System.Windows.Forms.TextBox();
             this.label17 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
-            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.txtEastingInterval = new System.Windows.Forms.TextBox();
             this.tbCprofile = new System.Windows.Forms.TabPage();
             this.panelGraphOptions = new System.Windows.Forms.Panel();
             this.groupBoxGraphOptions = new System.Windows.Forms.GroupBox();
@@ -99,17 +99,17 @@ namespace ObtaTec
             this.txtGridSpacing = new System.Windows.Forms.TextBox();
             this.bsTerrainData = new System.Windows.Forms.BindingSource(this.components);
             this.terrainDefaults1 = new TerrainDefaults();
-            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.txtCSTextHeight = new System.Windows.Forms.TextBox();
             this.cBoxGraphType = new System.Windows.Forms.ComboBox();
             this.label20 = new System.Windows.Forms.Label();
-            this.numUpDown_NoofRows = new System.Windows.Forms.NumericUpDown();
+            this.numUpDown_GraphsPerRow = new System.Windows.Forms.NumericUpDown();
             this.label21 = new System.Windows.Forms.Label();
             this.label22 = new System.Windows.Forms.Label();
             this.txtScale = new System.Windows.Forms.TextBox();
             this.label23 = new System.Windows.Forms.Label();
             this.txtVM = new System.Windows.Forms.TextBox();
             this.label24 = new System.Windows.Forms.Label();
-            this.textBox6 = new System.Windows.Forms.TextBox();
+            this.txtLevelRowSpacing = new System.Windows.Forms.TextBox();
             this.label25 = new System.Windows.Forms.Label();
             this.cdColor = new System.Windows.Forms.ColorDialog();
             this.hpTerrain = new System.Windows.Forms.HelpProvider();
@@ -127,7 +127,7 @@ namespace ObtaTec
             this.groupBoxGraphOptions.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bsTerrainData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.terrainDefaults1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numUpDown_NoofRows)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numUpDown_GraphsPerRow)).BeginInit();
             this.SuspendLayout();
             // 
             // panel1
@@ -660,14 +660,14 @@ namespace ObtaTec
             // 
             // tbCreatePoints
             // 
-            this.tbCreatePoints.Controls.Add(this.textBox1);
+            this.tbCreatePoints.Controls.Add(this.txtGridTextBottomOffset);
             this.tbCreatePoints.Controls.Add(this.label15);
-            this.tbCreatePoints.Controls.Add(this.textBox2);
+            this.tbCreatePoints.Controls.Add(this.txtGridTextLeftOffset);
             this.tbCreatePoints.Controls.Add(this.label16);
-            this.tbCreatePoints.Controls.Add(this.textBox3);
+            this.tbCreatePoints.Controls.Add(this.txtNorthingInterval);
             this.tbCreatePoints.Controls.Add(this.label17);
             this.tbCreatePoints.Controls.Add(this.label18);
-            this.tbCreatePoints.Controls.Add(this.textBox4);
+            this.tbCreatePoints.Controls.Add(this.txtEastingInterval);
             this.hpTerrain.SetHelpKeyword(this.tbCreatePoints, "Tools.htm#Tool_gs");
             this.hpTerrain.SetHelpNavigator(this.tbCreatePoints, System.Windows.Forms.HelpNavigator.Topic);
             this.tbCreatePoints.Location = new System.Drawing.Point(4, 22);
@@ -678,16 +678,16 @@ namespace ObtaTec
             this.tbCreatePoints.Text = "Grid Spacing";
             this.tbCreatePoints.UseVisualStyleBackColor = true;
             // 
-            // textBox1
+            // txtGridTextBottomOffset
             // 
-            this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "PSTBOffset", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
-            this.textBox1.Location = new System.Drawing.Point(156, 75);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(35, 20);
-            this.textBox1.TabIndex = 21;
-            this.textBox1.Text = "10";
-            this.textBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox1.Visible = false;
+            this.txtGridTextBottomOffset.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "PSTBOffset", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtGridTextBottomOffset.Location = new System.Drawing.Point(156, 75);
+            this.txtGridTextBottomOffset.Name = "txtGridTextBottomOffset";
+            this.txtGridTextBottomOffset.Size = new System.Drawing.Size(35, 20);
+            this.txtGridTextBottomOffset.TabIndex = 21;
+            this.txtGridTextBottomOffset.Text = "10";
+            this.txtGridTextBottomOffset.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtGridTextBottomOffset.Visible = false;
             // 
             // label15
             // 
@@ -699,16 +699,16 @@ namespace ObtaTec
             this.label15.Text = "Text Bottom Offset";
             this.label15.Visible = false;
             // 
-            // textBox2
+            // txtGridTextLeftOffset
             // 
-            this.textBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "PSTLOffset", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
-            this.textBox2.Location = new System.Drawing.Point(156, 53);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(35, 20);
-            this.textBox2.TabIndex = 19;
-            this.textBox2.Text = "10";
-            this.textBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox2.Visible = false;
+            this.txtGridTextLeftOffset.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "PSTLOffset", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "N2"));
+            this.txtGridTextLeftOffset.Location = new System.Drawing.Point(156, 53);
+            this.txtGridTextLeftOffset.Name = "txtGridTextLeftOffset";
+            this.txtGridTextLeftOffset.Size = new System.Drawing.Size(35, 20);
+            this.txtGridTextLeftOffset.TabIndex = 19;
+            this.txtGridTextLeftOffset.Text = "10";
+            this.txtGridTextLeftOffset.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtGridTextLeftOffset.Visible = false;
             // 
             // label16
             // 
@@ -720,15 +720,15 @@ namespace ObtaTec
             this.label16.Text = "Text Left Offset";
             this.label16.Visible = false;
             // 
-            // textBox3
+            // txtNorthingInterval
             // 
-            this.textBox3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "Nrt", true));
-            this.textBox3.Location = new System.Drawing.Point(156, 31);
-            this.textBox3.Name = "textBox3";
-            this.textBox3.Size = new System.Drawing.Size(35, 20);
-            this.textBox3.TabIndex = 17;
-            this.textBox3.Text = "10";
-            this.textBox3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtNorthingInterval.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "Nrt", true));
+            this.txtNorthingInterval.Location = new System.Drawing.Point(156, 31);
+            this.txtNorthingInterval.Name = "txtNorthingInterval";
+            this.txtNorthingInterval.Size = new System.Drawing.Size(35, 20);
+            this.txtNorthingInterval.TabIndex = 17;
+            this.txtNorthingInterval.Text = "10";
+            this.txtNorthingInterval.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label17
             // 
@@ -748,15 +748,15 @@ namespace ObtaTec
             this.label18.TabIndex = 14;
             this.label18.Text = "Easting Interval (mtrs)";
             // 
-            // textBox4
+            // txtEastingInterval
             // 
-            this.textBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "Est", true));
-            this.textBox4.Location = new System.Drawing.Point(156, 9);
-            this.textBox4.Name = "textBox4";
-            this.textBox4.Size = new System.Drawing.Size(35, 20);
-            this.textBox4.TabIndex = 15;
-            this.textBox4.Text = "5";
-            this.textBox4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtEastingInterval.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.defaultsBindingSource, "Est", true));
+            this.txtEastingInterval.Location = new System.Drawing.Point(156, 9);
+            this.txtEastingInterval.Name = "txtEastingInterval";
+            this.txtEastingInterval.Size = new System.Drawing.Size(35, 20);
+            this.txtEastingInterval.TabIndex = 15;
+            this.txtEastingInterval.Text = "5";
+            this.txtEastingInterval.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // tbCprofile
             // 
@@ -780,17 +780,17 @@ namespace ObtaTec
             // 
             this.groupBoxGraphOptions.Controls.Add(this.label19);
             this.groupBoxGraphOptions.Controls.Add(this.txtGridSpacing);
-            this.groupBoxGraphOptions.Controls.Add(this.textBox5);
+            this.groupBoxGraphOptions.Controls.Add(this.txtCSTextHeight);
             this.groupBoxGraphOptions.Controls.Add(this.cBoxGraphType);
             this.groupBoxGraphOptions.Controls.Add(this.label20);
-            this.groupBoxGraphOptions.Controls.Add(this.numUpDown_NoofRows);
+            this.groupBoxGraphOptions.Controls.Add(this.numUpDown_GraphsPerRow);
             this.groupBoxGraphOptions.Controls.Add(this.label21);
             this.groupBoxGraphOptions.Controls.Add(this.label22);
             this.groupBoxGraphOptions.Controls.Add(this.txtScale);
             this.groupBoxGraphOptions.Controls.Add(this.label23);
             this.groupBoxGraphOptions.Controls.Add(this.txtVM);
             this.groupBoxGraphOptions.Controls.Add(this.label24);
-            this.groupBoxGraphOptions.Controls.Add(this.textBox6);
+            this.groupBoxGraphOptions.Controls.Add(this.txtLevelRowSpacing);
             this.groupBoxGraphOptions.Controls.Add(this.label25);
             this.hpTerrain.SetHelpKeyword(this.groupBoxGraphOptions, "Tools.htm#Tool_cp");
             this.hpTerrain.SetHelpNavigator(this.groupBoxGraphOptions, System.Windows.Forms.HelpNavigator.Topic);
@@ -831,15 +831,15 @@ namespace ObtaTec
             this.terrainDefaults1.DataSetName = "TerrainDefaults";
             this.terrainDefaults1.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // textBox5
+            // txtCSTextHeight
             // 
-            this.textBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsTerrainData, "CSTxtHgt", true));
-            this.textBox5.Location = new System.Drawing.Point(339, 50);
-            this.textBox5.Name = "textBox5";
-            this.textBox5.Size = new System.Drawing.Size(68, 20);
-            this.textBox5.TabIndex = 13;
-            this.textBox5.Text = "0.3";
-            this.textBox5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtCSTextHeight.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsTerrainData, "CSTxtHgt", true));
+            this.txtCSTextHeight.Location = new System.Drawing.Point(339, 50);
+            this.txtCSTextHeight.Name = "txtCSTextHeight";
+            this.txtCSTextHeight.Size = new System.Drawing.Size(68, 20);
+            this.txtCSTextHeight.TabIndex = 13;
+            this.txtCSTextHeight.Text = "0.3";
+            this.txtCSTextHeight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // cBoxGraphType
             // 
@@ -862,20 +862,20 @@ namespace ObtaTec
             this.label20.TabIndex = 12;
             this.label20.Text = "Text Height";
             // 
-            // numUpDown_NoofRows
+            // numUpDown_GraphsPerRow
             // 
-            this.numUpDown_NoofRows.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bsTerrainData, "ColPerRow", true));
-            this.numUpDown_NoofRows.Location = new System.Drawing.Point(339, 76);
-            this.numUpDown_NoofRows.Minimum = new decimal(new int[] {
+            this.numUpDown_GraphsPerRow.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bsTerrainData, "ColPerRow", true));
+            this.numUpDown_GraphsPerRow.Location = new System.Drawing.Point(339, 76);
+            this.numUpDown_GraphsPerRow.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numUpDown_NoofRows.Name = "numUpDown_NoofRows";
-            this.numUpDown_NoofRows.Size = new System.Drawing.Size(68, 20);
-            this.numUpDown_NoofRows.TabIndex = 18;
-            this.numUpDown_NoofRows.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numUpDown_NoofRows.Value = new decimal(new int[] {
+            this.numUpDown_GraphsPerRow.Name = "numUpDown_GraphsPerRow";
+            this.numUpDown_GraphsPerRow.Size = new System.Drawing.Size(68, 20);
+            this.numUpDown_GraphsPerRow.TabIndex = 18;
+            this.numUpDown_GraphsPerRow.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numUpDown_GraphsPerRow.Value = new decimal(new int[] {
             10,
             0,
             0,
@@ -937,15 +937,15 @@ namespace ObtaTec
             this.label24.TabIndex = 5;
             this.label24.Text = "Vertical Magnification";
             // 
-            // textBox6
+            // txtLevelRowSpacing
             // 
-            this.textBox6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsTerrainData, "RS", true));
-            this.textBox6.Location = new System.Drawing.Point(110, 99);
-            this.textBox6.Name = "textBox6";
-            this.textBox6.Size = new System.Drawing.Size(68, 20);
-            this.textBox6.TabIndex = 15;
-            this.textBox6.Text = "10";
-            this.textBox6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLevelRowSpacing.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsTerrainData, "RS", true));
+            this.txtLevelRowSpacing.Location = new System.Drawing.Point(110, 99);
+            this.txtLevelRowSpacing.Name = "txtLevelRowSpacing";
+            this.txtLevelRowSpacing.Size = new System.Drawing.Size(68, 20);
+            this.txtLevelRowSpacing.TabIndex = 15;
+            this.txtLevelRowSpacing.Text = "10";
+            this.txtLevelRowSpacing.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label25
             // 
@@ -1005,7 +1005,7 @@ namespace ObtaTec
             this.groupBoxGraphOptions.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bsTerrainData)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.terrainDefaults1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numUpDown_NoofRows)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numUpDown_GraphsPerRow)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -1057,14 +1057,14 @@ namespace ObtaTec
         private System.Windows.Forms.BindingSource defaultsBindingSource;
         private TerrainDefaults terrainDefaults;
         private System.Windows.Forms.TabPage tbCreatePoints;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox txtGridTextBottomOffset;
         private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TextBox txtGridTextLeftOffset;
         private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.TextBox txtNorthingInterval;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.TextBox textBox4;
+        private System.Windows.Forms.TextBox txtEastingInterval;
         private System.Windows.Forms.CheckBox chkDrawCS;
         private System.Windows.Forms.TabPage tbCprofile;
         private System.Windows.Forms.Panel panelGraphOptions;
@@ -1073,17 +1073,17 @@ namespace ObtaTec
         private System.Windows.Forms.TextBox txtGridSpacing;
         private System.Windows.Forms.BindingSource bsTerrainData;
         private TerrainDefaults terrainDefaults1;
-        private System.Windows.Forms.TextBox textBox5;
+        private System.Windows.Forms.TextBox txtCSTextHeight;
         private System.Windows.Forms.ComboBox cBoxGraphType;
         private System.Windows.Forms.Label label20;
-        private System.Windows.Forms.NumericUpDown numUpDown_NoofRows;
+        private System.Windows.Forms.NumericUpDown numUpDown_GraphsPerRow;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.TextBox txtScale;
         private System.Windows.Forms.Label label23;
         private System.Windows.Forms.TextBox txtVM;
         private System.Windows.Forms.Label label24;
-        private System.Windows.Forms.TextBox textBox6;
+        private System.Windows.Forms.TextBox txtLevelRowSpacing;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.HelpProvider hpTerrain;
     }

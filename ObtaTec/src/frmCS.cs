@@ -357,10 +357,10 @@ namespace ObtaTec
         private RadioButton rbFrom3dLines;
         private TextBox txtTextHeight;
         private Label label6;
-        private TextBox txtProfileRowSpacing;
+        private TextBox txtLevelRowSpacing;
         private Label label7;
         private Label label9;
-        private NumericUpDown numUpDown_NoofRows;
+        private NumericUpDown numUpDown_GraphsPerRow;
         private TextBox txtGridSpacing;
         private Label label8;
         private ComboBox cBoxPMode;
@@ -372,7 +372,7 @@ namespace ObtaTec
         private GroupBox groupBox2;
         private GroupBox groupBox3;
         private GroupBox groupBoxGraphOptions;
-        private Button button1;
+        private Button btnHelp;
         private TextBox txtbStartChainage;
         private Label label1;
         private Panel panelGraphOptions;
@@ -408,10 +408,10 @@ namespace ObtaTec
             this.rbFrom3dLines = new System.Windows.Forms.RadioButton();
             this.txtTextHeight = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
-            this.txtProfileRowSpacing = new System.Windows.Forms.TextBox();
+            this.txtLevelRowSpacing = new System.Windows.Forms.TextBox();
             this.label7 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
-            this.numUpDown_NoofRows = new System.Windows.Forms.NumericUpDown();
+            this.numUpDown_GraphsPerRow = new System.Windows.Forms.NumericUpDown();
             this.txtGridSpacing = new System.Windows.Forms.TextBox();
             this.label8 = new System.Windows.Forms.Label();
             this.cBoxPMode = new System.Windows.Forms.ComboBox();
@@ -423,12 +423,12 @@ namespace ObtaTec
             this.label1 = new System.Windows.Forms.Label();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.groupBoxGraphOptions = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnHelp = new System.Windows.Forms.Button();
             this.panelGraphOptions = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.bsTerrainData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.terrainDefaults)).BeginInit();
             this.groupBox1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numUpDown_NoofRows)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numUpDown_GraphsPerRow)).BeginInit();
             this.groupBox2.SuspendLayout();
             this.groupBox3.SuspendLayout();
             this.groupBoxGraphOptions.SuspendLayout();
@@ -603,15 +603,15 @@ namespace ObtaTec
             this.label6.TabIndex = 12;
             this.label6.Text = "Text Height";
             // 
-            // txtProfileRowSpacing
+            // txtLevelRowSpacing
             // 
-            this.txtProfileRowSpacing.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsTerrainData, "RS", true));
-            this.txtProfileRowSpacing.Location = new System.Drawing.Point(156, 96);
-            this.txtProfileRowSpacing.Name = "txtProfileRowSpacing";
-            this.txtProfileRowSpacing.Size = new System.Drawing.Size(68, 20);
-            this.txtProfileRowSpacing.TabIndex = 15;
-            this.txtProfileRowSpacing.Text = "10";
-            this.txtProfileRowSpacing.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLevelRowSpacing.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsTerrainData, "RS", true));
+            this.txtLevelRowSpacing.Location = new System.Drawing.Point(156, 96);
+            this.txtLevelRowSpacing.Name = "txtLevelRowSpacing";
+            this.txtLevelRowSpacing.Size = new System.Drawing.Size(68, 20);
+            this.txtLevelRowSpacing.TabIndex = 15;
+            this.txtLevelRowSpacing.Text = "10";
+            this.txtLevelRowSpacing.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label7
             // 
@@ -631,20 +631,20 @@ namespace ObtaTec
             this.label9.TabIndex = 19;
             this.label9.Text = "No of CS Graphs/Row";
             // 
-            // numUpDown_NoofRows
+            // numUpDown_GraphsPerRow
             // 
-            this.numUpDown_NoofRows.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bsTerrainData, "ColPerRow", true));
-            this.numUpDown_NoofRows.Location = new System.Drawing.Point(156, 174);
-            this.numUpDown_NoofRows.Minimum = new decimal(new int[] {
+            this.numUpDown_GraphsPerRow.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bsTerrainData, "ColPerRow", true));
+            this.numUpDown_GraphsPerRow.Location = new System.Drawing.Point(156, 174);
+            this.numUpDown_GraphsPerRow.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numUpDown_NoofRows.Name = "numUpDown_NoofRows";
-            this.numUpDown_NoofRows.Size = new System.Drawing.Size(84, 20);
-            this.numUpDown_NoofRows.TabIndex = 18;
-            this.numUpDown_NoofRows.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numUpDown_NoofRows.Value = new decimal(new int[] {
+            this.numUpDown_GraphsPerRow.Name = "numUpDown_GraphsPerRow";
+            this.numUpDown_GraphsPerRow.Size = new System.Drawing.Size(84, 20);
+            this.numUpDown_GraphsPerRow.TabIndex = 18;
+            this.numUpDown_GraphsPerRow.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numUpDown_GraphsPerRow.Value = new decimal(new int[] {
             10,
             0,
             0,
@@ -768,14 +768,14 @@ namespace ObtaTec
             this.groupBoxGraphOptions.Controls.Add(this.txtTextHeight);
             this.groupBoxGraphOptions.Controls.Add(this.cBoxGraphType);
             this.groupBoxGraphOptions.Controls.Add(this.label6);
-            this.groupBoxGraphOptions.Controls.Add(this.numUpDown_NoofRows);
+            this.groupBoxGraphOptions.Controls.Add(this.numUpDown_GraphsPerRow);
             this.groupBoxGraphOptions.Controls.Add(this.label9);
             this.groupBoxGraphOptions.Controls.Add(this.label8);
             this.groupBoxGraphOptions.Controls.Add(this.txtScale);
             this.groupBoxGraphOptions.Controls.Add(this.label4);
             this.groupBoxGraphOptions.Controls.Add(this.txtVM);
             this.groupBoxGraphOptions.Controls.Add(this.label3);
-            this.groupBoxGraphOptions.Controls.Add(this.txtProfileRowSpacing);
+            this.groupBoxGraphOptions.Controls.Add(this.txtLevelRowSpacing);
             this.groupBoxGraphOptions.Controls.Add(this.label7);
             this.groupBoxGraphOptions.Location = new System.Drawing.Point(6, 8);
             this.groupBoxGraphOptions.Name = "groupBoxGraphOptions";
@@ -784,14 +784,14 @@ namespace ObtaTec
             this.groupBoxGraphOptions.TabStop = false;
             this.groupBoxGraphOptions.Text = "Graph Display Options";
             // 
-            // button1
+            // btnHelp
             // 
-            this.button1.Location = new System.Drawing.Point(6, 255);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(37, 23);
-            this.button1.TabIndex = 29;
-            this.button1.Text = "&Help";
-            this.button1.UseVisualStyleBackColor = true;
+            this.btnHelp.Location = new System.Drawing.Point(6, 255);
+            this.btnHelp.Name = "btnHelp";
+            this.btnHelp.Size = new System.Drawing.Size(37, 23);
+            this.btnHelp.TabIndex = 29;
+            this.btnHelp.Text = "&Help";
+            this.btnHelp.UseVisualStyleBackColor = true;
             // 
             // panelGraphOptions
             // 
@@ -807,7 +807,7 @@ namespace ObtaTec
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(468, 284);
             this.Controls.Add(this.panelGraphOptions);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnHelp);
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox1);
@@ -822,7 +822,7 @@ namespace ObtaTec
             ((System.ComponentModel.ISupportInitialize)(this.terrainDefaults)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numUpDown_NoofRows)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numUpDown_GraphsPerRow)).EndInit();
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             this.groupBox3.ResumeLayout(false);
