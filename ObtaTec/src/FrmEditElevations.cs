@@ -16,7 +16,7 @@ namespace ObtaTec
 
         protected internal double RangeFrom = 0;
         protected internal double RangeTo = 0;
-        protected internal double LC = 0;
+        protected internal double LeastCount = 0;
         protected internal double ConstantLevel = 0;
         protected internal bool IsSetToConstantLevel = false;
         protected internal bool SaveOnlyEditedPoints = false;
@@ -306,7 +306,7 @@ namespace ObtaTec
             // earlier run.
             RangeFrom = 0;
             RangeTo = 0;
-            LC = 0;
+            LeastCount = 0;
             ConstantLevel = 0;
             IsSetToConstantLevel = false;
             SaveOnlyEditedPoints = true;
@@ -342,7 +342,7 @@ namespace ObtaTec
                     // below and leaves the dialog open.
                     RangeFrom = Convert.ToDouble(txtBRangeFrom.Text.Trim());
                     RangeTo = Convert.ToDouble(txtBRangeTo.Text.Trim());
-                    LC = Convert.ToDouble(txtBLeastCount.Text.Trim());
+                    LeastCount = Convert.ToDouble(txtBLeastCount.Text.Trim());
                 }
                 catch
                 {
@@ -367,7 +367,7 @@ namespace ObtaTec
                 }
 
                 // The least count is the step size, so it must be greater than zero.
-                if (LC <= 0)
+                if (LeastCount <= 0)
                 {
                     TerrainLib.BL.iMsgBox("Least count should be a non-zero positive value.");
                     return;

@@ -138,7 +138,7 @@ namespace ObtaTec
                     // The worker reads these arguments by position, so their order must match what
                     // the "EditElevations" job unpacks.
                     this.bgTools.RunWorkerAsync(new object[] { "EditElevations", f.RangeFrom, f.RangeTo,
-                                                               f.LC,f.ConstantLevel,f.IsSetToConstantLevel
+                                                               f.LeastCount,f.ConstantLevel,f.IsSetToConstantLevel
                                                               , f.SaveOnlyEditedPoints, dlgSave.FileName,_alPointGroups });
                 }
             
