@@ -92,12 +92,12 @@ namespace ObtaTec
             this.btnCalculate = new System.Windows.Forms.Button();
             this.tbFoundation = new System.Windows.Forms.TabPage();
             this.dgvFoundations = new System.Windows.Forms.DataGridView();
-            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.iDDataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.boundaryDataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.minLevelDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.maxLevelDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.levelDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cutDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Del = new System.Windows.Forms.DataGridViewImageColumn();
             this.foundationBoundaryBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
@@ -122,13 +122,13 @@ namespace ObtaTec
             this.btnSelectCProfile = new System.Windows.Forms.Button();
             this.btnGenerateCProFile = new System.Windows.Forms.Button();
             this.dgvCProfile = new System.Windows.Forms.DataGridView();
-            this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.iDDataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pathDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sCDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.hDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.lIDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cIDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cSWidthDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.vMDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sFDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pModeDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -810,12 +810,12 @@ namespace ObtaTec
             this.dgvFoundations.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle13;
             this.dgvFoundations.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFoundations.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewTextBoxColumn1,
-            this.dataGridViewTextBoxColumn2,
-            this.dataGridViewTextBoxColumn3,
-            this.dataGridViewTextBoxColumn4,
-            this.dataGridViewTextBoxColumn5,
-            this.dataGridViewTextBoxColumn6,
+            this.iDDataGridViewTextBoxColumn2,
+            this.boundaryDataGridViewTextBoxColumn3,
+            this.minLevelDataGridViewTextBoxColumn1,
+            this.maxLevelDataGridViewTextBoxColumn1,
+            this.levelDataGridViewTextBoxColumn1,
+            this.cutDataGridViewTextBoxColumn1,
             this.Del});
             this.dgvFoundations.DataSource = this.foundationBoundaryBindingSource;
             this.dgvFoundations.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -839,67 +839,67 @@ namespace ObtaTec
             this.dgvFoundations.SelectionChanged += new System.EventHandler(this.dgvBoundaries_SelectionChanged);
             this.dgvFoundations.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dgvFoundations_KeyPress);
             // 
-            // dataGridViewTextBoxColumn1
+            // iDDataGridViewTextBoxColumn2
             // 
-            this.dataGridViewTextBoxColumn1.DataPropertyName = "ID";
-            this.dataGridViewTextBoxColumn1.HeaderText = "ID";
-            this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
-            this.dataGridViewTextBoxColumn1.Visible = false;
+            this.iDDataGridViewTextBoxColumn2.DataPropertyName = "ID";
+            this.iDDataGridViewTextBoxColumn2.HeaderText = "ID";
+            this.iDDataGridViewTextBoxColumn2.Name = "iDDataGridViewTextBoxColumn2";
+            this.iDDataGridViewTextBoxColumn2.Visible = false;
             // 
-            // dataGridViewTextBoxColumn2
+            // boundaryDataGridViewTextBoxColumn3
             // 
-            this.dataGridViewTextBoxColumn2.DataPropertyName = "Boundary";
-            this.dataGridViewTextBoxColumn2.HeaderText = "Name";
-            this.dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
-            this.dataGridViewTextBoxColumn2.ToolTipText = "Boundary Name";
-            this.dataGridViewTextBoxColumn2.Width = 120;
+            this.boundaryDataGridViewTextBoxColumn3.DataPropertyName = "Boundary";
+            this.boundaryDataGridViewTextBoxColumn3.HeaderText = "Name";
+            this.boundaryDataGridViewTextBoxColumn3.Name = "boundaryDataGridViewTextBoxColumn3";
+            this.boundaryDataGridViewTextBoxColumn3.ToolTipText = "Boundary Name";
+            this.boundaryDataGridViewTextBoxColumn3.Width = 120;
             // 
-            // dataGridViewTextBoxColumn3
+            // minLevelDataGridViewTextBoxColumn1
             // 
-            this.dataGridViewTextBoxColumn3.DataPropertyName = "MinLevel";
+            this.minLevelDataGridViewTextBoxColumn1.DataPropertyName = "MinLevel";
             dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle15.Format = "N2";
             dataGridViewCellStyle15.NullValue = null;
-            this.dataGridViewTextBoxColumn3.DefaultCellStyle = dataGridViewCellStyle15;
-            this.dataGridViewTextBoxColumn3.HeaderText = "Min";
-            this.dataGridViewTextBoxColumn3.Name = "dataGridViewTextBoxColumn3";
-            this.dataGridViewTextBoxColumn3.ReadOnly = true;
-            this.dataGridViewTextBoxColumn3.ToolTipText = "Minimum level in the boundary";
-            this.dataGridViewTextBoxColumn3.Width = 50;
+            this.minLevelDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyle15;
+            this.minLevelDataGridViewTextBoxColumn1.HeaderText = "Min";
+            this.minLevelDataGridViewTextBoxColumn1.Name = "minLevelDataGridViewTextBoxColumn1";
+            this.minLevelDataGridViewTextBoxColumn1.ReadOnly = true;
+            this.minLevelDataGridViewTextBoxColumn1.ToolTipText = "Minimum level in the boundary";
+            this.minLevelDataGridViewTextBoxColumn1.Width = 50;
             // 
-            // dataGridViewTextBoxColumn4
+            // maxLevelDataGridViewTextBoxColumn1
             // 
-            this.dataGridViewTextBoxColumn4.DataPropertyName = "MaxLevel";
+            this.maxLevelDataGridViewTextBoxColumn1.DataPropertyName = "MaxLevel";
             dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle16.Format = "N2";
-            this.dataGridViewTextBoxColumn4.DefaultCellStyle = dataGridViewCellStyle16;
-            this.dataGridViewTextBoxColumn4.HeaderText = "Max";
-            this.dataGridViewTextBoxColumn4.Name = "dataGridViewTextBoxColumn4";
-            this.dataGridViewTextBoxColumn4.ReadOnly = true;
-            this.dataGridViewTextBoxColumn4.ToolTipText = "Maximum level in the boundary";
-            this.dataGridViewTextBoxColumn4.Width = 50;
+            this.maxLevelDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyle16;
+            this.maxLevelDataGridViewTextBoxColumn1.HeaderText = "Max";
+            this.maxLevelDataGridViewTextBoxColumn1.Name = "maxLevelDataGridViewTextBoxColumn1";
+            this.maxLevelDataGridViewTextBoxColumn1.ReadOnly = true;
+            this.maxLevelDataGridViewTextBoxColumn1.ToolTipText = "Maximum level in the boundary";
+            this.maxLevelDataGridViewTextBoxColumn1.Width = 50;
             // 
-            // dataGridViewTextBoxColumn5
+            // levelDataGridViewTextBoxColumn1
             // 
-            this.dataGridViewTextBoxColumn5.DataPropertyName = "Level";
+            this.levelDataGridViewTextBoxColumn1.DataPropertyName = "Level";
             dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle17.Format = "N2";
-            this.dataGridViewTextBoxColumn5.DefaultCellStyle = dataGridViewCellStyle17;
-            this.dataGridViewTextBoxColumn5.HeaderText = "Level";
-            this.dataGridViewTextBoxColumn5.Name = "dataGridViewTextBoxColumn5";
-            this.dataGridViewTextBoxColumn5.ToolTipText = "Pad finished level";
-            this.dataGridViewTextBoxColumn5.Width = 50;
+            this.levelDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyle17;
+            this.levelDataGridViewTextBoxColumn1.HeaderText = "Level";
+            this.levelDataGridViewTextBoxColumn1.Name = "levelDataGridViewTextBoxColumn1";
+            this.levelDataGridViewTextBoxColumn1.ToolTipText = "Pad finished level";
+            this.levelDataGridViewTextBoxColumn1.Width = 50;
             // 
-            // dataGridViewTextBoxColumn6
+            // cutDataGridViewTextBoxColumn1
             // 
-            this.dataGridViewTextBoxColumn6.DataPropertyName = "Cut";
+            this.cutDataGridViewTextBoxColumn1.DataPropertyName = "Cut";
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle18.Format = "N2";
-            this.dataGridViewTextBoxColumn6.DefaultCellStyle = dataGridViewCellStyle18;
-            this.dataGridViewTextBoxColumn6.HeaderText = "Cut(H/V)";
-            this.dataGridViewTextBoxColumn6.Name = "dataGridViewTextBoxColumn6";
-            this.dataGridViewTextBoxColumn6.ToolTipText = "Cut Slope ?H:1V";
-            this.dataGridViewTextBoxColumn6.Width = 50;
+            this.cutDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyle18;
+            this.cutDataGridViewTextBoxColumn1.HeaderText = "Cut(H/V)";
+            this.cutDataGridViewTextBoxColumn1.Name = "cutDataGridViewTextBoxColumn1";
+            this.cutDataGridViewTextBoxColumn1.ToolTipText = "Cut Slope ?H:1V";
+            this.cutDataGridViewTextBoxColumn1.Width = 50;
             // 
             // Del
             // 
@@ -1175,13 +1175,13 @@ namespace ObtaTec
             this.dgvCProfile.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle25;
             this.dgvCProfile.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCProfile.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewTextBoxColumn7,
-            this.dataGridViewTextBoxColumn8,
+            this.iDDataGridViewTextBoxColumn3,
+            this.pathDataGridViewTextBoxColumn,
             this.sCDataGridViewTextBoxColumn1,
-            this.dataGridViewTextBoxColumn9,
-            this.Column1,
+            this.hDataGridViewTextBoxColumn1,
+            this.lIDataGridViewTextBoxColumn,
             this.cIDataGridViewTextBoxColumn,
-            this.Column2,
+            this.cSWidthDataGridViewTextBoxColumn,
             this.vMDataGridViewTextBoxColumn1,
             this.sFDataGridViewTextBoxColumn1,
             this.pModeDataGridViewTextBoxColumn1,
@@ -1203,19 +1203,19 @@ namespace ObtaTec
             this.dgvCProfile.TabIndex = 33;
             this.dgvCProfile.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvCProfile_DataError);
             // 
-            // dataGridViewTextBoxColumn7
+            // iDDataGridViewTextBoxColumn3
             // 
-            this.dataGridViewTextBoxColumn7.DataPropertyName = "ID";
-            this.dataGridViewTextBoxColumn7.HeaderText = "ID";
-            this.dataGridViewTextBoxColumn7.Name = "dataGridViewTextBoxColumn7";
-            this.dataGridViewTextBoxColumn7.Visible = false;
+            this.iDDataGridViewTextBoxColumn3.DataPropertyName = "ID";
+            this.iDDataGridViewTextBoxColumn3.HeaderText = "ID";
+            this.iDDataGridViewTextBoxColumn3.Name = "iDDataGridViewTextBoxColumn3";
+            this.iDDataGridViewTextBoxColumn3.Visible = false;
             // 
-            // dataGridViewTextBoxColumn8
+            // pathDataGridViewTextBoxColumn
             // 
-            this.dataGridViewTextBoxColumn8.DataPropertyName = "Path";
-            this.dataGridViewTextBoxColumn8.HeaderText = "Path";
-            this.dataGridViewTextBoxColumn8.Name = "dataGridViewTextBoxColumn8";
-            this.dataGridViewTextBoxColumn8.Width = 35;
+            this.pathDataGridViewTextBoxColumn.DataPropertyName = "Path";
+            this.pathDataGridViewTextBoxColumn.HeaderText = "Path";
+            this.pathDataGridViewTextBoxColumn.Name = "pathDataGridViewTextBoxColumn";
+            this.pathDataGridViewTextBoxColumn.Width = 35;
             // 
             // sCDataGridViewTextBoxColumn1
             // 
@@ -1224,19 +1224,19 @@ namespace ObtaTec
             this.sCDataGridViewTextBoxColumn1.Name = "sCDataGridViewTextBoxColumn1";
             this.sCDataGridViewTextBoxColumn1.Width = 55;
             // 
-            // dataGridViewTextBoxColumn9
+            // hDataGridViewTextBoxColumn1
             // 
-            this.dataGridViewTextBoxColumn9.DataPropertyName = "H";
-            this.dataGridViewTextBoxColumn9.HeaderText = "H";
-            this.dataGridViewTextBoxColumn9.Name = "dataGridViewTextBoxColumn9";
-            this.dataGridViewTextBoxColumn9.Visible = false;
+            this.hDataGridViewTextBoxColumn1.DataPropertyName = "H";
+            this.hDataGridViewTextBoxColumn1.HeaderText = "H";
+            this.hDataGridViewTextBoxColumn1.Name = "hDataGridViewTextBoxColumn1";
+            this.hDataGridViewTextBoxColumn1.Visible = false;
             // 
-            // Column1
+            // lIDataGridViewTextBoxColumn
             // 
-            this.Column1.DataPropertyName = "LI";
-            this.Column1.HeaderText = "L-Interval";
-            this.Column1.Name = "Column1";
-            this.Column1.Width = 55;
+            this.lIDataGridViewTextBoxColumn.DataPropertyName = "LI";
+            this.lIDataGridViewTextBoxColumn.HeaderText = "L-Interval";
+            this.lIDataGridViewTextBoxColumn.Name = "lIDataGridViewTextBoxColumn";
+            this.lIDataGridViewTextBoxColumn.Width = 55;
             // 
             // cIDataGridViewTextBoxColumn
             // 
@@ -1245,12 +1245,12 @@ namespace ObtaTec
             this.cIDataGridViewTextBoxColumn.Name = "cIDataGridViewTextBoxColumn";
             this.cIDataGridViewTextBoxColumn.Width = 55;
             // 
-            // Column2
+            // cSWidthDataGridViewTextBoxColumn
             // 
-            this.Column2.DataPropertyName = "CSWidth";
-            this.Column2.HeaderText = "Width";
-            this.Column2.Name = "Column2";
-            this.Column2.Width = 35;
+            this.cSWidthDataGridViewTextBoxColumn.DataPropertyName = "CSWidth";
+            this.cSWidthDataGridViewTextBoxColumn.HeaderText = "Width";
+            this.cSWidthDataGridViewTextBoxColumn.Name = "cSWidthDataGridViewTextBoxColumn";
+            this.cSWidthDataGridViewTextBoxColumn.Width = 35;
             // 
             // vMDataGridViewTextBoxColumn1
             // 
