@@ -50,14 +50,14 @@ namespace ObtaTec
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tbPoints = new System.Windows.Forms.TabPage();
             this.dgvPointsGroup = new System.Windows.Forms.DataGridView();
-            this.Select = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.Group = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Color = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Handle = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colSelect = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.colGroup = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colColor = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colHandle = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cmbType = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.cmbSymbol = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.Scale = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Layer = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colScale = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colLayer = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tbBreakLines = new System.Windows.Forms.TabPage();
             this.chkContours = new System.Windows.Forms.CheckBox();
             this.txtContourInterval = new System.Windows.Forms.TextBox();
@@ -332,14 +332,14 @@ namespace ObtaTec
             this.dgvPointsGroup.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.dgvPointsGroup.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvPointsGroup.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.Select,
-            this.Group,
-            this.Color,
-            this.Handle,
+            this.colSelect,
+            this.colGroup,
+            this.colColor,
+            this.colHandle,
             this.cmbType,
             this.cmbSymbol,
-            this.Scale,
-            this.Layer});
+            this.colScale,
+            this.colLayer});
             this.dgvPointsGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPointsGroup.Location = new System.Drawing.Point(3, 3);
             this.dgvPointsGroup.Name = "dgvPointsGroup";
@@ -351,40 +351,40 @@ namespace ObtaTec
             this.dgvPointsGroup.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPointsGroup_CellEndEdit);
             this.dgvPointsGroup.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvPointsGroup_DataError);
             // 
-            // Select
+            // colSelect
             // 
-            this.Select.HeaderText = "Select";
-            this.Select.Name = "Select";
-            this.Select.Width = 40;
+            this.colSelect.HeaderText = "Select";
+            this.colSelect.Name = "colSelect";
+            this.colSelect.Width = 40;
             // 
-            // Group
+            // colGroup
             // 
-            this.Group.HeaderText = "Group";
-            this.Group.Name = "Group";
-            this.Group.ReadOnly = true;
-            this.Group.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.Group.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Group.Width = 84;
+            this.colGroup.HeaderText = "Group";
+            this.colGroup.Name = "colGroup";
+            this.colGroup.ReadOnly = true;
+            this.colGroup.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.colGroup.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colGroup.Width = 84;
             // 
-            // Color
+            // colColor
             // 
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
             dataGridViewCellStyle2.ForeColor = System.Drawing.Color.White;
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.Transparent;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.White;
-            this.Color.DefaultCellStyle = dataGridViewCellStyle2;
-            this.Color.HeaderText = "Color";
-            this.Color.Name = "Color";
-            this.Color.ReadOnly = true;
-            this.Color.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.Color.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Color.Width = 33;
+            this.colColor.DefaultCellStyle = dataGridViewCellStyle2;
+            this.colColor.HeaderText = "Color";
+            this.colColor.Name = "colColor";
+            this.colColor.ReadOnly = true;
+            this.colColor.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.colColor.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colColor.Width = 33;
             // 
-            // Handle
+            // colHandle
             // 
-            this.Handle.HeaderText = "Handle";
-            this.Handle.Name = "Handle";
-            this.Handle.Visible = false;
+            this.colHandle.HeaderText = "Handle";
+            this.colHandle.Name = "colHandle";
+            this.colHandle.Visible = false;
             // 
             // cmbType
             // 
@@ -404,22 +404,22 @@ namespace ObtaTec
             this.cmbSymbol.Name = "cmbSymbol";
             this.cmbSymbol.Width = 80;
             // 
-            // Scale
+            // colScale
             // 
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle3.Format = "N2";
             dataGridViewCellStyle3.NullValue = null;
-            this.Scale.DefaultCellStyle = dataGridViewCellStyle3;
-            this.Scale.HeaderText = "Scale";
-            this.Scale.Name = "Scale";
-            this.Scale.ToolTipText = "Symbol Scale";
-            this.Scale.Width = 40;
+            this.colScale.DefaultCellStyle = dataGridViewCellStyle3;
+            this.colScale.HeaderText = "Scale";
+            this.colScale.Name = "colScale";
+            this.colScale.ToolTipText = "Symbol Scale";
+            this.colScale.Width = 40;
             // 
-            // Layer
+            // colLayer
             // 
-            this.Layer.HeaderText = "Layer";
-            this.Layer.Name = "Layer";
-            this.Layer.Width = 80;
+            this.colLayer.HeaderText = "Layer";
+            this.colLayer.Name = "colLayer";
+            this.colLayer.Width = 80;
             // 
             // tbBreakLines
             // 
